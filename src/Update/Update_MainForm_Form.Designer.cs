@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+
+namespace telneria.Update
+{
+    internal partial class Update_MainForm_Form : Form
+    {
+        internal Update_MainForm_Form()
+        {
+            InitializeComponent();
+        }
+
+        private void Update_MainForm_Form_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = true;
+            Hide();
+            Program.MainWindow_NewForm.Focus();
+        }
+
+        private void Update_MainForm_Form_Load(object sender, EventArgs e)
+        {
+            Owner = Program.MainWindow_NewForm;
+            Text = "有新版本（当前版本：" + Program.Global_Version + ",新版本：" + Program.Global_newVersion + "）";
+        }
+    }
+}
