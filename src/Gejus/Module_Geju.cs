@@ -364,9 +364,9 @@ namespace telneria.Gejus
             // "暂无" means there is no online entry. Any other value is appended as link text.
             if (xfzrflkey == "暂无")
             {
-                Program.Geju_Detail_NewForm.RichTextBox_Xifeng.Text = xfxf;
+                Program.Geju_Detail_NewForm.RichTextBox_Lorlavia.Text = xfxf;
             } else {
-                Program.Geju_Detail_NewForm.RichTextBox_Xifeng.Text = xfxf + System.Environment.NewLine + System.Environment.NewLine +
+                Program.Geju_Detail_NewForm.RichTextBox_Lorlavia.Text = xfxf + System.Environment.NewLine + System.Environment.NewLine +
                        "\uE810\uE810在线查看西风独醉对" + showGjName + "的详细解读，请点击：" + System.Environment.NewLine + "\uE810\uE810"
                     + xfzrflkey + System.Environment.NewLine;
             }

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static telneria.Mould_Public_Function;
+using telneria.Mould_Public_Function;
 using static telneria.Mould_Public_Function.ScaleControls;
 
 namespace telneria.HistoryMenu

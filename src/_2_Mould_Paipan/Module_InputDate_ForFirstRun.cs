@@ -4,8 +4,6 @@ using System.Data.SQLite;
 using System.Windows.Forms;
 using telneria.Mould_Public_Function;
 using telneria.Setting;
-using telneria.App_PersonalPaipan;
-using telneria.App_PersonalPaipan.MouldPaipan;
 
 namespace telneria._2_Mould_Paipan
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using telneria._3_SingleForm_WinformPages;
 using telneria.Mould_public_Function;
 using telneria.RenyuanSiling;
 using telneria.Setting;
