@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Threading;
+using telneria;
+using Xunit;
+
+namespace Xfbz.Tests
+{
+    /// <summary>
+    /// Starts the whole program once, through Program.Main, in a fresh user folder, and runs test
+    /// code on its UI thread.
+    /// </summary>
+    public sealed class AppFixture
+    {
+        public AppFixture()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "xfbz-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            Thread ui = new Thread(Program.Main) { IsBackground = true };
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            DateTime end = DateTime.Now.AddSeconds(120);
+            while (!(Program.MainWindow_NewForm != null && !Program.ifFirstRunInProccesing && Program.MainWindow_NewForm.IsHandleCreated))
+            {
+                Assert.True(ui.IsAlive && DateTime.Now < end, "the program did not reach its message loop");
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>
+        /// Runs the action on the UI thread; a modal message box or a hang fails the test.
+        /// </summary>
+        public void Run(Action action)
+        {
+            Exception error = null;
+            IAsyncResult result = Program.MainWindow_NewForm.BeginInvoke((Action)(() =>
+            {
+                try { action(); }
+                catch (Exception e) { error = e; }
+            }));
+            Assert.True(result.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(60)), "the UI thread did not answer (a message box?)");
+            if (error != null)
+            {
+                throw new Exception("on the UI thread", error);
+            }
+        }
+
+        public T Get<T>(Func<T> func)
+        {
+            T value = default(T);
+            Run(() => value = func());
+            return value;
+        }
+    }
+
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<AppFixture>
+    {
+    }
+}
