@@ -114,6 +114,7 @@ namespace telneria.Business
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.ClientSize = new System.Drawing.Size(1259, 623);
+            this.ContextMenuStrip = this.ContextMenuStrip_Main;
             this.Controls.Add(this.WebBrowser);
             this.Controls.Add(this.label_DetectInternet);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));

@@ -721,7 +721,7 @@ namespace telneria.InputGZ
                     Program.ChunGZ_SaveToDatabase_NewForm.Label_GZ.Text = Paipan_KeyTypeGZ(TextBox_SizhuInput.Text.ToString());
                 }
 
-                Program.Birthday_SaveToDatabase_NewForm.Label_Province.Text = "";
+                Program.ChunGZ_SaveToDatabase_NewForm.Label_Division.Text = "";
 
                 //显示窗口
                 Program.ChunGZ_SaveToDatabase_NewForm.Show();
