@@ -371,7 +371,7 @@ namespace telneria.Mould_public_Function {
 
         public static string dateGLtoNL(DateTime strDate) {
             try {
-                StringBuilder sb = new StringBuilder();
+                StringBuilder sb = new StringBuilder(40);
                 // The slashes in the format are escaped, so a literal '/' is always written
                 // whatever the current culture's date separator is. The native side receives a
                 // fixed layout: four-digit year, two-digit month and day, then 24-hour time.
@@ -462,7 +462,7 @@ namespace telneria.Mould_public_Function {
 
         public static string SizhuGanzhi(DateTime strDate) {
             try {
-                StringBuilder sb = new StringBuilder();
+                StringBuilder sb = new StringBuilder(24);
                 SizhuGanzhiC(strDate.ToString("yyyy\\/MM\\/dd HH:mm:ss"), sb);
                 String t = sb.ToString();
                 _ = sb.Clear();
@@ -496,7 +496,7 @@ namespace telneria.Mould_public_Function {
 
         public static string QiyunGaishu(DateTime PersonBirthday, string NVandYY) {
             try {
-                StringBuilder sb = new StringBuilder();
+                StringBuilder sb = new StringBuilder(120);
                 QiyunDescribeC(PersonBirthday.ToString("yyyy\\/MM\\/dd HH:mm:ss"), NVandYY, 1, sb);
                 String t = sb.ToString();
                 _ = sb.Clear();
@@ -544,7 +544,7 @@ namespace telneria.Mould_public_Function {
             string Sex,
             bool ifFirstPaipan) {
             try {
-                StringBuilder sb = new StringBuilder(1500);
+                StringBuilder sb = new StringBuilder(1800);
                 // The section labels are removed first so that each '；' (full-width semicolon)
                 // piece is a bare field. The split must use the full-width character.
                 _ = AllZhuPaipanListC(SizhuGZ, FlowZhuGZ, Sex, ifFirstPaipan, sb);
@@ -859,7 +859,7 @@ namespace telneria.Mould_public_Function {
             try {
                 // Errors written to errInfo are cleared without being shown; only the output text
                 // is returned.
-                StringBuilder outPut = new StringBuilder(20);
+                StringBuilder outPut = new StringBuilder(24);
                 StringBuilder errInfo = new StringBuilder(60);
                 ShuruGZcleanC(inputText, outPut, errInfo);
                 String t = outPut.ToString();
@@ -936,8 +936,8 @@ namespace telneria.Mould_public_Function {
             bool ifSimpleType,
             bool ifChunGZPaipan) {
             try {
-                // 100 entries in either layout must fit in 5000 characters.
-                StringBuilder outPut = new StringBuilder(5000);
+                // 100 entries in either layout must fit in 15000 characters.
+                StringBuilder outPut = new StringBuilder(15000);
                 OutputXiaoyunGanzhiYearAgeC(
                     PersonBirthday.ToString("yyyy\\/MM\\/dd HH:mm:ss"),
                     SizhuGZ,
@@ -1008,7 +1008,7 @@ namespace telneria.Mould_public_Function {
         /// </summary>
         public static string[,] FlowYearList(DateTime PersonBirthday, string Sex) {
             try {
-                StringBuilder outPut = new StringBuilder(1000);
+                StringBuilder outPut = new StringBuilder(1300);
                 FlowYearListC(PersonBirthday.ToString("yyyy\\/MM\\/dd HH:mm:ss"), Sex, outPut);
                 String[] Array = outPut.ToString().Split('；');
                 String[,] Lis = new String[100, 2];
@@ -1127,7 +1127,7 @@ namespace telneria.Mould_public_Function {
             string Sex,
             string ZhuName) {
             try {
-                StringBuilder sb = new StringBuilder(60);
+                StringBuilder sb = new StringBuilder(160);
                 // ZhuName  '"年主"、"月主"、"日主"或"时主"
                 // Sex '“男”或“女”
                 _ = SingleZhuPaipanListC(BenzhuTG, BenzhuDZ, nianTG, yueTG, riTG, shiTG, Sex, ZhuName, sb);
@@ -1135,7 +1135,7 @@ namespace telneria.Mould_public_Function {
                 String[] allinfo = sb.ToString().Split('；');
 
                 String[] list = new String[15];
-                // Exactly 15 fields are copied. The buffer is only 60 characters, so the 15 pieces
+                // Exactly 15 fields are copied. The buffer is only 160 characters, so the 15 pieces
                 // must be short.
                 for ( int i = 0; i <= 14; i++ ) {
                     list[i] = allinfo[i];
