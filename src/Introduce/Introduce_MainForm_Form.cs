@@ -195,7 +195,7 @@ namespace telneria.Introduce
             Point NewPoint3 = new Point();
             Point[] NewPointArray = null;
 
-            Back_Image = Image.FromFile(Application.StartupPath + "\\images\\weibo.png");
+            Back_Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "images", "weibo.png"));
             // The three points are upper-left, upper-right and lower-left, so the image is
             // stretched into the image box inset by 5 units. At UT = 1 that is 148x144.
             NewPoint1 = new Point(Convert.ToInt32(Gx[4] + 5 * UT), Convert.ToInt32(Gy[0] + 5 * UT));
@@ -207,7 +207,7 @@ namespace telneria.Introduce
             Back_Image.Dispose();
             Back_Image = null;
 
-            Back_Image = Image.FromFile(Application.StartupPath + "\\images\\weixingongzhonghao.png");
+            Back_Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "images", "weixingongzhonghao.png"));
             NewPoint1 = new Point(Convert.ToInt32(Gx[4] + 5 * UT), Convert.ToInt32(Gy[0] + 5 * UT + StepY));
             NewPoint2 = new Point(Convert.ToInt32(Gx[5] - 5 * UT), Convert.ToInt32(Gy[0] + 5 * UT + StepY));
             NewPoint3 = new Point(Convert.ToInt32(Gx[4] + 5 * UT), Convert.ToInt32(Gy[3] - 5 * UT + StepY));
@@ -216,7 +216,7 @@ namespace telneria.Introduce
             Back_Image.Dispose();
             Back_Image = null;
 
-            Back_Image = Image.FromFile(Application.StartupPath + "\\images\\toutiao.png");
+            Back_Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "images", "toutiao.png"));
             NewPoint1 = new Point(Convert.ToInt32(Gx[4] + 5 * UT), Convert.ToInt32(Gy[0] + 5 * UT + StepY * 2));
             NewPoint2 = new Point(Convert.ToInt32(Gx[5] - 5 * UT), Convert.ToInt32(Gy[0] + 5 * UT + StepY * 2));
             NewPoint3 = new Point(Convert.ToInt32(Gx[4] + 5 * UT), Convert.ToInt32(Gy[3] - 5 * UT + StepY * 2));
