@@ -86,6 +86,8 @@ namespace telneria
 
 		internal static telneria.Gejus.Geju_Detail_Form Geju_Detail_NewForm ;
 
+		internal static telneria.GZhechong.GanZhiHechong_MainWindow_Form GanZhiHechong_MainWindow_NewForm ;
+
 		internal static telneria.SizhuDetail_Panduan.Panduan_Form Panduan_NewForm ;
 
 		internal static telneria.Setting.Setting_MainWindow_Form Setting_MainWindow_NewForm ;
@@ -211,6 +213,7 @@ namespace telneria
 
 			Geju_MainWindow_NewForm = new Gejus.Geju_MainWindow_Form();
 			Geju_Detail_NewForm = new Gejus.Geju_Detail_Form();
+			GanZhiHechong_MainWindow_NewForm = new GZhechong.GanZhiHechong_MainWindow_Form();
 
 			Setting_MainWindow_NewForm = new Setting_MainWindow_Form();
 
@@ -245,6 +248,7 @@ namespace telneria
 
 			Geju_MainWindow_NewForm.Owner = MainWindow_NewForm;
 			Geju_Detail_NewForm.Owner = MainWindow_NewForm;
+			GanZhiHechong_MainWindow_NewForm.Owner = MainWindow_NewForm;
 
 			Panduan_NewForm.Owner = MainWindow_NewForm;
 
