@@ -75,7 +75,7 @@ namespace telneria.GZhechong
             this.Label_Title_SizhuDZ.Font = new System.Drawing.Font("宋体", 9.07563F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Label_Title_SizhuDZ.Location = new System.Drawing.Point(8, 9);
             this.Label_Title_SizhuDZ.Name = "Label_Title_SizhuDZ";
-            this.Label_Title_SizhuDZ.Size = new System.Drawing.Size(183, 15);
+            this.Label_Title_SizhuDZ.Size = new System.Drawing.Size(183, 18);
             this.Label_Title_SizhuDZ.TabIndex = 1;
             this.Label_Title_SizhuDZ.Text = "地支合冲（四柱地支）：";
             // 
@@ -126,7 +126,7 @@ namespace telneria.GZhechong
             this.Label_Title_lyDZ.Font = new System.Drawing.Font("宋体", 9.07563F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Label_Title_lyDZ.Location = new System.Drawing.Point(8, 13);
             this.Label_Title_lyDZ.Name = "Label_Title_lyDZ";
-            this.Label_Title_lyDZ.Size = new System.Drawing.Size(215, 15);
+            this.Label_Title_lyDZ.Size = new System.Drawing.Size(215, 18);
             this.Label_Title_lyDZ.TabIndex = 1;
             this.Label_Title_lyDZ.Text = "地支合冲（流运地支引入）：";
             // 
@@ -157,7 +157,7 @@ namespace telneria.GZhechong
             this.Label_Title_lyTG.Font = new System.Drawing.Font("宋体", 9.07563F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Label_Title_lyTG.Location = new System.Drawing.Point(8, 10);
             this.Label_Title_lyTG.Name = "Label_Title_lyTG";
-            this.Label_Title_lyTG.Size = new System.Drawing.Size(215, 15);
+            this.Label_Title_lyTG.Size = new System.Drawing.Size(215, 18);
             this.Label_Title_lyTG.TabIndex = 1;
             this.Label_Title_lyTG.Text = "干支五合（流运天干引入）：";
             // 
@@ -188,7 +188,7 @@ namespace telneria.GZhechong
             this.Label_Title_SizhuTG.Font = new System.Drawing.Font("宋体", 9.07563F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Label_Title_SizhuTG.Location = new System.Drawing.Point(8, 9);
             this.Label_Title_SizhuTG.Name = "Label_Title_SizhuTG";
-            this.Label_Title_SizhuTG.Size = new System.Drawing.Size(183, 15);
+            this.Label_Title_SizhuTG.Size = new System.Drawing.Size(183, 18);
             this.Label_Title_SizhuTG.TabIndex = 0;
             this.Label_Title_SizhuTG.Text = "干支五合（四柱天干）：";
             // 
