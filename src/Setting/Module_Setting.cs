@@ -344,7 +344,7 @@ namespace telneria.Setting {
         /// <param name="tempFontName"></param>
         /// <param name="tempFontStyle"></param>
         /// <param name="tempFontBrushColor"></param>
-        private static void FontSendToSettingFile(string tempSettingString, string tempFontName, FontStyle tempFontStyle, Color tempFontBrushColor) {
+        internal static void FontSendToSettingFile(string tempSettingString, string tempFontName, FontStyle tempFontStyle, Color tempFontBrushColor) {
             //将指定要素的字体信息刷到设置文件中      
             AddUpdateAppSettings(tempSettingString + "_FontType", tempFontName);
             // The style is saved as its integer flag value, so combined styles survive the round
