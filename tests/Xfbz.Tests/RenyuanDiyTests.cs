@@ -1,0 +1,49 @@
+using System;
+using telneria;
+using telneria.Mould_public_Function;
+using telneria.RenyuanSiling;
+using telneria.Setting;
+using Xunit;
+
+namespace Xfbz.Tests
+{
+    [Collection("App")]
+    public class RenyuanDiyTests
+    {
+        private readonly AppFixture app;
+
+        public RenyuanDiyTests(AppFixture app)
+        {
+            this.app = app;
+        }
+
+        [Fact]
+        public void TableSavedInTheFormRulesTheNextChartInUserMode()
+        {
+            // 2024-12-20 falls in the 子 month (大雪 2024-12-06 to 小寒 2025-01-05).
+            DateTime birth = new DateTime(2024, 12, 20, 12, 0, 0);
+            string text = app.Get(() =>
+            {
+                Renyuansiling_Diy_Form form = Program.Renyuansiling_Diy_NewForm;
+                form.Show();
+                form.DataGridView_Fenye.Rows[0].Cells[1].Value = "丁火";
+                form.DataGridView_Fenye.Rows[0].Cells[2].Value = "30";
+                form.DataGridView_Fenye.Rows[0].Cells[3].Value = "";
+                form.DataGridView_Fenye.Rows[0].Cells[4].Value = "";
+                Assert.True(form.Button_Save.Enabled);
+                form.Button_Save.PerformClick();
+                form.Close();
+                Module_Setting.Setting_RenYuanfenyeMode = 3;
+                return Library.RenyuansilingfenyeDescribe(birth, Module_Setting.Setting_RenYuanfenyeMode, Module_RenyuanSilingFenye.Renyuansilingfenye_DIYString());
+            });
+            app.Run(() =>
+            {
+                Module_Setting.Setting_RenYuanfenyeMode = 1;
+                Program.Renyuansiling_Diy_NewForm.Show();
+                Program.Renyuansiling_Diy_NewForm.Button_Restore.PerformClick();
+                Program.Renyuansiling_Diy_NewForm.Close();
+            });
+            Assert.Contains("丁火", text);
+        }
+    }
+}
