@@ -62,6 +62,12 @@ namespace telneria
             Program.Stars_MainWindow_NewForm.StarsPlate_Control_Initialize();
             Control_SetLineSpace.RichtextboxLineSpace_MainWindow();
 
+            //历史菜单先显示一次，使其第一次打开时已按载入后的大小排列
+            Program.HistoryMenu_MainWindow_NewForm.Opacity = 0;
+            Program.HistoryMenu_MainWindow_NewForm.Show();
+            Program.HistoryMenu_MainWindow_NewForm.Hide();
+            Program.HistoryMenu_MainWindow_NewForm.Opacity = 1;
+
             //记录控件的原始尺寸，窗口大小改变时按比例缩放
             ScaleControls.setTag(Panel_Toolbar);
             ScaleControls.setTag(Panel_Status);
@@ -135,6 +141,7 @@ namespace telneria
 
         private void Button_GZhechong_Click(object sender, EventArgs e)
         {
+            ShowChildWin(Program.GanZhiHechong_MainWindow_NewForm);
         }
 
         private void Button_Setting_Click(object sender, EventArgs e)

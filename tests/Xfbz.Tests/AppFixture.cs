@@ -26,7 +26,15 @@ namespace Xfbz.Tests
                 Assert.True(ui.IsAlive && DateTime.Now < end, "the program did not reach its message loop");
                 Thread.Sleep(100);
             }
+            StartRightPane = Get(() => new[] {
+                Program.MainWindow_NewForm.RichTextBox_BornInfo.Text, Program.MainWindow_NewForm.RichTextBox_JJTF.Text,
+                Program.MainWindow_NewForm.RichTextBox_Taiyuan.Text, Program.MainWindow_NewForm.RichTextBox_RYSL.Text });
         }
+
+        /// <summary>
+        /// The main window's four right-pane texts as the start sequence left them, before any test ran.
+        /// </summary>
+        public string[] StartRightPane { get; }
 
         /// <summary>
         /// Runs the action on the UI thread; a modal message box or a hang fails the test.

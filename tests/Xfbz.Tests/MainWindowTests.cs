@@ -1,0 +1,48 @@
+using System;
+using telneria;
+using Xunit;
+
+namespace Xfbz.Tests
+{
+    [Collection("App")]
+    public class MainWindowTests
+    {
+        private readonly AppFixture app;
+
+        public MainWindowTests(AppFixture app)
+        {
+            this.app = app;
+        }
+
+        [Fact]
+        public void StartSequenceShowsTheCurrentMomentsChartInTheRightPane()
+        {
+            string[] pane = app.StartRightPane;
+            Assert.StartsWith("某人", pane[0]);
+            Assert.Contains("公历生日：" + DateTime.Now.ToString("yyyy\\/M\\/d"), pane[0]);
+            Assert.NotEqual("", pane[1]);
+            Assert.Contains("胎", pane[2]);
+            Assert.Contains("命", pane[2]);
+            Assert.Contains("星座:", pane[2]);
+            Assert.NotEqual("", pane[3]);
+            Assert.DoesNotContain("纯干支排盘模式", pane[3]);
+            Assert.True(app.Get(() => Program.Plate_Main_NewForm.Parent == Program.MainWindow_NewForm.TabPage_MainPlate && Program.Plate_Main_NewForm.Visible));
+        }
+
+        [Fact]
+        public void BackRecastsThePreviousChart()
+        {
+            string bornInfo = app.Get(() =>
+            {
+                var gz = Program.ChunGZ_MainWindow_NewForm;
+                gz.Refresh_ChunGZ("前盘", "男", "甲子丙寅甲子甲子");
+                gz.ChunGZPaipan_ConfirmKeyDwon();
+                gz.Refresh_ChunGZ("后盘", "女", "乙丑戊寅乙丑丙子");
+                gz.ChunGZPaipan_ConfirmKeyDwon();
+                Program.MainWindow_NewForm.Button_Back.PerformClick();
+                return Program.MainWindow_NewForm.RichTextBox_BornInfo.Text;
+            });
+            Assert.StartsWith("前盘   男", bornInfo);
+        }
+    }
+}
