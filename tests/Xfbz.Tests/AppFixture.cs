@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using telneria;
 using Xunit;
@@ -17,6 +18,9 @@ namespace Xfbz.Tests
             string home = Path.Combine(Path.GetTempPath(), "xfbz-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(home);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            // Mono takes Application.StartupPath from argv[0], here the test host's own folder: point it
+            // at Xfbz.exe in the test output, beside the data files the program reads.
+            mono_runtime_set_main_args(1, new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xfbz.exe") });
             Thread ui = new Thread(Program.Main) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
@@ -27,6 +31,9 @@ namespace Xfbz.Tests
                 Thread.Sleep(100);
             }
         }
+
+        [DllImport("__Internal")]
+        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
         /// <summary>
         /// Runs the action on the UI thread; a modal message box or a hang fails the test.
