@@ -34,6 +34,7 @@ namespace telneria.Main_Plate
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Plate_Main_Form));
             this.PictureBox_Main = new System.Windows.Forms.PictureBox();
             this.PictureBox_Liu = new System.Windows.Forms.PictureBox();
             this.PictureBox_Taiyuan = new System.Windows.Forms.PictureBox();
@@ -263,6 +264,7 @@ namespace telneria.Main_Plate
             this.Controls.Add(this.Panel_Taiyuan);
             this.Controls.Add(this.PictureBox_Main);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Plate_Main_Form";

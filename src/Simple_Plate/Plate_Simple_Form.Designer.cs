@@ -16,6 +16,7 @@ namespace telneria.Simple_Plate
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Plate_Simple_Form));
             this.PictureBox_Simple = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBox_Simple)).BeginInit();
             this.SuspendLayout();
@@ -37,6 +38,7 @@ namespace telneria.Simple_Plate
             this.ClientSize = new System.Drawing.Size(1020, 768);
             this.Controls.Add(this.PictureBox_Simple);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Plate_Simple_Form";

@@ -945,6 +945,13 @@ namespace telneria.Stars
             {
                 return;
             }
+            // Under Mono the box reports MouseEnter again once its own overlay covers it; that
+            // overlay stays.
+            System.Windows.Forms.Control OwnPanel = ((System.Windows.Forms.Control)sender).Parent.Controls["Panel_TempShowStars"];
+            if (OwnPanel != null && OwnPanel.Bounds == ((System.Windows.Forms.Control)sender).Bounds)
+            {
+                return;
+            }
             // Any earlier overlay is removed before a new one is built over the entered box.
             HideTempPanel();
             System.Windows.Forms.RichTextBox CurrentRichTextbox = (System.Windows.Forms.RichTextBox)sender;
@@ -1146,6 +1153,12 @@ namespace telneria.Stars
             // Leaving the overlay disposes it, and any exception from Dispose is ignored.
             try
             {
+                // Mono also reports a leave when the pointer moves onto one of the overlay's labels.
+                System.Windows.Forms.Panel LeftPanel = (System.Windows.Forms.Panel)sender;
+                if (LeftPanel.ClientRectangle.Contains(LeftPanel.PointToClient(System.Windows.Forms.Control.MousePosition)))
+                {
+                    return;
+                }
                 ((System.Windows.Forms.Panel)sender).Dispose();
             }
             catch (Exception)
