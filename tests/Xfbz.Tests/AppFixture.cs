@@ -30,10 +30,18 @@ namespace Xfbz.Tests
                 Assert.True(ui.IsAlive && DateTime.Now < end, "the program did not reach its message loop");
                 Thread.Sleep(100);
             }
+            StartRightPane = Get(() => new[] {
+                Program.MainWindow_NewForm.RichTextBox_BornInfo.Text, Program.MainWindow_NewForm.RichTextBox_JJTF.Text,
+                Program.MainWindow_NewForm.RichTextBox_Taiyuan.Text, Program.MainWindow_NewForm.RichTextBox_RYSL.Text });
         }
 
         [DllImport("__Internal")]
         private static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
+        /// The main window's four right-pane texts as the start sequence left them, before any test ran.
+        /// </summary>
+        public string[] StartRightPane { get; }
 
         /// <summary>
         /// Runs the action on the UI thread; a modal message box or a hang fails the test.
