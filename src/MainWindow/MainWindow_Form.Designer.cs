@@ -126,7 +126,12 @@ namespace telneria
             this.Button_Panduan,
             this.Button_RYSLsetting,
             this.Button_GZhechong,
-            this.Button_Setting});
+            this.Button_Setting,
+            this.radioButton_LiunianPlate,
+            this.radioButton_XiaoyunPlate,
+            this.radioButton_StarsPlate,
+            this.label_ScaleStarsplate,
+            this.panel_ScaleMain});
             this.Panel_Toolbar.Dock = System.Windows.Forms.DockStyle.Top;
             this.Panel_Toolbar.Location = new System.Drawing.Point(0, 0);
             this.Panel_Toolbar.Name = "Panel_Toolbar";
@@ -177,7 +182,7 @@ namespace telneria
             this.Button_ChunGZ.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.Button_ChunGZ.Location = new System.Drawing.Point(466, 3);
             this.Button_ChunGZ.Name = "Button_ChunGZ";
-            this.Button_ChunGZ.Size = new System.Drawing.Size(110, 38);
+            this.Button_ChunGZ.Size = new System.Drawing.Size(100, 38);
             this.Button_ChunGZ.TabIndex = 3;
             this.Button_ChunGZ.Text = "干支排盘";
             this.Button_ChunGZ.UseVisualStyleBackColor = false;
@@ -187,9 +192,9 @@ namespace telneria
             // 
             this.Button_FlowYears.BackColor = System.Drawing.Color.Gainsboro;
             this.Button_FlowYears.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.Button_FlowYears.Location = new System.Drawing.Point(580, 3);
+            this.Button_FlowYears.Location = new System.Drawing.Point(570, 3);
             this.Button_FlowYears.Name = "Button_FlowYears";
-            this.Button_FlowYears.Size = new System.Drawing.Size(110, 38);
+            this.Button_FlowYears.Size = new System.Drawing.Size(100, 38);
             this.Button_FlowYears.TabIndex = 4;
             this.Button_FlowYears.Text = "流年盘";
             this.Button_FlowYears.UseVisualStyleBackColor = false;
@@ -199,9 +204,9 @@ namespace telneria
             // 
             this.Button_Xiaoyun.BackColor = System.Drawing.Color.Gainsboro;
             this.Button_Xiaoyun.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.Button_Xiaoyun.Location = new System.Drawing.Point(694, 3);
+            this.Button_Xiaoyun.Location = new System.Drawing.Point(674, 3);
             this.Button_Xiaoyun.Name = "Button_Xiaoyun";
-            this.Button_Xiaoyun.Size = new System.Drawing.Size(110, 38);
+            this.Button_Xiaoyun.Size = new System.Drawing.Size(100, 38);
             this.Button_Xiaoyun.TabIndex = 5;
             this.Button_Xiaoyun.Text = "小运盘";
             this.Button_Xiaoyun.UseVisualStyleBackColor = false;
@@ -211,9 +216,9 @@ namespace telneria
             // 
             this.Button_Stars.BackColor = System.Drawing.Color.Gainsboro;
             this.Button_Stars.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.Button_Stars.Location = new System.Drawing.Point(808, 3);
+            this.Button_Stars.Location = new System.Drawing.Point(778, 3);
             this.Button_Stars.Name = "Button_Stars";
-            this.Button_Stars.Size = new System.Drawing.Size(110, 38);
+            this.Button_Stars.Size = new System.Drawing.Size(100, 38);
             this.Button_Stars.TabIndex = 6;
             this.Button_Stars.Text = "神煞盘";
             this.Button_Stars.UseVisualStyleBackColor = false;
@@ -223,9 +228,9 @@ namespace telneria
             // 
             this.Button_Geju.BackColor = System.Drawing.Color.Gainsboro;
             this.Button_Geju.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.Button_Geju.Location = new System.Drawing.Point(922, 3);
+            this.Button_Geju.Location = new System.Drawing.Point(882, 3);
             this.Button_Geju.Name = "Button_Geju";
-            this.Button_Geju.Size = new System.Drawing.Size(110, 38);
+            this.Button_Geju.Size = new System.Drawing.Size(100, 38);
             this.Button_Geju.TabIndex = 7;
             this.Button_Geju.Text = "格局";
             this.Button_Geju.UseVisualStyleBackColor = false;
@@ -235,9 +240,9 @@ namespace telneria
             // 
             this.Button_Panduan.BackColor = System.Drawing.Color.Gainsboro;
             this.Button_Panduan.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.Button_Panduan.Location = new System.Drawing.Point(1036, 3);
+            this.Button_Panduan.Location = new System.Drawing.Point(986, 3);
             this.Button_Panduan.Name = "Button_Panduan";
-            this.Button_Panduan.Size = new System.Drawing.Size(110, 38);
+            this.Button_Panduan.Size = new System.Drawing.Size(100, 38);
             this.Button_Panduan.TabIndex = 8;
             this.Button_Panduan.Text = "简断";
             this.Button_Panduan.UseVisualStyleBackColor = false;
@@ -247,9 +252,9 @@ namespace telneria
             // 
             this.Button_RYSLsetting.BackColor = System.Drawing.Color.Gainsboro;
             this.Button_RYSLsetting.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.Button_RYSLsetting.Location = new System.Drawing.Point(1150, 3);
+            this.Button_RYSLsetting.Location = new System.Drawing.Point(1090, 3);
             this.Button_RYSLsetting.Name = "Button_RYSLsetting";
-            this.Button_RYSLsetting.Size = new System.Drawing.Size(130, 38);
+            this.Button_RYSLsetting.Size = new System.Drawing.Size(120, 38);
             this.Button_RYSLsetting.TabIndex = 9;
             this.Button_RYSLsetting.Tag = true;
             this.Button_RYSLsetting.Text = "人元司令分野";
@@ -260,9 +265,9 @@ namespace telneria
             // 
             this.Button_GZhechong.BackColor = System.Drawing.Color.Gainsboro;
             this.Button_GZhechong.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.Button_GZhechong.Location = new System.Drawing.Point(1284, 3);
+            this.Button_GZhechong.Location = new System.Drawing.Point(1214, 3);
             this.Button_GZhechong.Name = "Button_GZhechong";
-            this.Button_GZhechong.Size = new System.Drawing.Size(110, 38);
+            this.Button_GZhechong.Size = new System.Drawing.Size(100, 38);
             this.Button_GZhechong.TabIndex = 10;
             this.Button_GZhechong.Text = "干支合冲";
             this.Button_GZhechong.UseVisualStyleBackColor = false;
@@ -272,9 +277,9 @@ namespace telneria
             // 
             this.Button_Setting.BackColor = System.Drawing.Color.Gainsboro;
             this.Button_Setting.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.Button_Setting.Location = new System.Drawing.Point(1398, 3);
+            this.Button_Setting.Location = new System.Drawing.Point(1318, 3);
             this.Button_Setting.Name = "Button_Setting";
-            this.Button_Setting.Size = new System.Drawing.Size(110, 38);
+            this.Button_Setting.Size = new System.Drawing.Size(100, 38);
             this.Button_Setting.TabIndex = 11;
             this.Button_Setting.Text = "设置";
             this.Button_Setting.UseVisualStyleBackColor = false;
@@ -303,11 +308,6 @@ namespace telneria
             this.Panel_Status.ContextMenuStrip = this.ContextMenuStrip_Main;
             this.Panel_Status.Controls.Add(this.Label_Status);
             this.Panel_Status.Controls.Add(this.label_VersionDetect);
-            this.Panel_Status.Controls.Add(this.radioButton_LiunianPlate);
-            this.Panel_Status.Controls.Add(this.radioButton_XiaoyunPlate);
-            this.Panel_Status.Controls.Add(this.radioButton_StarsPlate);
-            this.Panel_Status.Controls.Add(this.label_ScaleStarsplate);
-            this.Panel_Status.Controls.Add(this.panel_ScaleMain);
             this.Panel_Status.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.Panel_Status.Location = new System.Drawing.Point(0, 1016);
             this.Panel_Status.Name = "Panel_Status";
@@ -319,7 +319,7 @@ namespace telneria
             this.Label_Status.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.Label_Status.Location = new System.Drawing.Point(5, 7);
             this.Label_Status.Name = "Label_Status";
-            this.Label_Status.Size = new System.Drawing.Size(900, 22);
+            this.Label_Status.Size = new System.Drawing.Size(1400, 22);
             this.Label_Status.TabIndex = 0;
             this.Label_Status.Text = "就绪。";
             // 
@@ -328,9 +328,9 @@ namespace telneria
             this.label_VersionDetect.Cursor = System.Windows.Forms.Cursors.Hand;
             this.label_VersionDetect.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.label_VersionDetect.ForeColor = System.Drawing.Color.Red;
-            this.label_VersionDetect.Location = new System.Drawing.Point(910, 7);
+            this.label_VersionDetect.Location = new System.Drawing.Point(1420, 7);
             this.label_VersionDetect.Name = "label_VersionDetect";
-            this.label_VersionDetect.Size = new System.Drawing.Size(220, 22);
+            this.label_VersionDetect.Size = new System.Drawing.Size(240, 22);
             this.label_VersionDetect.TabIndex = 1;
             this.label_VersionDetect.Text = "发现新版本！（点击查看）";
             this.label_VersionDetect.Visible = false;
@@ -340,10 +340,10 @@ namespace telneria
             // 
             this.radioButton_LiunianPlate.Enabled = false;
             this.radioButton_LiunianPlate.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.radioButton_LiunianPlate.Location = new System.Drawing.Point(1140, 5);
+            this.radioButton_LiunianPlate.Location = new System.Drawing.Point(1430, 9);
             this.radioButton_LiunianPlate.Name = "radioButton_LiunianPlate";
-            this.radioButton_LiunianPlate.Size = new System.Drawing.Size(90, 26);
-            this.radioButton_LiunianPlate.TabIndex = 2;
+            this.radioButton_LiunianPlate.Size = new System.Drawing.Size(76, 26);
+            this.radioButton_LiunianPlate.TabIndex = 12;
             this.radioButton_LiunianPlate.Text = "流年盘";
             this.radioButton_LiunianPlate.Click += new System.EventHandler(this.Button_FlowYears_Click);
             // 
@@ -351,20 +351,20 @@ namespace telneria
             // 
             this.radioButton_XiaoyunPlate.Enabled = false;
             this.radioButton_XiaoyunPlate.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.radioButton_XiaoyunPlate.Location = new System.Drawing.Point(1235, 5);
+            this.radioButton_XiaoyunPlate.Location = new System.Drawing.Point(1508, 9);
             this.radioButton_XiaoyunPlate.Name = "radioButton_XiaoyunPlate";
-            this.radioButton_XiaoyunPlate.Size = new System.Drawing.Size(90, 26);
-            this.radioButton_XiaoyunPlate.TabIndex = 3;
+            this.radioButton_XiaoyunPlate.Size = new System.Drawing.Size(76, 26);
+            this.radioButton_XiaoyunPlate.TabIndex = 13;
             this.radioButton_XiaoyunPlate.Text = "小运盘";
             this.radioButton_XiaoyunPlate.Click += new System.EventHandler(this.Button_Xiaoyun_Click);
             // 
             // radioButton_StarsPlate
             // 
             this.radioButton_StarsPlate.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.radioButton_StarsPlate.Location = new System.Drawing.Point(1330, 5);
+            this.radioButton_StarsPlate.Location = new System.Drawing.Point(1586, 9);
             this.radioButton_StarsPlate.Name = "radioButton_StarsPlate";
-            this.radioButton_StarsPlate.Size = new System.Drawing.Size(90, 26);
-            this.radioButton_StarsPlate.TabIndex = 4;
+            this.radioButton_StarsPlate.Size = new System.Drawing.Size(76, 26);
+            this.radioButton_StarsPlate.TabIndex = 14;
             this.radioButton_StarsPlate.Text = "神煞盘";
             this.radioButton_StarsPlate.Visible = false;
             this.radioButton_StarsPlate.Click += new System.EventHandler(this.radioButton_StarsPlate_Click);
@@ -372,10 +372,10 @@ namespace telneria
             // label_ScaleStarsplate
             // 
             this.label_ScaleStarsplate.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.label_ScaleStarsplate.Location = new System.Drawing.Point(1425, 7);
+            this.label_ScaleStarsplate.Location = new System.Drawing.Point(1664, 11);
             this.label_ScaleStarsplate.Name = "label_ScaleStarsplate";
-            this.label_ScaleStarsplate.Size = new System.Drawing.Size(60, 22);
-            this.label_ScaleStarsplate.TabIndex = 5;
+            this.label_ScaleStarsplate.Size = new System.Drawing.Size(44, 22);
+            this.label_ScaleStarsplate.TabIndex = 15;
             this.label_ScaleStarsplate.Text = "缩放";
             this.label_ScaleStarsplate.Visible = false;
             this.label_ScaleStarsplate.Click += new System.EventHandler(this.radioButton_StarsPlate_Click);
@@ -383,10 +383,10 @@ namespace telneria
             // panel_ScaleMain
             // 
             this.panel_ScaleMain.Controls.Add(this.TrackBar_ScaleStarsplate);
-            this.panel_ScaleMain.Location = new System.Drawing.Point(1485, 2);
+            this.panel_ScaleMain.Location = new System.Drawing.Point(1710, 7);
             this.panel_ScaleMain.Name = "panel_ScaleMain";
-            this.panel_ScaleMain.Size = new System.Drawing.Size(260, 30);
-            this.panel_ScaleMain.TabIndex = 6;
+            this.panel_ScaleMain.Size = new System.Drawing.Size(190, 30);
+            this.panel_ScaleMain.TabIndex = 16;
             this.panel_ScaleMain.Visible = false;
             // 
             // TrackBar_ScaleStarsplate
