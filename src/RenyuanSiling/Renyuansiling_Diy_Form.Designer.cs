@@ -30,6 +30,8 @@ namespace telneria.RenyuanSiling
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Renyuansiling_Diy_Form));
             this.DataGridView_Fenye = new System.Windows.Forms.DataGridView();
             this.Column_Month = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -54,6 +56,14 @@ namespace telneria.RenyuanSiling
             this.DataGridView_Fenye.AllowUserToDeleteRows = false;
             this.DataGridView_Fenye.AllowUserToResizeRows = false;
             this.DataGridView_Fenye.BackgroundColor = System.Drawing.Color.White;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Gainsboro;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.DataGridView_Fenye.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.DataGridView_Fenye.ColumnHeadersHeight = 30;
             this.DataGridView_Fenye.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.DataGridView_Fenye.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -66,6 +76,14 @@ namespace telneria.RenyuanSiling
             this.Column_TS3,
             this.Column_WX4,
             this.Column_TS4});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.DataGridView_Fenye.DefaultCellStyle = dataGridViewCellStyle2;
             this.DataGridView_Fenye.EnableHeadersVisualStyles = false;
             this.DataGridView_Fenye.Location = new System.Drawing.Point(10, 10);
             this.DataGridView_Fenye.MultiSelect = false;
