@@ -444,7 +444,7 @@ namespace telneria.App_PersonalInfo
         }
 
         /// <summary>
-        /// Index of the Countrys column "<省>XX市级单位" of the chosen province; the column after it
+        /// Index of the Countrys column "省名XX市级单位" of the chosen province; the column after it
         /// holds the counties. -1 when there is none.
         /// </summary>
         private int Column_City()
