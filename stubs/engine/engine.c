@@ -419,7 +419,7 @@ EXPORT int DayunPaipanListC(const char *natal, const char *date, const char *sex
         int p = mod(j[1] + dir * (k + 1), 60);
         if (k) str_cat(&s, SEP);
         if (!pure) str_printf(&s, "%d" SEP "%d" SEP, age + 10 * k, y + 10 * k);
-        else str_cat(&s, SEP);
+        else str_cat(&s, SEP SEP);
         row14(&s, gz_gan(p), gz_zhi(p), stems, 0);
     }
     put_wide(out, s.p);
