@@ -78,7 +78,7 @@ namespace Xfbz.Tests
         {
             var all = Library.AllZhuPaipanList(Chart, "甲辰丙寅戊戌辛酉", "男", true);
             Assert.Equal(new[] { "偏财", "庚金 偏财", "午火 劫财", "丁火", "劫财", "己土", "伤官", "", "戌亥", "沐浴", "帝旺", "帝旺", "沐浴", "路旁土", "马" },
-                new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14 }.Select(i => all[0, i]));
+                Enumerable.Range(0, 15).Select(i => all[0, i]));
             Assert.Equal(new[] { "日主", "丙火 日主", "己巳", "己丑", "甲辰" },
                 new[] { all[2, 0], all[2, 1], Pillar(all, 4), Pillar(all, 5), Pillar(all, 6) });
             Assert.Equal(4, Library.AllZhuPaipanList(Chart, "甲辰丙寅戊戌辛酉", "男", false).GetLength(0));
