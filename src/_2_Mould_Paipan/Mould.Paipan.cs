@@ -270,7 +270,7 @@ namespace telneria._2_Mould_Paipan
             Program.MainWindow_NewForm.RichTextBox_JJTF.Text = Jiejuetufa;
             // The character at index 9 is dropped and a line break is put in its place. The text
             // must be longer than 9 characters.
-            Program.MainWindow_NewForm.RichTextBox_Taiyuan.Text = TaiyuanMinggong.Substring(0, 9) + "\r" + TaiyuanMinggong.Substring(10) + "\r星座:" + Xingzuo;
+            Program.MainWindow_NewForm.RichTextBox_Taiyuan.Text = TaiyuanMinggong.Substring(0, 9) + "\n" + TaiyuanMinggong.Substring(10) + "\n星座:" + Xingzuo;
             if (!IfChungzPaian)
             {
                 Program.MainWindow_NewForm.RichTextBox_RYSL.Text = RenYuanSiling;
