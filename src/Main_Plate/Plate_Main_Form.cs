@@ -277,6 +277,8 @@ namespace telneria.Main_Plate
             Paint_Zhu(g, W, "命宫", AllZhuPaipanList[5, 14], Row(AllZhuPaipanList, 5), false);
             SetPlateImage(PictureBox_Taiyuan, pic, g);
             PaipanTimes = Mould_Paipan.PaipanTimes;
+            // A snapshot left by the stars window would show the old drawing.
+            PictureBox_Arrow.Visible = false;
         }
 
         internal static void GDI_data()
@@ -346,7 +348,8 @@ namespace telneria.Main_Plate
             Font SubFont = PlateFont(Module_Setting.Setting_DrawMain_FontType, 15, Module_Setting.Setting_DrawMain_FontStyle);
             int Left = Frame_Col[0];
             int W = Frame_Col[2] - Frame_Col[0];
-            g.FillRectangle(new SolidBrush(Color.FromArgb(168, Module_Setting.Setting_FrameLineColor)), Left, Frame_Row[0], W, Frame_Row[1] - Frame_Row[0]);
+            SolidBrush TitleBack = new SolidBrush(Color.FromArgb(168, Module_Setting.Setting_FrameLineColor));
+            g.FillRectangle(TitleBack, Left, Frame_Row[0], W, Frame_Row[1] - Frame_Row[0]);
             g.DrawRectangle(LinePen, Left, Frame_Row[0], W, Frame_Row[2] - Frame_Row[0]);
             g.DrawRectangle(LinePen, Left, Frame_Row[3], W, Frame_Row[15] - Frame_Row[3]);
             for (int i = 4; i <= 14; i++)
@@ -380,6 +383,7 @@ namespace telneria.Main_Plate
             LinePen.Dispose();
             DotPen.Dispose();
             GreyBrush.Dispose();
+            TitleBack.Dispose();
             LabelFont.Dispose();
             SubFont.Dispose();
         }
