@@ -103,7 +103,8 @@ namespace telneria.App_PersonalInfo
         /// <summary>
         /// Fills the inputs: a whole person, only the date ("Quickly输入Au12bbCD_Birthday", solar when
         /// IfGongliInput, else lunar with IfLeapMonth), or only the place ("Quickly输入Au12bbCD_Division").
-        /// Division holds 省, 市, 县 and the longitude text.
+        /// Division holds 省, 市, 县 and the longitude text. It marks the chart unsaved and casts
+        /// nothing: each caller casts afterwards (the quick inputs and the loader only in 择日 mode).
         /// </summary>
         internal void Refresh_BirthdayWin_Auto(string Name, string Sex, DateTime GLBirthday, int NLYear, int NLMonth,
             int NLDay, int NLHour, int NLMinute, string[] Division, bool IfTrueSolarTime, bool IfInputLongitude,
@@ -150,7 +151,7 @@ namespace telneria.App_PersonalInfo
                 }
             }
             IfSyncing = false;
-            Input_Changed(this, EventArgs.Empty);
+            Button_Save.Text = "保存排盘！";
         }
 
         /// <summary>
