@@ -351,7 +351,7 @@ namespace telneria.Setting
             // ComboBox_FontItem
             // 
             this.ComboBox_FontItem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ComboBox_FontItem.Items.AddRange(new object[] { "主盘文字", "关键信息", "原有五行", "藏干", "备注", "右侧信息", "日主" });
+            this.ComboBox_FontItem.Items.AddRange(new object[] { "主盘文字", "关键信息", "原有五行", "藏干", "备注", "日主" });
             this.ComboBox_FontItem.Location = new System.Drawing.Point(175, 506);
             this.ComboBox_FontItem.Name = "ComboBox_FontItem";
             this.ComboBox_FontItem.Size = new System.Drawing.Size(250, 24);

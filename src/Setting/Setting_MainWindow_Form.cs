@@ -11,10 +11,10 @@ namespace telneria.Setting
     internal partial class Setting_MainWindow_Form : Form
     {
         // 绘盘文字项目的设置键前缀，顺序与 ComboBox_FontItem 的项目一致
-        private static readonly string[] FontItemKeys = { "Setting_DrawMain", "Setting_Highlight", "Setting_YYWX", "Setting_Canggan", "Setting_Remark", "Setting_RightInfo", "Setting_Rizhu" };
-        private readonly string[] FontItemType = new string[7];
-        private readonly FontStyle[] FontItemStyle = new FontStyle[7];
-        private readonly Color[] FontItemColor = new Color[7];
+        private static readonly string[] FontItemKeys = { "Setting_DrawMain", "Setting_Highlight", "Setting_YYWX", "Setting_Canggan", "Setting_Remark", "Setting_Rizhu" };
+        private readonly string[] FontItemType = new string[6];
+        private readonly FontStyle[] FontItemStyle = new FontStyle[6];
+        private readonly Color[] FontItemColor = new Color[6];
 
         public Setting_MainWindow_Form()
         {
