@@ -73,7 +73,7 @@ namespace telneria.Main_Plate
         /// 中气, 余气, 旬空, 年干, 月干, 日主, 时干 and 纳音 end at 4–15 (393 at scale 1).
         /// </summary>
         internal static int[] Frame_Row = new int[16];
-        private static readonly string[] ZhuOrder = { "年", "月", "日", "时", "小运", "大运", "胎元", "命宫", "流年", "流月", "流日", "流时" };
+        internal static readonly string[] ZhuOrder = { "年", "月", "日", "时", "小运", "大运", "胎元", "命宫", "流年", "流月", "流日", "流时" };
 
         public Plate_Main_Form()
         {

@@ -79,11 +79,10 @@ namespace telneria.Simple_Plate
             // running pillars 10 px after it.
             Plate_Main_Form.Paint_Zhu(g, Plate_Main_Form.Frame_Col[8], "大运", Main.DayunInfo, IfHideDayun ? null : Main.DayunZhuList, true);
             int LiuLeft = Convert.ToInt32(Plate_Main_Form.Frame_Col[9] + 10 * Program.DpiScale);
-            string[] LiuName = { "流年", "流月", "流日", "流时" };
             string[] LiuInfo = { Main.LiuTime.Year + "年", Main.LiuTime.Month + "月", Main.LiuTime.Day + "日", Main.LiuTime.Hour + "时" };
             for (int i = 0; i <= 3; i++)
             {
-                Plate_Main_Form.Paint_Zhu(g, LiuLeft + Convert.ToInt32(86 * Program.DpiScale * i), LiuName[i], LiuInfo[i], Plate_Main_Form.Row(Main.LiuPaipanList, i), i == 0);
+                Plate_Main_Form.Paint_Zhu(g, LiuLeft + Convert.ToInt32(86 * Program.DpiScale * i), Plate_Main_Form.ZhuOrder[8 + i], LiuInfo[i], Plate_Main_Form.Row(Main.LiuPaipanList, i), i == 0);
             }
             Plate_Main_Form.Paint_Notes(g, LiuLeft + Convert.ToInt32(86 * 4 * Program.DpiScale), Main.WuxingText, Main.RemarkText);
             Plate_Main_Form.SetPlateImage(PictureBox_Simple, pic, g);
