@@ -4,11 +4,6 @@ namespace telneria.GZhechong
 {
     internal partial class GanZhiHechong_MainWindow_Form : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Mould_Paipan.PaipanTimes when the panels were last filled.
-        /// </summary>
-        internal static int PaipanTimes;
-
         internal GanZhiHechong_MainWindow_Form()
         {
             InitializeComponent();
@@ -33,7 +28,8 @@ namespace telneria.GZhechong
 
         /// <summary>
         /// Fills the four panels from Library.GZhechongDescribe of Tag: the 24 characters of the
-        /// twelve pillars 年 月 日 时 小运 大运 胎元 命宫 流年 流月 流日 流时, set by each chart.
+        /// twelve pillars 年 月 日 时 小运 大运 胎元 命宫 流年 流月 流日 流时, set by the main plate with
+        /// each chart and each running date.
         /// </summary>
         internal void Refresh_GZhechong()
         {
@@ -43,17 +39,15 @@ namespace telneria.GZhechong
             Label_lyTG.Text = parts[1];
             Label_SizhuDZ.Text = parts[2];
             Label_lyDZ.Text = parts[3];
-            PaipanTimes = _2_Mould_Paipan.Mould_Paipan.PaipanTimes;
         }
 
         private void GanZhiHechong_MainWindow_Form_VisibleChanged(object sender, System.EventArgs e)
         {
-            // Refilled on showing only when a chart has been cast since the last fill.
-            if (Program.ifFirstRunInProccesing || !Visible || PaipanTimes == _2_Mould_Paipan.Mould_Paipan.PaipanTimes)
+            // Refilled on each showing: the running date may have changed while it was hidden.
+            if (Visible)
             {
-                return;
+                Refresh_GZhechong();
             }
-            Refresh_GZhechong();
         }
     }
 }

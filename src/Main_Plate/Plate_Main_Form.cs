@@ -188,7 +188,8 @@ namespace telneria.Main_Plate
 
         /// <summary>
         /// From LiuTime: the running pillars, the current 大运 and 小运, the element counts, the
-        /// remarks, and the stars window's list, which is refilled when the window is visible.
+        /// remarks, and the twelve pillars of the stars and 干支合冲 windows, which are refilled when
+        /// visible.
         /// In a pure stem-branch chart there are no dates, so the first 大运 and 小运 stand.
         /// </summary>
         private void Refresh_LiuData()
@@ -235,10 +236,16 @@ namespace telneria.Main_Plate
                 Library.Remark_Huankong(SizhuGanzhiString + Liunian + Dayun + (IfXiaoyunShown ? XiaoyunGZ : ""), !IfHideDayun, IfXiaoyunShown) };
             RemarkText = "备注：" + string.Join("　", Array.FindAll(Remarks, s => !string.IsNullOrEmpty(s)));
 
-            Program.Stars_MainWindow_NewForm.Tag = Library.StarsList(SizhuGanzhiString + XiaoyunGZ + DayunGZ + TaiyuanString + MingyuanString + LiuGanzhiString, Sex);
+            string AllGZ = SizhuGanzhiString + XiaoyunGZ + DayunGZ + TaiyuanString + MingyuanString + LiuGanzhiString;
+            Program.Stars_MainWindow_NewForm.Tag = Library.StarsList(AllGZ, Sex);
             if (Program.Stars_MainWindow_NewForm.Visible)
             {
                 Program.Stars_MainWindow_NewForm.ShowStars();
+            }
+            Program.GanZhiHechong_MainWindow_NewForm.Tag = AllGZ;
+            if (Program.GanZhiHechong_MainWindow_NewForm.Visible)
+            {
+                Program.GanZhiHechong_MainWindow_NewForm.Refresh_GZhechong();
             }
         }
 

@@ -289,13 +289,6 @@ namespace telneria._2_Mould_Paipan
                 Program.Geju_MainWindow_NewForm.Refresh_GejuPan();
             }
 
-            //干支合冲：十二柱，顺序同神煞盘（年 月 日 时 小运 大运 胎元 命宫 流年 流月 流日 流时）
-            Program.GanZhiHechong_MainWindow_NewForm.Tag = SizhuGanzhiString + XiaoyunGanzhiString[0] + DayunGanzhiString[0] + TaiyuanString + MingyuanString + SizhuGanzhiString_SuishiTime;
-            if (Program.GanZhiHechong_MainWindow_NewForm.Visible)
-            {
-                Program.GanZhiHechong_MainWindow_NewForm.Refresh_GZhechong();
-            }
-
             //日期信息
             Program.Panduan_NewForm.Tag = SizhuGanzhiString;
             if (Program.Panduan_NewForm.Visible)
