@@ -271,7 +271,6 @@ namespace telneria.Main_Plate
             this.ShowInTaskbar = false;
             this.Text = "主盘";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Plate_Main_Form_Closing);
-            this.VisibleChanged += new System.EventHandler(this.Plate_Main_Form_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.PictureBox_Main)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBox_Liu)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBox_Taiyuan)).EndInit();

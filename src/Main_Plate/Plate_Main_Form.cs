@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using telneria._2_Mould_Paipan;
 using telneria.Mould_public_Function;
 using telneria.Mould_Public_Function;
 using telneria.Setting;
@@ -13,8 +12,8 @@ namespace telneria.Main_Plate
     /// The main chart (主盘): the four natal pillars, the current 小运 and 大运, and either the
     /// running pillars 流年 流月 流日 流时 with their selectors (Panel_SelectedLiu) or 胎元 命宫
     /// (Panel_Taiyuan). Each part is a bitmap drawn on the grid the stars window sits under, and is
-    /// redrawn only after a new chart or a new running date. The simple plate draws with the
-    /// static Paint_* methods here and reads the running data kept here.
+    /// redrawn after a new chart, a new running date, or when the main window shows its tab. The
+    /// simple plate draws with the static Paint_* methods here and reads the running data kept here.
     /// </summary>
     public partial class Plate_Main_Form : Form
     {
@@ -31,10 +30,6 @@ namespace telneria.Main_Plate
         private bool IfManulHideDayun;
         internal bool IfShowLiunianPanel = true;
         internal bool IfShowTaiyuanPanel;
-        /// <summary>
-        /// Mould_Paipan.PaipanTimes of the chart last drawn, compared in VisibleChanged.
-        /// </summary>
-        internal static int PaipanTimes;
 
         //命盘
         internal string SizhuGanzhiString;
@@ -105,16 +100,6 @@ namespace telneria.Main_Plate
             e.Cancel = true;
             this.Hide();
             Program.MainWindow_NewForm.Focus();
-        }
-
-        private void Plate_Main_Form_VisibleChanged(object sender, EventArgs e)
-        {
-            // Redraws on show only when a chart was cast since the last drawing.
-            if (Program.ifFirstRunInProccesing || PaipanTimes == Mould_Paipan.PaipanTimes)
-            {
-                return;
-            }
-            DrawPicture_MainPlate();
         }
 
         /// <summary>
@@ -283,7 +268,6 @@ namespace telneria.Main_Plate
             Paint_Zhu(g, 0, "胎元", AllZhuPaipanList[4, 14], Row(AllZhuPaipanList, 4), false);
             Paint_Zhu(g, W, "命宫", AllZhuPaipanList[5, 14], Row(AllZhuPaipanList, 5), false);
             SetPlateImage(PictureBox_Taiyuan, pic, g);
-            PaipanTimes = Mould_Paipan.PaipanTimes;
             // A snapshot left by the stars window would show the old drawing.
             PictureBox_Arrow.Visible = false;
         }

@@ -45,7 +45,6 @@ namespace telneria.Simple_Plate
             this.ShowInTaskbar = false;
             this.Text = "简盘";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Plate_Simple_Form_Closing);
-            this.VisibleChanged += new System.EventHandler(this.Plate_Simple_Form_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.PictureBox_Simple)).EndInit();
             this.ResumeLayout(false);
 

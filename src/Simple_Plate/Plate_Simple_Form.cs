@@ -19,10 +19,9 @@ namespace telneria.Simple_Plate
         internal bool IfHideDayun { get { return Program.Plate_Main_NewForm.IfHideDayun; } }
         internal bool IfHideXiaoyun { get { return Program.Plate_Main_NewForm.IfHideXiaoyun; } }
         /// <summary>
-        /// Mould_Paipan.PaipanTimes and the running date of the chart last drawn.
+        /// Mould_Paipan.PaipanTimes of the chart last drawn.
         /// </summary>
         internal static int PaipanTimes;
-        private DateTime LiuTime;
 
         private string TianganYingyangSebie_Sizhu;
         private DateTime STBirthday;
@@ -41,16 +40,6 @@ namespace telneria.Simple_Plate
             e.Cancel = true;
             this.Hide();
             Program.MainWindow_NewForm.Focus();
-        }
-
-        private void Plate_Simple_Form_VisibleChanged(object sender, EventArgs e)
-        {
-            // Redraws on show only after a new chart or a new running date on the main plate.
-            if (Program.ifFirstRunInProccesing || (PaipanTimes == Mould_Paipan.PaipanTimes && LiuTime == Program.Plate_Main_NewForm.LiuTime))
-            {
-                return;
-            }
-            DrawPicture_SimplePlate();
         }
 
         /// <summary>
@@ -87,7 +76,6 @@ namespace telneria.Simple_Plate
             Plate_Main_Form.Paint_Notes(g, LiuLeft + Convert.ToInt32(86 * 4 * Program.DpiScale), Main.WuxingText, Main.RemarkText);
             Plate_Main_Form.SetPlateImage(PictureBox_Simple, pic, g);
             PaipanTimes = Mould_Paipan.PaipanTimes;
-            LiuTime = Main.LiuTime;
         }
     }
 }
