@@ -580,12 +580,7 @@ namespace telneria.Main_Plate
             }
             ArrowPen.Dispose();
             ArrowBrush.Dispose();
-            g.Dispose();
-            if (PictureBox_Arrow.Image != null)
-            {
-                PictureBox_Arrow.Image.Dispose();
-            }
-            PictureBox_Arrow.Image = pic;
+            SetPlateImage(PictureBox_Arrow, pic, g);
         }
 
         /// <summary>
