@@ -7,7 +7,6 @@
 #include <ctype.h>
 #include <stdio.h>
 #include <math.h>
-#include <string.h>
 #include <libnova/solar.h>
 #include <libnova/nutation.h>
 #include <libnova/dynamical_time.h>
@@ -97,13 +96,11 @@ static double apparent(double jd, double *dpsi, double *eps) {
     return fmod(p.L + prec + n.longitude - 20.4898 / 3600 / p.R + 720, 360);
 }
 
-double sun_apparent_lon(double jd) { return apparent(jd, NULL, NULL); }
-
 double solar_term(int year, int k) {
     double target = fmod(285 + 15 * k, 360);
     double jd = day_number(year, 1, 6) + k * 15.218;
     for (int i = 0; i < 30; i++) {
-        double d = norm180(target - sun_apparent_lon(jd));
+        double d = norm180(target - apparent(jd, NULL, NULL));
         jd += d / 360 * 365.2422;
         if (fabs(d) < 1e-7) break;
     }

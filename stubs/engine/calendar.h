@@ -13,7 +13,6 @@ void format_minute(double jd, char out[20]);  /* "yyyy/MM/dd HH:mm" */
 long day_number(int y, int mo, int d);        /* Julian day number of a civil date */
 int gl_month_days(int y, int mo);
 
-double sun_apparent_lon(double jd);           /* degrees of date, 0..360 */
 double solar_term(int year, int k);           /* term k of the Gregorian year: 0 小寒 … 23 冬至 */
 double lichun(int year);                      /* 立春 of a Gregorian year */
 /* The 节 at or before jd and the one after it; *month gets the month branch the first opens. */

@@ -15,6 +15,7 @@ const char *const ZHANGSHENG[12] = {"长生", "沐浴", "冠带", "临官", "帝
                                     "病", "死", "墓", "绝", "胎", "养"};
 const char *const SHENGXIAO[12] = {"鼠", "牛", "虎", "兔", "龙", "蛇",
                                    "马", "羊", "猴", "鸡", "狗", "猪"};
+const int LU[10] = {2, 3, 5, 6, 5, 6, 8, 9, 11, 0};
 
 static const char *const NAYIN[30] = {
     "海中金", "炉中火", "大林木", "路旁土", "剑锋金", "山头火", "涧下水", "城头土",
@@ -69,6 +70,16 @@ int parse_pillars(const char *s, int *gan, int *zhi, int max) {
         n++;
     }
     return n;
+}
+
+void parse_twelve(const char *s, int gan[12], int zhi[12], int ok[12]) {
+    if (!s) s = "";
+    for (int j = 0; j < 12; j++) {
+        uint32_t a = utf8_next(&s), b = utf8_next(&s);
+        gan[j] = gan_of_cp(a);
+        zhi[j] = zhi_of_cp(b);
+        ok[j] = gan[j] >= 0 && zhi[j] >= 0;
+    }
 }
 
 int gan_wx(int g) { return g / 2; }

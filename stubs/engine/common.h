@@ -15,6 +15,7 @@ extern const char *const WX[5];          /* 木火土金水 (element index: stem
 extern const char *const SHISHEN[10];    /* 比肩 劫财 食神 伤官 偏财 正财 七杀 正官 偏印 正印 */
 extern const char *const ZHANGSHENG[12]; /* 长生 沐浴 冠带 临官 帝旺 衰 病 死 墓 绝 胎 养 */
 extern const char *const SHENGXIAO[12];  /* 鼠 牛 虎 … 猪, by branch */
+extern const int LU[10];                 /* branch of each stem's 禄 (寅 for 甲 …) */
 
 /* UTF-8: read one code point at *p and advance *p; returns 0 at the end of the string. */
 uint32_t utf8_next(const char **p);
@@ -27,6 +28,8 @@ int zhi_of_cp(uint32_t cp);
 /* Reads up to max pillars (stem then branch) from s into gan[]/zhi[]; returns how many
  * complete pillars were read before the first character that is not the expected one. */
 int parse_pillars(const char *s, int *gan, int *zhi, int max);
+/* Reads the twelve pillars of a 24-char text; ok[j] is 0 where pillar j is not a stem and a branch. */
+void parse_twelve(const char *s, int gan[12], int zhi[12], int ok[12]);
 
 int gan_wx(int g);                      /* element index 0..4 of a stem */
 int zhi_wx(int z);                      /* element index 0..4 of a branch (its own element) */

@@ -33,7 +33,7 @@
  * - FlowYearListC: 100 entries `庚辰2000`, entry n = the year QiyunTime.Year + n.
  * - dateGLtoNLC: `农历庚午年(马)正月初一`, leap months `闰二月`; months 正 二 … 十 冬 腊.
  * - dateNLtoGLC: "yyyy/MM/dd" (tYear = the Gregorian year the lunar year starts in).
- * - QiyunDescribeC: outType 0 the start moment; 1 `顺排，出生后3天5时交惊蛰，1岁0个月20天起运，交运于2001/05/17`.
+ * - QiyunDescribeC: outType 0 the start moment; 1 `顺排，出生后3天5时交惊蛰，1年0个月20天后起运，交运于2001/05/17`.
  * - TaiyuanMinggongDescribeC: `胎:丙子(涧下水) 命:丁丑(涧下水)`; 胎元 = month stem + 1, branch
  *   + 3; 命宫 branch: 正月 on 子 counted backward to the birth month, then the birth hour counted
  *   forward to 卯; its stem by 五虎遁 from the year stem.

@@ -12,7 +12,6 @@
 /* Pattern named by each ten god (index as SHISHEN); 比肩 and 劫财 name none. */
 static const char *const GEJU[10] = {NULL, NULL, "食神格", "伤官格", "偏财格",
                                      "正财格", "七杀格", "正官格", "偏印格", "正印格"};
-static const int LU[10] = {2, 3, 5, 6, 5, 6, 8, 9, 11, 0};
 
 EXPORT int GejusListC(const char *NianYueRiShiTaiGZ, const char *Sex, char *output)
 {

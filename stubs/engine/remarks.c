@@ -3,7 +3,6 @@
  * stem/branch combinations and clashes (GZhechongDescribeC). */
 #include <stdio.h>
 #include <stdlib.h>
-#include <string.h>
 #include "common.h"
 
 static const char *const NATAL[4] = {"年", "月", "日", "时"};
@@ -127,13 +126,8 @@ static void triads(Str *s, const int tri[4][3], const char *kind, const char *co
 EXPORT int GZhechongDescribeC(const char *AllGZ, uint16_t *output)
 {
     int g[12], z[12], use[12];
-    const char *p = AllGZ ? AllGZ : "";
-    for (int j = 0; j < 12; j++) {
-        uint32_t a = utf8_next(&p), b = a ? utf8_next(&p) : 0;
-        g[j] = gan_of_cp(a);
-        z[j] = zhi_of_cp(b);
-        use[j] = g[j] >= 0 && z[j] >= 0 && j != 6 && j != 7;
-    }
+    parse_twelve(AllGZ, g, z, use);
+    use[6] = use[7] = 0;
     Str part[4] = {{0}};
     char buf[128];
     for (int i = 0; i < 12; i++)

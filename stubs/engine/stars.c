@@ -9,11 +9,10 @@
 static const char *const COL[12] = {"年", "月", "日", "时", "小运", "大运", "胎元", "命宫",
                                     "流年", "流月", "流日", "流时"};
 
-/* By stem: 天乙 (two branches), 文昌, 禄; 羊刃 is the branch after the 禄; 红艳 by the day stem. */
+/* By stem: 天乙 (two branches), 文昌 (禄 is LU in common.c; 羊刃 the branch after it); 红艳 by the day stem. */
 static const int TIANYI[10][2] = {{1, 7}, {0, 8}, {11, 9}, {11, 9}, {1, 7},
                                   {0, 8}, {1, 7}, {2, 6}, {3, 5}, {3, 5}};
 static const int WENCHANG[10] = {5, 6, 8, 9, 8, 9, 11, 0, 2, 3};
-static const int LU[10] = {2, 3, 5, 6, 5, 6, 8, 9, 11, 0};
 static const int HONGYAN[10] = {6, 6, 2, 7, 4, 4, 10, 9, 0, 8};
 
 /* By the 三合 group of a branch (branch % 4: 0 申子辰, 1 巳酉丑, 2 寅午戌, 3 亥卯未). */
@@ -46,13 +45,7 @@ static void place(const char *name, const char *band, int target)
 
 EXPORT int StarsListC(const char *AllGZ, const char *Sex, uint16_t *output)
 {
-    const char *p = AllGZ ? AllGZ : "";
-    for (int j = 0; j < 12; j++) {
-        uint32_t a = utf8_next(&p), b = a ? utf8_next(&p) : 0;
-        g[j] = gan_of_cp(a);
-        z[j] = zhi_of_cp(b);
-        ok[j] = g[j] >= 0 && z[j] >= 0;
-    }
+    parse_twelve(AllGZ, g, z, ok);
     if (!ok[0] || !ok[1] || !ok[2]) { put_wide(output, ""); return 0; }
 
     static const int FROM[2] = {0, 2};           /* looked up from the 年 and the 日 pillar */
