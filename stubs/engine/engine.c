@@ -185,7 +185,7 @@ EXPORT int QiyunDescribeC(const char *date, const char *nvyy, int outType, char 
     int jie, dir;
     char b[20];
     put_utf8(out, "");
-    if (!parse_datetime(date, &t) || !nvyy || (!strstr(nvyy, "阳") && !strstr(nvyy, "阴"))) return 0;
+    if (!parse_datetime(date, &t) || t.y > 9800 || !nvyy || (!strstr(nvyy, "阳") && !strstr(nvyy, "阴"))) return 0;
     dir = direction(strstr(nvyy, "阳") ? 0 : 1, nvyy);
     if (!dir) return 0;
     double start = qiyun(dt_to_jd(&t), dir, &days, &jie);
@@ -375,12 +375,13 @@ EXPORT int OutputXiaoyunGanzhiYearAgeC(const char *date, const char *natal, cons
     return 1;
 }
 
-/* the start of the major luck for a birth text, or 0 */
+/* the start of the major luck for a birth text, or 0 (also after 9800: five-digit years would
+ * overrun the list buffers) */
 static double luck_start(const char *date, const char *sex, int *dir) {
     DateTime t;
     int j[4], jie;
     double days;
-    if (!parse_datetime(date, &t)) return 0;
+    if (!parse_datetime(date, &t) || t.y > 9800) return 0;
     sizhu(&t, j);
     if (!(*dir = direction(gz_gan(j[0]), sex))) return 0;
     return qiyun(dt_to_jd(&t), *dir, &days, &jie);
