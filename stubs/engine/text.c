@@ -48,11 +48,11 @@ EXPORT int InputBirthdayStandardC(const char *in, char *out, char *err) {
         }
         v[n++] = (int)(chinese ? total + cur : cur);
     }
-    int h = v[3], leap = has(in, "闰") || has(in, "閏");
-    if ((has(in, "下午") || has(in, "晚上") || has(in, "傍晚") || has(in, "夜") ||
+    int h = v[3], leap = has(in, "闰") || has(in, "閏"), midnight = has(in, "半夜") || has(in, "午夜");
+    if ((has(in, "下午") || has(in, "晚上") || has(in, "傍晚") || (has(in, "夜") && !midnight) ||
          (has(in, "中午") && h < 11)) && h < 12)
         h += 12;
-    if ((has(in, "凌晨") || has(in, "上午") || has(in, "早上")) && h == 12) h = 0;
+    if ((has(in, "凌晨") || has(in, "上午") || has(in, "早上") || midnight) && h == 12) h = 0;
     if (n < 3 || v[0] < 1 || v[0] > 9999 || v[1] < 1 || v[1] > 12 || v[2] < 1 || v[2] > 31 || h > 23 || v[4] > 59) {
         put_utf8(err, "无法识别的日期，请按“2018/05/20 8:18”的格式输入。");
         return 0;

@@ -110,6 +110,7 @@ namespace Xfbz.Tests
             Assert.Equal("2018/06/05 15:55", Library.InputBirthdayStandard("二零一八年六月初五日下午三点五十五分"));
             Assert.Equal("2018/06/15 13:15", Library.InputBirthdayStandard("2018年6月15日13时15分"));
             Assert.Equal("1990/12/23 23:30闰", Library.InputBirthdayStandard("一九九零年闰腊月廿三晚上十一点半"));
+            Assert.Equal("2018/06/05 1:00", Library.InputBirthdayStandard("2018年6月5日半夜1点"));
             Assert.Equal("庚", Library.WuHuDun("辛", "寅"));
             Assert.Equal("壬", Library.WuShuDun("戊", "子"));
         }
