@@ -13,7 +13,7 @@ static const char *const COL[12] = {"年", "月", "日", "时", "小运", "大�
 static const int TIANYI[10][2] = {{1, 7}, {0, 8}, {11, 9}, {11, 9}, {1, 7},
                                   {0, 8}, {1, 7}, {2, 6}, {3, 5}, {3, 5}};
 static const int WENCHANG[10] = {5, 6, 8, 9, 8, 9, 11, 0, 2, 3};
-static const int HONGYAN[10] = {6, 6, 2, 7, 4, 4, 10, 9, 0, 8};
+static const int HONGYAN[10] = {6, 8, 2, 7, 4, 4, 10, 9, 0, 8};
 
 /* By the 三合 group of a branch (branch % 4: 0 申子辰, 1 巳酉丑, 2 寅午戌, 3 亥卯未). */
 static const struct { const char *name; int zhi[4]; } SANHE_STARS[] = {

@@ -29,6 +29,8 @@ namespace Xfbz.Tests
             string[] woman = Library.StarsList(Pillars, "女").Split('；');
             Assert.Contains("绞煞(年寻日)", woman);
             Assert.Contains("勾煞(年寻月)", woman);
+            // 红艳 of an 乙 day is 申 (甲乙午申: 甲 午, 乙 申).
+            Assert.Contains("红艳煞(日寻时)", Library.StarsList("丁卯丙午乙丑甲申" + Pillars.Substring(8), "男").Split('；'));
         }
     }
 
