@@ -181,7 +181,7 @@ namespace telneria.App_PersonalInfo
             bool IfTrueSolarTime = CheckBox_TrueSolarTime.Checked;
             bool IfInputLongitude = CheckBox_Longitude.Checked;
             double Longitude;
-            if (!double.TryParse(IfInputLongitude ? TextBox_Longitude.Text : Longitude_Country(), out Longitude) && IfTrueSolarTime)
+            if (!double.TryParse(IfInputLongitude ? TextBox_Longitude.Text : Longitude_Country(ComboBox_Province.Text, ComboBox_City.Text, ComboBox_Country.Text), out Longitude) && IfTrueSolarTime)
             {
                 MessageBox.Show("请选择出生地，或输入出生地的经度，再按真太阳时排盘。");
                 Button_Confirm.Tag = null;
@@ -277,7 +277,7 @@ namespace telneria.App_PersonalInfo
             }
             else
             {
-                TextBox_Longitude.Text = Longitude_Country();
+                TextBox_Longitude.Text = Longitude_Country(ComboBox_Province.Text, ComboBox_City.Text, ComboBox_Country.Text);
             }
             IfSyncing = false;
             Input_Changed(sender, e);
@@ -441,7 +441,7 @@ namespace telneria.App_PersonalInfo
             Select_Text(ComboBox_City, Division[1]);
             Fill_Countrys();
             Select_Text(ComboBox_Country, Division[2]);
-            TextBox_Longitude.Text = Longitude_Country();
+            TextBox_Longitude.Text = Longitude_Country(ComboBox_Province.Text, ComboBox_City.Text, ComboBox_Country.Text);
         }
 
         /// <summary>
@@ -502,17 +502,17 @@ namespace telneria.App_PersonalInfo
             {
                 ComboBox_Country.SelectedIndex = 0;
             }
-            TextBox_Longitude.Text = Longitude_Country();
+            TextBox_Longitude.Text = Longitude_Country(ComboBox_Province.Text, ComboBox_City.Text, ComboBox_Country.Text);
         }
 
         /// <summary>
         /// The county's longitude (decimal degrees east) from the Citys table, or "" when it is not listed.
         /// </summary>
-        private string Longitude_Country()
+        internal static string Longitude_Country(string Province, string City, string Country)
         {
             foreach (DataRow Row in Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Citys"].Rows)
             {
-                if (Row["省"].ToString() == ComboBox_Province.Text && Row["市"].ToString() == ComboBox_City.Text && Row["县"].ToString() == ComboBox_Country.Text)
+                if (Row["省"].ToString() == Province && Row["市"].ToString() == City && Row["县"].ToString() == Country)
                 {
                     return Row["经度"].ToString();
                 }

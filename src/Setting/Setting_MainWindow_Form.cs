@@ -262,13 +262,10 @@ namespace telneria.Setting
 
         private void ComboBox_Country_SelectedIndexChanged(object sender, EventArgs e)
         {
-            foreach (DataRow row in Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Citys"].Rows)
+            string Longitude = telneria.App_PersonalInfo.Birthday_MainWindow_Form.Longitude_Country(ComboBox_Province.Text, ComboBox_City.Text, ComboBox_Country.Text);
+            if (Longitude != "")
             {
-                if (row["省"].ToString() == ComboBox_Province.Text && row["市"].ToString() == ComboBox_City.Text && row["县"].ToString() == ComboBox_Country.Text)
-                {
-                    TextBox_Longitude.Text = row["经度"].ToString();
-                    return;
-                }
+                TextBox_Longitude.Text = Longitude;
             }
         }
 
