@@ -10,7 +10,7 @@
  *   the 子 hour stem follows that next day's stem.
  * - Luck direction: 阳男阴女 forward, 阴男阳女 backward. Forward counts the time to the next 节,
  *   backward the time since the last one; 3 days = 1 year (1 day = 4 months, 1 hour = 5 days), so
- *   the luck starts at birth + 120 × that interval.
+ *   the luck starts at birth + 365.2422 / 3 × that interval.
  *
  * Layouts (fields joined by "；"; the 14/15-field rows are row14/row15 in common.c)
  * - 14-field row: 0 十神 of the stem vs the day stem; 1 `甲木 比肩`; 2 `子水 正财` (本气 十神);
@@ -90,7 +90,7 @@ static double qiyun(double jd, int dir, double *days, int *jie) {
     jie_around(jd, &prev, &next, &month);
     *days = dir > 0 ? next - jd : jd - prev;
     *jie = dir > 0 ? (month + 1) % 12 : month;
-    return jd + *days * 120;
+    return jd + *days * 365.2422 / 3;
 }
 
 /* parses the 8-char chart into jiazi j[4] and stems[4]; 0 on failure */

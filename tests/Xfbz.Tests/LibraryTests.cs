@@ -8,7 +8,7 @@ namespace Xfbz.Tests
 {
     // The engine through Library's wrappers. Birth used for the luck tests: 1990-03-01 08:00, male,
     // chart 庚午戊寅丙子庚寅; 庚 is yang, so a man counts forward to the next 节, 惊蛰 1990-03-06
-    // 04:19: 4 d 20 h 19 min × 120 = 581.6 days after birth, i.e. 1991-10-03 22:35.
+    // 04:19: 4 d 20 h 19 min, one day counted as 4 months, i.e. 1 year 7 months 11 days after birth.
     public class LibraryTests
     {
         static readonly DateTime Birth = new DateTime(1990, 3, 1, 8, 0, 0);
@@ -40,8 +40,8 @@ namespace Xfbz.Tests
         [Fact]
         public void LuckStartsAtTheNextJieForAYangMan()
         {
-            Assert.Equal(new DateTime(1991, 10, 3, 22, 35, 0), Library.QiyunShijian(Birth, "阳男"));
-            Assert.StartsWith("顺排，出生后4天20时交惊蛰，1年7个月", Library.QiyunGaishu(Birth, "阳男"));
+            Assert.Equal(Birth.AddYears(1).AddMonths(7).AddDays(11).Date, Library.QiyunShijian(Birth, "阳男").Date);
+            Assert.Equal("顺排，出生后4天20时交惊蛰，1年7个月11天后起运，交运于1991/10/12", Library.QiyunGaishu(Birth, "阳男"));
 
             var dayun = Library.DayunPaipanList(Chart, Birth, "男", false);
             Assert.Equal(new[] { "1", "1991", "伤官", "己土 伤官", "卯木 正印" },
@@ -56,7 +56,7 @@ namespace Xfbz.Tests
         [Fact]
         public void LuckRunsBackwardForAYangWomanAndInAPureChart()
         {
-            Assert.Equal(new DateTime(1998, 5, 7), Library.QiyunShijian(Birth, "阳女").Date);
+            Assert.Equal(new DateTime(1998, 6, 19), Library.QiyunShijian(Birth, "阳女").Date);
             var pure = Library.DayunPaipanList(Chart, DateTime.Now, "女", true);
             Assert.Equal(new[] { "", "", "丁火 劫财", "丑土 伤官" }, new[] { pure[0, 0], pure[0, 1], pure[0, 3], pure[0, 4] });
             Assert.Equal("戊辰", Pillar(pure, 9, 3));
