@@ -18,6 +18,13 @@ namespace Xfbz.Tests
             string home = Path.Combine(Path.GetTempPath(), "xfbz-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(home);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            Start();
+        }
+
+        // Mono initialises Program's static fields (its user folder among them) when it compiles a
+        // method that touches Program: so this runs only after the folder variable above is set.
+        private void Start()
+        {
             // Mono takes Application.StartupPath from argv[0], here the test host's own folder: point it
             // at Xfbz.exe in the test output, beside the data files the program reads.
             mono_runtime_set_main_args(1, new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xfbz.exe") });
@@ -41,7 +48,7 @@ namespace Xfbz.Tests
         /// <summary>
         /// The main window's four right-pane texts as the start sequence left them, before any test ran.
         /// </summary>
-        public string[] StartRightPane { get; }
+        public string[] StartRightPane { get; private set; }
 
         /// <summary>
         /// Runs the action on the UI thread; a modal message box or a hang fails the test.
