@@ -126,19 +126,14 @@ namespace telneria.App_PersonalInfo
                 DataGridView_Savedata.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
                 DataGridView_Savedata.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.False;
                 DataGridView_Savedata.Columns[1].HeaderText = "姓名";
-                DataGridView_Savedata.Columns[1].Width = Convert.ToInt32(20.0 * Program.WinScaleRate);
                 DataGridView_Savedata.Columns[2].HeaderText = "性别";
-                DataGridView_Savedata.Columns[2].Width = Convert.ToInt32(10.0 * Program.WinScaleRate);
                 DataGridView_Savedata.Columns[3].HeaderText = "省";
                 DataGridView_Savedata.Columns[4].HeaderText = "市";
                 DataGridView_Savedata.Columns[5].HeaderText = "区（县）";
                 DataGridView_Savedata.Columns[6].HeaderText = "差值";
-                DataGridView_Savedata.Columns[6].Width = Convert.ToInt32(15.0 * Program.WinScaleRate);
                 DataGridView_Savedata.Columns[7].HeaderText = "公历生日";
                 DataGridView_Savedata.Columns[8].HeaderText = "真太阳时？";
-                DataGridView_Savedata.Columns[8].Width = Convert.ToInt32(15.0 * Program.WinScaleRate);
                 DataGridView_Savedata.Columns[9].HeaderText = "经度？";
-                DataGridView_Savedata.Columns[9].Width = Convert.ToInt32(15.0 * Program.WinScaleRate);
                 DataGridView_Savedata.Columns[10].HeaderText = "八字";
                 DataGridView_Savedata.Columns[11].HeaderText = "排盘日期";
                 DataGridView_Savedata.Columns[12].HeaderText = "备注";
@@ -406,9 +401,8 @@ namespace telneria.App_PersonalInfo
             {
                 if (MessageBox.Show("您将要删除选定单元格对应的排盘数据，数据删除后不能恢复，真的要删除吗？", "删除确认", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                 {
-                    // Removing a row from a grid bound to a DataTable marks that DataRow as
-                    // Deleted. That makes GetChanges non-null for Savedate.
-                    DataGridView_Savedata.Rows.RemoveAt(DataGridView_Savedata.CurrentRow.Index);
+                    // Deleting the bound DataRow marks it Deleted. That makes GetChanges non-null for Savedate.
+                    ((DataRowView)DataGridView_Savedata.CurrentRow.DataBoundItem).Row.Delete();
                     Savedate();
                 }
             }

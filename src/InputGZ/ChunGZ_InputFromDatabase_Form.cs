@@ -79,9 +79,7 @@ namespace telneria.InputGZ
                 // Columns are addressed by position in "select *". Indices 1 to 5 must match the
                 // table's column order, and inputData reads the same indices 1, 2 and 3.
                 DataGridView_Savedata.Columns[1].HeaderText = "姓名";
-                DataGridView_Savedata.Columns[1].Width = Convert.ToInt32(20 * Program.WinScaleRate);
                 DataGridView_Savedata.Columns[2].HeaderText = "性别";
-                DataGridView_Savedata.Columns[2].Width = Convert.ToInt32(10 * Program.WinScaleRate);
                 DataGridView_Savedata.Columns[3].HeaderText = "四柱八字";
                 DataGridView_Savedata.Columns[4].HeaderText = "排盘日期";
                 DataGridView_Savedata.Columns[5].HeaderText = "备注";
@@ -373,9 +371,9 @@ namespace telneria.InputGZ
         {
             if (MessageBox.Show("您将要删除选定单元格对应的排盘数据，数据删除后不能恢复，真的要删除吗？", "删除确认", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.OK)
             {
-                // Removing a row from the bound grid marks the underlying DataRow as deleted.
+                // Deleting the bound DataRow marks it deleted.
                 // Savedate then writes that deletion to the database file.
-                DataGridView_Savedata.Rows.RemoveAt(DataGridView_Savedata.CurrentRow.Index);
+                ((DataRowView)DataGridView_Savedata.CurrentRow.DataBoundItem).Row.Delete();
                 Savedate();
             }
         }

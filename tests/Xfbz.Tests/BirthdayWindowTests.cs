@@ -1,4 +1,6 @@
 using System;
+using System.Data.SQLite;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using telneria;
@@ -81,9 +83,43 @@ namespace Xfbz.Tests
             Assert.Null(app.Get(() => Window.Button_Confirm.Tag));
         }
 
+        [Fact]
+        public void DeleteItemOfTheLoadWindowRemovesOnlyTheChosenSavedChart()
+        {
+            string file = app.Get(() => Program.UserSpecialFolder + "SaveData.db3");
+            foreach (string name in new[] { "留下", "删去" })
+            {
+                Sql(file, "INSERT INTO BaziSavedata(客户姓名,性别,公历生日,八字) VALUES(@name,'男','2000-01-01T12:00:00','己卯丙子戊午戊午')", name);
+            }
+            app.Run(() =>
+            {
+                Window.Show();
+                Window.Button_InputPaipan.PerformClick();
+                DataGridView grid = Program.Birthday_InputFromDatabase_NewForm.DataGridView_Savedata;
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "删去").Cells[1];
+            });
+
+            ClosingMessageBoxes(() => Program.Birthday_InputFromDatabase_NewForm.ToolStripMenuItem_Delete.PerformClick());
+            app.Run(() => Program.Birthday_InputFromDatabase_NewForm.Close());
+
+            Assert.Equal(0L, Sql(file, "SELECT count(*) FROM BaziSavedata WHERE 客户姓名 = @name", "删去"));
+            Assert.Equal(1L, Sql(file, "SELECT count(*) FROM BaziSavedata WHERE 客户姓名 = @name", "留下"));
+        }
+
+        private static object Sql(string file, string sql, string name)
+        {
+            using (var connection = new SQLiteConnection("data source= " + file))
+            using (var command = new SQLiteCommand(sql, connection))
+            {
+                connection.Open();
+                command.Parameters.AddWithValue("@name", name);
+                return command.ExecuteScalar();
+            }
+        }
+
         /// <summary>
-        /// Runs the action on the UI thread and closes the message boxes it raises, from inside
-        /// their modal loops, so none reaches the test; true when one was closed.
+        /// Runs the action on the UI thread and answers OK to the message boxes it raises, from inside
+        /// their modal loops, so none reaches the test; true when one was answered.
         /// </summary>
         private static bool ClosingMessageBoxes(Action action)
         {
@@ -99,7 +135,7 @@ namespace Xfbz.Tests
                     {
                         if (form.GetType().Name == "MessageBoxForm")
                         {
-                            form.Close();
+                            form.DialogResult = DialogResult.OK;
                             closed = true;
                             return;
                         }
