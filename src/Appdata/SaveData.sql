@@ -1,6 +1,9 @@
 -- Template of the user database: Program.CopyDBfile copies the built SaveData.db3 into the user folder.
 -- Column order matters: the readers take the columns by position.
 CREATE TABLE BaziSavedata(id INTEGER PRIMARY KEY AUTOINCREMENT, 客户姓名 TEXT, 性别 TEXT, 省 TEXT, 市 TEXT, 县 TEXT, 输入经度 TEXT, 公历生日 TEXT, 是否真太阳时排盘 TEXT, 是否使用经度 TEXT, 八字 TEXT, 排盘日期 TEXT, 备注 TEXT);
+-- One saved birth-date chart (the default chart), as Birthday_SaveToDatabase_Form writes it: the start from
+-- the last saved chart (Setting_PaipanFromSave) reads the newest row, so the template holds one.
+INSERT INTO BaziSavedata(客户姓名,性别,省,市,县,输入经度,公历生日,是否真太阳时排盘,是否使用经度,八字,排盘日期,备注) VALUES('某人','男','广东省','深圳市','南山区','113.93','2000-01-01T12:00:00','True','False','己卯丙子戊午戊午','2000-01-01T12:00:00','');
 CREATE TABLE BaziSaveGZ(id INTEGER PRIMARY KEY AUTOINCREMENT, 客户姓名 TEXT, 性别 TEXT, 八字 TEXT, 排盘日期 TEXT, 备注 TEXT);
 -- The CREATE TABLE text of Module_RenyuanSilingFenye.ReCreatDataBase, filled with the 三命通会 preset (month 1 = 子月).
 CREATE TABLE FenyeMode_DIY(ID INTEGER PRIMARY KEY AUTOINCREMENT,Month nvarchar(255),Fenyeshu varchar(255),FenyeWX1 nvarchar(255),FenyeTS1 varchar(255),FenyeWX2 nvarchar(255),FenyeTS2 varchar(255),FenyeWX3 nvarchar(255),FenyeTS3 varchar(255),FenyeWX4 nvarchar(255),FenyeTS4 varchar(255));
