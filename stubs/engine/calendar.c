@@ -2,16 +2,17 @@
  * instants when the sun's apparent longitude of date is a multiple of 15°: libnova gives the
  * geometric longitude referred to J2000 (VSOP87); precession to the date (IAU 2006 p_A), nutation
  * in longitude and annual aberration are added, and the instant is found by Newton iteration.
- * Lunar dates come from ICU's Chinese calendar in zone GMT+08:00. */
+ * Lunar months begin on the Beijing day of a new moon (libnova's moon, nutated the same way);
+ * the month holding 冬至 is 十一月, and a leap month is the first without 中气 in a span of 13. */
 #include "calendar.h"
 #include <ctype.h>
 #include <stdio.h>
 #include <math.h>
 #include <libnova/solar.h>
+#include <libnova/lunar.h>
 #include <libnova/nutation.h>
 #include <libnova/dynamical_time.h>
 #include <libnova/julian_day.h>
-#include <unicode/ucal.h>
 
 #define TZ (8.0 / 24)
 
@@ -83,8 +84,9 @@ static double delta_t(double jd) {
     return t;
 }
 
-/* apparent longitude of date and the nutation used (degrees), at local JD */
-static double apparent(double jd, double *dpsi, double *eps) {
+/* apparent longitude of date and the nutation used (degrees), at local JD; *moon gets the moon's
+ * (ELP 2000-82B, J2000 like VSOP87, so precessed and nutated the same way) */
+static double apparent(double jd, double *dpsi, double *eps, double *moon) {
     double jde = jd - TZ + delta_t(jd) / 86400, T = (jde - 2451545.0) / 36525;
     struct ln_helio_posn p;
     struct ln_nutation n;
@@ -93,6 +95,11 @@ static double apparent(double jd, double *dpsi, double *eps) {
     double prec = (5028.796195 * T + 1.1054348 * T * T) / 3600;
     if (dpsi) *dpsi = n.longitude;
     if (eps) *eps = n.ecliptic;
+    if (moon) {
+        struct ln_lnlat_posn m;
+        ln_get_lunar_ecl_coords(jde, &m, 1e-8);
+        *moon = fmod(m.lng + prec + n.longitude + 720, 360);
+    }
     return fmod(p.L + prec + n.longitude - 20.4898 / 3600 / p.R + 720, 360);
 }
 
@@ -100,7 +107,7 @@ double solar_term(int year, int k) {
     double target = fmod(285 + 15 * k, 360);
     double jd = day_number(year, 1, 6) + k * 15.218;
     for (int i = 0; i < 30; i++) {
-        double d = norm180(target - apparent(jd, NULL, NULL));
+        double d = norm180(target - apparent(jd, NULL, NULL, NULL));
         jd += d / 360 * 365.2422;
         if (fabs(d) < 1e-7) break;
     }
@@ -129,77 +136,93 @@ void jie_around(double jd, double *prev, double *next, int *month) {
 
 double equation_of_time(double jd) {
     double dpsi, eps, jde = jd - TZ + delta_t(jd) / 86400, T = (jde - 2451545.0) / 36525;
-    double lam = apparent(jd, &dpsi, &eps) * M_PI / 180, e = eps * M_PI / 180;
+    double lam = apparent(jd, &dpsi, &eps, NULL) * M_PI / 180, e = eps * M_PI / 180;
     double L0 = fmod(280.4664567 + 36000.76982779 * T + 0.0003032028 * T * T, 360);
     double ra = atan2(cos(e) * sin(lam), cos(lam)) * 180 / M_PI;
     return 4 * norm180(L0 - 0.0057183 - ra + dpsi * cos(e));
 }
 
-/* ---- ICU Chinese calendar ---- */
+/* ---- lunar months ---- */
 
-static UCalendar *chinese(void) {
-    static const UChar zone[] = {'G', 'M', 'T', '+', '0', '8', ':', '0', '0', 0};
-    UErrorCode err = U_ZERO_ERROR;
-    UCalendar *c = ucal_open(zone, -1, "zh_CN@calendar=chinese", UCAL_TRADITIONAL, &err);
-    return U_FAILURE(err) ? NULL : c;
+static long day_of(double jd) { return (long)floor(jd + 0.5); }
+
+/* the new moon nearest jd (the moon's apparent longitude equals the sun's); v, the moon's gain in
+ * degrees a day, starts at the mean and is then taken by secant */
+static double new_moon(double jd) {
+    double v = 360 / 29.530589, moon, d, pj = 0, pd = 0;
+    for (int i = 0; i < 30; i++, pj = jd, pd = d, jd += d / v) {
+        d = norm180(apparent(jd, NULL, NULL, &moon) - moon);
+        if (fabs(d) < 1e-6) break;
+        if (i) v = (pd - d) / (jd - pj);
+    }
+    return jd;
 }
 
-/* ICU's extended year of the lunar year that starts in Gregorian year y */
-#define EXT_YEAR(y) ((y) + 2637)
+/* The months from the 十一月 holding 冬至 of year y − 1 to the next 十一月 (n = 12 or 13), the day
+ * numbers of their first days (start[n] = the next 十一月's) and, if n = 13, the leap month: the
+ * first one holding no 中气. The last two spans are kept. */
+typedef struct { int y, n, leap; long start[14]; } Span;
+
+static const Span *span(int y) {
+    static Span cache[2];
+    Span *s = &cache[y & 1];
+    if (s->n && s->y == y) return s;
+    double w = solar_term(y - 1, 23), nm = new_moon(w);
+    if (day_of(nm) > day_of(w)) nm = new_moon(nm - 29.53);
+    for (int i = 0; i < 14; i++, nm = new_moon(nm + 29.53)) s->start[i] = day_of(nm);
+    s->y = y, s->n = 12 + (s->start[13] <= day_of(solar_term(y, 23))), s->leap = 0;
+    long q[12];
+    for (int j = 0; s->n == 13 && j < 12; j++) q[j] = day_of(solar_term(y, 2 * j + 1));
+    for (int i = 1, j = 0; s->n == 13 && !s->leap; i++) {
+        if (q[j] >= s->start[i + 1]) s->leap = i;
+        while (j < 11 && q[j] < s->start[i + 1]) j++;
+    }
+    return s;
+}
+
+/* lunar year, month and leap flag of month i of a span */
+static void month_of(const Span *s, int i, Lunar *l) {
+    int k = i - (s->leap && i >= s->leap);
+    l->leap = s->leap && i == s->leap;
+    l->month = (k + 10) % 12 + 1;
+    l->year = s->y - (k < 2);
+    l->cycle = ((l->year - 4) % 60 + 60) % 60;
+}
 
 int gl_to_lunar(int y, int mo, int d, Lunar *l) {
-    UErrorCode err = U_ZERO_ERROR;
-    UCalendar *c = chinese();
-    if (!c || y < 1 || mo < 1 || mo > 12 || d < 1 || d > gl_month_days(y, mo)) {
-        if (c) ucal_close(c);
-        return 0;
-    }
-    ucal_setMillis(c, ((day_number(y, mo, d) - 2440588) * 86400.0 + 4 * 3600) * 1000, &err);
-    l->year = ucal_get(c, UCAL_EXTENDED_YEAR, &err) - 2637;
-    l->month = ucal_get(c, UCAL_MONTH, &err) + 1;
-    l->leap = ucal_get(c, UCAL_IS_LEAP_MONTH, &err);
-    l->day = ucal_get(c, UCAL_DATE, &err);
-    l->cycle = ucal_get(c, UCAL_YEAR, &err) - 1;
-    ucal_close(c);
-    return U_SUCCESS(err);
+    if (y < 1 || mo < 1 || mo > 12 || d < 1 || d > gl_month_days(y, mo)) return 0;
+    long n = day_number(y, mo, d);
+    const Span *s = span(y);
+    if (n >= s->start[s->n]) s = span(y + 1);
+    int i = s->n - 1;
+    while (s->start[i] > n) i--;
+    month_of(s, i, l);
+    l->day = (int)(n - s->start[i] + 1);
+    return 1;
 }
 
-/* sets c to the given lunar date; 1 if that date exists */
-static int set_lunar(UCalendar *c, int year, int month, int day, int leap) {
-    UErrorCode err = U_ZERO_ERROR;
-    ucal_clear(c);
-    ucal_setAttribute(c, UCAL_LENIENT, 1);
-    ucal_set(c, UCAL_EXTENDED_YEAR, EXT_YEAR(year));
-    ucal_set(c, UCAL_MONTH, month - 1);
-    ucal_set(c, UCAL_IS_LEAP_MONTH, leap != 0);
-    ucal_set(c, UCAL_DATE, day);
-    ucal_set(c, UCAL_HOUR_OF_DAY, 12);
-    ucal_getMillis(c, &err);
-    return U_SUCCESS(err) && ucal_get(c, UCAL_EXTENDED_YEAR, &err) == EXT_YEAR(year) &&
-           ucal_get(c, UCAL_MONTH, &err) == month - 1 &&
-           ucal_get(c, UCAL_IS_LEAP_MONTH, &err) == (leap != 0) &&
-           ucal_get(c, UCAL_DATE, &err) == day && U_SUCCESS(err);
+/* days of a lunar month (0 if there is no such month); *start gets its first day's number */
+static int month_at(int year, int month, int leap, long *start) {
+    if (year <= 0 || year >= 9000 || month < 1 || month > 12) return 0;
+    const Span *s = span(month >= 11 ? year + 1 : year);
+    Lunar l;
+    for (int i = 0; i < s->n; i++) {
+        month_of(s, i, &l);
+        if (l.year == year && l.month == month && l.leap == (leap != 0))
+            return *start = s->start[i], (int)(s->start[i + 1] - s->start[i]);
+    }
+    return 0;
 }
 
 int lunar_to_gl(int year, int month, int day, int leap, int *y, int *mo, int *d) {
-    UErrorCode err = U_ZERO_ERROR;
-    UCalendar *c = chinese();
-    int ok = c && year > 0 && year < 9000 && month >= 1 && month <= 12 && day >= 1 &&
-             day <= 30 && set_lunar(c, year, month, day, leap);
-    if (ok) {
-        DateTime t = jd_to_dt(ucal_getMillis(c, &err) / 86400000.0 + 2440587.5 + TZ);
-        *y = t.y, *mo = t.mo, *d = t.d;
-    }
-    if (c) ucal_close(c);
-    return ok;
+    long start;
+    if (day < 1 || day > month_at(year, month, leap, &start)) return 0;
+    DateTime t = jd_to_dt(start + day - 1);
+    *y = t.y, *mo = t.mo, *d = t.d;
+    return 1;
 }
 
 int lunar_month_days(int year, int month, int leap) {
-    UErrorCode err = U_ZERO_ERROR;
-    UCalendar *c = chinese();
-    int n = 0;
-    if (c && year > 0 && year < 9000 && month >= 1 && month <= 12 && set_lunar(c, year, month, 1, leap))
-        n = ucal_getLimit(c, UCAL_DATE, UCAL_ACTUAL_MAXIMUM, &err);
-    if (c) ucal_close(c);
-    return U_SUCCESS(err) ? n : 0;
+    long start;
+    return month_at(year, month, leap, &start);
 }

@@ -19,7 +19,7 @@ double lichun(int year);                      /* 立春 of a Gregorian year */
 void jie_around(double jd, double *prev, double *next, int *month);
 double equation_of_time(double jd);           /* minutes, apparent minus mean solar time */
 
-/* Lunar calendar through ICU (Beijing time). */
+/* Lunar calendar (Beijing time): months from new moons, leap months by the 中气 rule. */
 typedef struct { int year, month, leap, day, cycle; } Lunar; /* year = Gregorian year it starts in */
 int gl_to_lunar(int y, int mo, int d, Lunar *l);
 int lunar_to_gl(int year, int month, int day, int leap, int *y, int *mo, int *d);

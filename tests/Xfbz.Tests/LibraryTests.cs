@@ -26,7 +26,7 @@ namespace Xfbz.Tests
         }
 
         [Fact]
-        public void LeapSecondMonthOf2023RoundTrips()
+        public void LunarMonthsStartOnTheDayOfTheNewMoon()
         {
             string nl = Library.dateGLtoNL(new DateTime(2023, 3, 22, 10, 0, 0));
             Assert.Equal("农历癸卯年(兔)闰二月初一", nl);
@@ -35,6 +35,12 @@ namespace Xfbz.Tests
             Assert.Equal(29, Library.NLMonDaysC(2023, 2, true));
             Assert.Equal(0, Library.NLMonDaysC(2023, 3, true));
             Assert.Equal("正月", Library.dateGLtoNL(new DateTime(1990, 1, 27)).Substring(8, 2));
+            // new moons at 23:56 and 00:07 Beijing time; 2033's leap month is the first without 中气 after 冬至
+            Assert.Equal("农历丁未年(羊)正月初一", Library.dateGLtoNL(new DateTime(2027, 2, 6)));
+            Assert.Equal(new DateTime(2030, 2, 3), Library.dateNLtoGL(2030, 1, 1));
+            Assert.Equal("农历庚子年(鼠)闰四月初一", Library.dateGLtoNL(new DateTime(2020, 5, 23)));
+            Assert.Equal(new DateTime(2033, 12, 22), Library.dateNLtoGL(2033, 11, 1, true));
+            Assert.Equal(0, Library.NLMonDaysC(2033, 7, true));
         }
 
         [Fact]
