@@ -319,6 +319,7 @@ namespace telneria.HistoryMenu
         private void lab_Click(object sender, EventArgs e)
         {
             int ShuzuSx = Convert.ToInt32(((Label)sender).Name.Replace("Label", ""));
+            HistorySX = ShuzuSx;
             RefreshHistory(ShuzuSx);
         }
         private void lab_MouseMove(object sender, EventArgs e)

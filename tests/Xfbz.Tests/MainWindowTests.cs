@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Windows.Forms;
 using telneria;
 using Xunit;
 
@@ -43,6 +45,28 @@ namespace Xfbz.Tests
                 return Program.MainWindow_NewForm.RichTextBox_BornInfo.Text;
             });
             Assert.StartsWith("前盘   男", bornInfo);
+        }
+
+        [Fact]
+        public void BackAfterAChartPickedFromTheHistoryListRecastsTheOneBeforeIt()
+        {
+            string bornInfo = app.Get(() =>
+            {
+                var gz = Program.ChunGZ_MainWindow_NewForm;
+                foreach (string name in new[] { "甲盘", "乙盘", "丙盘" })
+                {
+                    gz.Refresh_ChunGZ(name, "男", "甲子丙寅甲子甲子");
+                    gz.ChunGZPaipan_ConfirmKeyDwon();
+                }
+                var history = Program.HistoryMenu_MainWindow_NewForm;
+                history.Historyshuchu();
+                Control picked = history.Controls.Find("Label8", true)[0];
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picked, new object[] { EventArgs.Empty });
+                history.Hide();
+                Program.MainWindow_NewForm.Button_Back.PerformClick();
+                return Program.MainWindow_NewForm.RichTextBox_BornInfo.Text;
+            });
+            Assert.StartsWith("甲盘", bornInfo);
         }
     }
 }
