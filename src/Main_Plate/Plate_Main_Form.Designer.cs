@@ -242,6 +242,7 @@ namespace telneria.Main_Plate
             this.Panel_SelectedLiu.Name = "Panel_SelectedLiu";
             this.Panel_SelectedLiu.Size = new System.Drawing.Size(345, 394);
             this.Panel_SelectedLiu.TabIndex = 1;
+            this.Panel_SelectedLiu.Visible = false;
             // 
             // Panel_Taiyuan
             // 

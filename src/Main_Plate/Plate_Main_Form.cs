@@ -92,7 +92,6 @@ namespace telneria.Main_Plate
                 ComboBox_Liuri.Items.Add(i.ToString());
                 if (i <= 24) ComboBox_Liushi.Items.Add((i - 1).ToString());
             }
-            ShowLiuOrTaiyuan();
         }
 
         private void Plate_Main_Form_Closing(object sender, FormClosingEventArgs e)
@@ -137,6 +136,9 @@ namespace telneria.Main_Plate
             ComboBox_Liuri.SelectedIndex = LiuTime.Day - 1;
             ComboBox_Liushi.SelectedIndex = LiuTime.Hour;
             IfFillingCombo = false;
+            // The panels are shown from the first chart on, so the selectors get their windows in
+            // the style Combox_Canwrite gave them (Mono leaves a switched one blank).
+            ShowLiuOrTaiyuan();
             Refresh_LiuData();
         }
 
@@ -167,6 +169,7 @@ namespace telneria.Main_Plate
                 return;
             }
             LiuTime = NewTime;
+            ComboBox_Liuri.SelectedIndex = NewTime.Day - 1;
             Refresh_LiuData();
             DrawPicture_MainPlate();
         }

@@ -48,6 +48,36 @@ namespace Xfbz.Tests
         }
 
         [Fact]
+        public void RunningDateSelectorsGetTheirWindowsOnlyWithTheFirstChartAndShowAClampedDay()
+        {
+            // Mono draws a selector blank when the start switches it to a list (Setting_comboboxCanWrite
+            // off) after its window was made: a plate shown at the start makes none before its first chart.
+            Plate_Main_Form kept = Program.Plate_Main_NewForm;
+            var plate = app.Get(() => new Plate_Main_Form());
+            bool[] handles = app.Get(() =>
+            {
+                try
+                {
+                    plate.Show();
+                    bool before = plate.ComboBox_Liunian.IsHandleCreated;
+                    Program.Plate_Main_NewForm = plate;
+                    Cast(new DateTime(2010, 2, 10, 9, 0, 0));
+                    return new[] { before, plate.ComboBox_Liunian.IsHandleCreated };
+                }
+                finally
+                {
+                    Program.Plate_Main_NewForm = kept;
+                }
+            });
+            Assert.Equal(new[] { false, true }, handles);
+
+            app.Run(() => plate.ComboBox_Liuri.SelectedIndex = 30);
+            Assert.Equal("28", app.Get(() => plate.ComboBox_Liuri.Text));
+            Assert.Equal(app.Get(() => Library.SizhuGanzhi(new DateTime(2010, 2, 28, 9, 0, 0))), app.Get(() => plate.LiuGanzhiString));
+            app.Run(() => plate.Dispose());
+        }
+
+        [Fact]
         public void Tab1DrawsTheSimplePlateOfTheLastChart()
         {
             app.Run(() =>
