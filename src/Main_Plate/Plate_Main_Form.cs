@@ -230,7 +230,8 @@ namespace telneria.Main_Plate
             {
                 Program.Stars_MainWindow_NewForm.ShowStars();
             }
-            Program.GanZhiHechong_MainWindow_NewForm.Tag = AllGZ;
+            // As the plate shows them: "--", which the engine skips, for a hidden 小运 or 大运.
+            Program.GanZhiHechong_MainWindow_NewForm.Tag = SizhuGanzhiString + (IfXiaoyunShown ? XiaoyunGZ : "--") + (IfHideDayun ? "--" : DayunGZ) + TaiyuanString + MingyuanString + LiuGanzhiString;
             if (Program.GanZhiHechong_MainWindow_NewForm.Visible)
             {
                 Program.GanZhiHechong_MainWindow_NewForm.Refresh_GZhechong();

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using telneria;
@@ -76,6 +77,21 @@ namespace Xfbz.Tests
             });
             Assert.Equal("无", panels[0]);
             Assert.Equal("月支午与日支子相冲；月支午与时支子相冲", panels[1]);
+        }
+
+        [Fact]
+        public void HechongWindowLeavesOutTheDayunBeforeTheLuckStarts()
+        {
+            DateTime birth = new DateTime(1984, 2, 10, 12, 0, 0);
+            string[] panels = app.Get(() =>
+            {
+                Mould_Paipan.Birthday_PaiPan_All("测试", "男", birth, false, birth, "", new[] { "广东省", "深圳市", "南山区" }, false);
+                var form = Program.GanZhiHechong_MainWindow_NewForm;
+                form.Refresh_GZhechong();
+                return new[] { form.Label_SizhuTG.Text, form.Label_lyTG.Text, form.Label_SizhuDZ.Text, form.Label_lyDZ.Text };
+            });
+            Assert.True(app.Get(() => Program.Plate_Main_NewForm.IfHideDayun));
+            Assert.All(panels, p => Assert.DoesNotContain("大运", p));
         }
     }
 }
