@@ -165,7 +165,7 @@ namespace telneria.Gejus
             this.Label_FuOther.Location = new System.Drawing.Point(438, 226);
             this.Label_FuOther.Margin = new System.Windows.Forms.Padding(0);
             this.Label_FuOther.Name = "Label_FuOther";
-            this.Label_FuOther.Size = new System.Drawing.Size(27, 19);
+            this.Label_FuOther.Size = new System.Drawing.Size(27, 21);
             this.Label_FuOther.TabIndex = 47;
             this.Label_FuOther.Text = "√";
             this.Label_FuOther.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -190,7 +190,7 @@ namespace telneria.Gejus
             this.Label_Pin.Location = new System.Drawing.Point(346, 226);
             this.Label_Pin.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Pin.Name = "Label_Pin";
-            this.Label_Pin.Size = new System.Drawing.Size(27, 19);
+            this.Label_Pin.Size = new System.Drawing.Size(27, 21);
             this.Label_Pin.TabIndex = 45;
             this.Label_Pin.Text = "√";
             this.Label_Pin.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -215,7 +215,7 @@ namespace telneria.Gejus
             this.Label_Xiaofu.Location = new System.Drawing.Point(255, 226);
             this.Label_Xiaofu.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Xiaofu.Name = "Label_Xiaofu";
-            this.Label_Xiaofu.Size = new System.Drawing.Size(27, 19);
+            this.Label_Xiaofu.Size = new System.Drawing.Size(27, 21);
             this.Label_Xiaofu.TabIndex = 43;
             this.Label_Xiaofu.Text = "√";
             this.Label_Xiaofu.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -240,7 +240,7 @@ namespace telneria.Gejus
             this.Label_Zhongfu.Location = new System.Drawing.Point(165, 226);
             this.Label_Zhongfu.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Zhongfu.Name = "Label_Zhongfu";
-            this.Label_Zhongfu.Size = new System.Drawing.Size(27, 19);
+            this.Label_Zhongfu.Size = new System.Drawing.Size(27, 21);
             this.Label_Zhongfu.TabIndex = 41;
             this.Label_Zhongfu.Text = "√";
             this.Label_Zhongfu.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -265,7 +265,7 @@ namespace telneria.Gejus
             this.Label_Dafu.Location = new System.Drawing.Point(75, 226);
             this.Label_Dafu.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Dafu.Name = "Label_Dafu";
-            this.Label_Dafu.Size = new System.Drawing.Size(27, 19);
+            this.Label_Dafu.Size = new System.Drawing.Size(27, 21);
             this.Label_Dafu.TabIndex = 39;
             this.Label_Dafu.Text = "√";
             this.Label_Dafu.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -290,7 +290,7 @@ namespace telneria.Gejus
             this.Label_GuiOther.Location = new System.Drawing.Point(438, 193);
             this.Label_GuiOther.Margin = new System.Windows.Forms.Padding(0);
             this.Label_GuiOther.Name = "Label_GuiOther";
-            this.Label_GuiOther.Size = new System.Drawing.Size(27, 19);
+            this.Label_GuiOther.Size = new System.Drawing.Size(27, 21);
             this.Label_GuiOther.TabIndex = 37;
             this.Label_GuiOther.Text = "√";
             this.Label_GuiOther.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -315,7 +315,7 @@ namespace telneria.Gejus
             this.Label_Jian.Location = new System.Drawing.Point(346, 193);
             this.Label_Jian.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Jian.Name = "Label_Jian";
-            this.Label_Jian.Size = new System.Drawing.Size(27, 19);
+            this.Label_Jian.Size = new System.Drawing.Size(27, 21);
             this.Label_Jian.TabIndex = 35;
             this.Label_Jian.Text = "√";
             this.Label_Jian.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -340,7 +340,7 @@ namespace telneria.Gejus
             this.Label_Xiaogui.Location = new System.Drawing.Point(255, 193);
             this.Label_Xiaogui.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Xiaogui.Name = "Label_Xiaogui";
-            this.Label_Xiaogui.Size = new System.Drawing.Size(27, 19);
+            this.Label_Xiaogui.Size = new System.Drawing.Size(27, 21);
             this.Label_Xiaogui.TabIndex = 33;
             this.Label_Xiaogui.Text = "√";
             this.Label_Xiaogui.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -414,7 +414,7 @@ namespace telneria.Gejus
             this.Label_Lantaimiaoxuan.Location = new System.Drawing.Point(549, 119);
             this.Label_Lantaimiaoxuan.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Lantaimiaoxuan.Name = "Label_Lantaimiaoxuan";
-            this.Label_Lantaimiaoxuan.Size = new System.Drawing.Size(27, 19);
+            this.Label_Lantaimiaoxuan.Size = new System.Drawing.Size(27, 21);
             this.Label_Lantaimiaoxuan.TabIndex = 27;
             this.Label_Lantaimiaoxuan.Text = "√";
             this.Label_Lantaimiaoxuan.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -439,7 +439,7 @@ namespace telneria.Gejus
             this.Label_Wuxingjingji.Location = new System.Drawing.Point(391, 120);
             this.Label_Wuxingjingji.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Wuxingjingji.Name = "Label_Wuxingjingji";
-            this.Label_Wuxingjingji.Size = new System.Drawing.Size(27, 19);
+            this.Label_Wuxingjingji.Size = new System.Drawing.Size(27, 21);
             this.Label_Wuxingjingji.TabIndex = 25;
             this.Label_Wuxingjingji.Text = "√";
             this.Label_Wuxingjingji.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -464,7 +464,7 @@ namespace telneria.Gejus
             this.Label_Yuanhai.Location = new System.Drawing.Point(235, 121);
             this.Label_Yuanhai.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Yuanhai.Name = "Label_Yuanhai";
-            this.Label_Yuanhai.Size = new System.Drawing.Size(27, 19);
+            this.Label_Yuanhai.Size = new System.Drawing.Size(27, 21);
             this.Label_Yuanhai.TabIndex = 23;
             this.Label_Yuanhai.Text = "√";
             this.Label_Yuanhai.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -489,7 +489,7 @@ namespace telneria.Gejus
             this.Label_Sanming.Location = new System.Drawing.Point(75, 122);
             this.Label_Sanming.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Sanming.Name = "Label_Sanming";
-            this.Label_Sanming.Size = new System.Drawing.Size(27, 18);
+            this.Label_Sanming.Size = new System.Drawing.Size(27, 21);
             this.Label_Sanming.TabIndex = 21;
             this.Label_Sanming.Text = "√";
             this.Label_Sanming.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -572,7 +572,7 @@ namespace telneria.Gejus
             this.Label_Zhonggui.Location = new System.Drawing.Point(165, 193);
             this.Label_Zhonggui.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Zhonggui.Name = "Label_Zhonggui";
-            this.Label_Zhonggui.Size = new System.Drawing.Size(27, 19);
+            this.Label_Zhonggui.Size = new System.Drawing.Size(27, 21);
             this.Label_Zhonggui.TabIndex = 31;
             this.Label_Zhonggui.Text = "√";
             this.Label_Zhonggui.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -585,7 +585,7 @@ namespace telneria.Gejus
             this.Label_Dagui.Location = new System.Drawing.Point(75, 193);
             this.Label_Dagui.Margin = new System.Windows.Forms.Padding(0);
             this.Label_Dagui.Name = "Label_Dagui";
-            this.Label_Dagui.Size = new System.Drawing.Size(27, 19);
+            this.Label_Dagui.Size = new System.Drawing.Size(27, 21);
             this.Label_Dagui.TabIndex = 29;
             this.Label_Dagui.Text = "√";
             this.Label_Dagui.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -320,7 +320,7 @@ namespace telneria.RenyuanSiling
             this.Label17.Location = new Point(15, 14);
             this.Label17.Margin = new Padding(0);
             this.Label17.Name = "Label17";
-            this.Label17.Size = new Size(365, 17);
+            this.Label17.Size = new Size(365, 24);
             this.Label17.TabIndex = 18;
             this.Label17.Text = "选择人元司令分野配置模式（下次排盘时生效）";
             // 
