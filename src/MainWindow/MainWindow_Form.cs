@@ -177,6 +177,12 @@ namespace telneria
 
         private void ToolStripMenuItem_Update_Click(object sender, EventArgs e)
         {
+            // The update window only for a new version that the check has found.
+            UrlLoad_UpadateDetect.GetUpdate();
+            if (Program.Global_newVersion == null || Program.Global_newVersion == Program.Global_Version)
+            {
+                return;
+            }
             if (Update_MainForm_NewForm == null)
             {
                 Update_MainForm_NewForm = new Update_MainForm_Form();

@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using telneria;
+using telneria.Update;
 using Xunit;
 
 namespace Xfbz.Tests
@@ -45,6 +47,19 @@ namespace Xfbz.Tests
                 return Program.MainWindow_NewForm.RichTextBox_BornInfo.Text;
             });
             Assert.StartsWith("前盘   男", bornInfo);
+        }
+
+        [Fact]
+        public void UpdateItemOfflineLeavesTheMessageAndOpensNoWindow()
+        {
+            string status = app.Get(() =>
+            {
+                Program.MainWindow_NewForm.Label_Status.Text = "";
+                Program.MainWindow_NewForm.ToolStripMenuItem_Update.PerformClick();
+                return Program.MainWindow_NewForm.Label_Status.Text;
+            });
+            Assert.Equal("电脑没有联网，无法获取软件更新状态。", status);
+            Assert.False(app.Get(() => Application.OpenForms.OfType<Update_MainForm_Form>().Any(f => f.Visible)));
         }
 
         [Fact]
