@@ -100,6 +100,7 @@ namespace telneria.App_PersonalInfo
 
         private void refresh_DataGridView()
         {
+            SQLiteConnection sqLiteConnection = new SQLiteConnection();
             try
             {
                 // DoubleBuffered is protected on Control, so it is set through reflection.
@@ -108,7 +109,6 @@ namespace telneria.App_PersonalInfo
                 DataGridView_Savedata.ReadOnly = true;
                 DataGridView_Savedata.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 string dataBaseFilePath = TargetDBFile;
-                SQLiteConnection sqLiteConnection = new SQLiteConnection();
                 SQLiteCommand sqLiteCommand = new SQLiteCommand();
                 SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter();
                 DataSet dataSet = new DataSet();
@@ -151,7 +151,8 @@ namespace telneria.App_PersonalInfo
             catch (Exception)
             {
                 // Any failure lands here: a missing file, a missing table, or fewer than 13
-                // columns.
+                // columns. The file is closed again.
+                sqLiteConnection?.Close();
                 MessageBox.Show("排盘信息未正确调入，请备份" + Program.UserSpecialFolder + "SaveData.db3到其他文件夹后，将该文件删除，然后再运行程序即可。");
             }
         }
@@ -295,6 +296,8 @@ namespace telneria.App_PersonalInfo
         /// </summary>
         private void DataGridView_Savedata_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A header click in an empty grid leaves no current row.
+            if (DataGridView_Savedata.CurrentRow == null) return;
             CurrentRowSX = DataGridView_Savedata.CurrentRow.Index;
             CurrentColumnSX = DataGridView_Savedata.CurrentCell.ColumnIndex;
         }
@@ -311,30 +314,42 @@ namespace telneria.App_PersonalInfo
             SQLiteCommand sqLiteCommand = new SQLiteCommand();
             SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter();
             DataSet dataSet = new DataSet();
-            sqLiteConnection.ConnectionString = "data source= " + dataBaseFilePath;
-            sqLiteConnection.Open();
-            sqLiteCommand.Connection = sqLiteConnection;
-            sqLiteCommand.CommandText = "select * from bazisavedata order by id DESC";
-            sQLiteDataAdapter = new SQLiteDataAdapter(sqLiteCommand);
-            sQLiteDataAdapter.Fill(dataSet, "bazisavedata");
-            if (((DataTable)DataGridView_Savedata.DataSource).GetChanges() != null)
+            try
             {
-                SQLiteCommandBuilder sQLiteCommandBuilder = new SQLiteCommandBuilder(sQLiteDataAdapter);
-                // With OverwriteChanges, the WHERE clause holds only the key columns, so rows are
-                // matched by key and not by every original value.
-                sQLiteCommandBuilder.ConflictOption = ConflictOption.OverwriteChanges;
-                sQLiteDataAdapter.DeleteCommand = sQLiteCommandBuilder.DataAdapter.DeleteCommand;
-                sQLiteDataAdapter.UpdateCommand = sQLiteCommandBuilder.DataAdapter.UpdateCommand;
-                sQLiteDataAdapter.Update((DataTable)DataGridView_Savedata.DataSource);
-                ((DataTable)DataGridView_Savedata.DataSource).AcceptChanges();
-                DataGridView_Savedata.Refresh();
-                sQLiteCommandBuilder = null;
+                sqLiteConnection.ConnectionString = "data source= " + dataBaseFilePath;
+                sqLiteConnection.Open();
+                sqLiteCommand.Connection = sqLiteConnection;
+                sqLiteCommand.CommandText = "select * from bazisavedata order by id DESC";
+                sQLiteDataAdapter = new SQLiteDataAdapter(sqLiteCommand);
+                sQLiteDataAdapter.Fill(dataSet, "bazisavedata");
+                if (((DataTable)DataGridView_Savedata.DataSource).GetChanges() != null)
+                {
+                    SQLiteCommandBuilder sQLiteCommandBuilder = new SQLiteCommandBuilder(sQLiteDataAdapter);
+                    // With OverwriteChanges, the WHERE clause holds only the key columns, so rows are
+                    // matched by key and not by every original value.
+                    sQLiteCommandBuilder.ConflictOption = ConflictOption.OverwriteChanges;
+                    sQLiteDataAdapter.DeleteCommand = sQLiteCommandBuilder.DataAdapter.DeleteCommand;
+                    sQLiteDataAdapter.UpdateCommand = sQLiteCommandBuilder.DataAdapter.UpdateCommand;
+                    sQLiteDataAdapter.Update((DataTable)DataGridView_Savedata.DataSource);
+                    ((DataTable)DataGridView_Savedata.DataSource).AcceptChanges();
+                    DataGridView_Savedata.Refresh();
+                    sQLiteCommandBuilder = null;
+                }
+                else
+                {
+                    MessageBox.Show("没有数据被修改，请关闭并重启程序后再尝试操作");
+                }
             }
-            else
+            catch (Exception ex)
             {
-                MessageBox.Show("没有数据被修改，请关闭并重启程序后再尝试操作");
+                // The deletion did not reach the file, so the row comes back in the grid.
+                ((DataTable)DataGridView_Savedata.DataSource).RejectChanges();
+                MessageBox.Show("删除没有写入数据库：" + ex.Message);
             }
-            sqLiteConnection.Close();
+            finally
+            {
+                sqLiteConnection.Close();
+            }
             sqLiteCommand.CommandText = null;
             sQLiteDataAdapter.Dispose();
             sQLiteDataAdapter = null;

@@ -65,6 +65,8 @@ namespace telneria.App_PersonalInfo
 
         private void Birthday_MainWindow_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Only hidden: the instance held by Program is used by every chart by birth date.
             e.Cancel = true;
             Button_Cancel_Click(sender, e);
@@ -94,9 +96,10 @@ namespace telneria.App_PersonalInfo
                 Button_Confirm.Tag = "NotAppRunPaipan";
                 Paipan_ConfirmKeyDwon();
             }
-            catch
+            catch (Exception ex)
             {
                 Button_Confirm.Tag = null;
+                MessageBox.Show("排盘失败：" + ex.Message);
             }
         }
 

@@ -66,6 +66,8 @@ namespace telneria.App_PersonalInfo
 
 		private void Birthday_QuicklyInput_Birthday_Form_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			// Only a close by the user hides the form; an exit or shutdown goes through.
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			// Closing is cancelled and the form only hidden, so the same instance and its typed
 			// text are reused.
 			e.Cancel = true;

@@ -58,6 +58,8 @@ namespace telneria.App_PersonalInfo
         /// </summary>
         private void Birthday_QuicklyInput_Division_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;//取消自身的关闭操作，防止退出当前对话框；并隐藏；同时把焦点转入主窗口
             this.Hide();
             Program.MainWindow_NewForm.Focus();

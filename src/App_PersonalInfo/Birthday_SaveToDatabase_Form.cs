@@ -31,6 +31,8 @@ namespace telneria.App_PersonalInfo
         //窗口关闭也不是直接关闭，只是隐藏，因为程序退出前需确认保存排盘数据
         private void Birthday_SaveToDatabase_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close keeps this instance alive so it can be shown again; letting the
             // close go through would dispose it.
             e.Cancel = true;
@@ -131,6 +133,7 @@ namespace telneria.App_PersonalInfo
             
             catch (Exception)
             {
+                cn.Close();
                 MessageBox.Show("写入数据失败，请检查数据库是否有损坏！");
             }
             //强制垃圾回收

@@ -105,12 +105,11 @@ namespace telneria.App_PersonalInfo
         /// <param name="e"></param>
         internal static void ComboBox_Format_Kepress(ComboBox cmb, KeyPressEventArgs e)
         {
-            // KeyPress char codes 37 to 40 are also '%', '&', the apostrophe and '(', so those
-            // characters leave here with Handled still false and reach the box.
-            if (e.KeyChar == 37 || e.KeyChar == 38 || e.KeyChar == 39 || e.KeyChar == 40 || e.KeyChar == 13)
+            // Arrow keys raise no KeyPress, so only Enter leaves here unhandled.
+            if (e.KeyChar == 13)
                 return;
 
-            if (char.IsDigit(e.KeyChar) || (e.KeyChar) == 8)  //前面四个for 左上右下，以及回车
+            if (char.IsDigit(e.KeyChar) || (e.KeyChar) == 8)  //数字和退格
                 e.Handled = false;
             else
             {

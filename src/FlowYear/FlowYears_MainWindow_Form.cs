@@ -31,6 +31,8 @@ namespace telneria.FlowYear
         }
         private void FlowYears_MainWindow_Form_Closing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Closing is cancelled and the window hidden, so the same instance and its stored data
             // are reused the next time it is shown.
             e.Cancel = true;
@@ -226,6 +228,9 @@ namespace telneria.FlowYear
             ft1 = null;
             b.Dispose();
             b = null;
+            p.Dispose();
+            p1.Dispose();
+            sf.Dispose();
             // Records which chart this drawing belongs to, for the check in VisibleChanged.
             PaipanTimes = Mould_Paipan.PaipanTimes;
         }

@@ -15,6 +15,8 @@ namespace telneria.GZhechong
 
         private void GanZhiHechong_MainWindow_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Hidden, not closed: the single instance is reused and refreshed by later charts.
             e.Cancel = true;
             Hide();

@@ -662,7 +662,7 @@ namespace telneria.Gejus
             this.Text = "格局详情";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Geju_Detail_Form_FormClosing);
             this.Load += new System.EventHandler(this.Geju_Detail_Form_Load);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Geju_Detail_Form_Activated);
+            this.Activated += new System.EventHandler(this.Geju_Detail_Form_Activated);
             this.TabPage_Sanming.ResumeLayout(false);
             this.TabPage_Yuanhaiziping.ResumeLayout(false);
             this.TabPage_Gejue.ResumeLayout(false);

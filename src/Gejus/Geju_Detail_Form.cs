@@ -32,8 +32,7 @@ namespace telneria.Gejus
         }
 
         /// <summary>
-        /// This is wired to MouseMove, so the status text is set each time the mouse moves over the
-        /// form.
+        /// Sets the status text each time the form is activated.
         /// </summary>
         private void Geju_Detail_Form_Activated(object sender, EventArgs e)
         {
@@ -42,6 +41,8 @@ namespace telneria.Gejus
 
         private void Geju_Detail_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Hide instead of closing, so the form is not disposed and the same instance can be
             // shown again.
             e.Cancel = true;

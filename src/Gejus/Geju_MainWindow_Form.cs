@@ -24,6 +24,8 @@ namespace telneria.Gejus {
 		}
 
 		private void Geju_MainWindow_Form_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+			// Only a close by the user hides the form; an exit or shutdown goes through.
+			if (e.CloseReason != System.Windows.Forms.CloseReason.UserClosing) return;
 			// Cancelling the close and hiding keeps this single instance alive, so later chart
 			// casts can still refresh it and reopening shows the same form.
 			e.Cancel = true;

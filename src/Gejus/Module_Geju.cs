@@ -32,9 +32,8 @@ namespace telneria.Gejus
             // just before the closing tag. For "[Ruge]A；B；[/Ruge]": StartIndex is 6, the closing
             // tag is at 10 and the length is 3, giving "A；B".
             int GetLength = (leftGejuString.IndexOf("[/Ruge]")+1) -1 - StartIndex -1;
-            // A missing closing tag gives a negative length. A body of two characters or fewer is
-            // skipped as well.
-            if (GetLength > 2)
+            // A missing closing tag or an empty list gives a negative length.
+            if (GetLength > 0)
             {
 
                 string[] ruge_array = leftGejuString.Substring(StartIndex, GetLength).Split('；');
@@ -56,13 +55,13 @@ namespace telneria.Gejus
 
              StartIndex = leftGejuString.IndexOf("[Yisi]")+ 1 + 5;
              GetLength = (leftGejuString.IndexOf("[/Yisi]")+1) -1 - StartIndex -1;
-            if (GetLength > 2)
+            if (GetLength > 0)
             {
                 // Entries alternate name and reason, so the split count is expected to be even.
                 // For example, 4 entries give 2 rows.
                 string[] yisiruge_array = leftGejuString.Substring(StartIndex, GetLength).Split('；');
-                // Convert.ToInt32 rounds half to even, so 2.5 becomes 2.
-                int yisiruge_row = System.Convert.ToInt32(yisiruge_array.Length / 2.0);
+                // Integer division drops an odd last entry, so 5 entries give 2 rows.
+                int yisiruge_row = yisiruge_array.Length / 2;
                 string[,] yisiruge_array_new = new string[yisiruge_row, 2];
                 gejuSX = 0;
                 int yisiruge_array_num = 0;
@@ -99,13 +98,14 @@ namespace telneria.Gejus
 
         /// <summary>
         /// Adds one clickable row. The label is named "Label"+GejuSX and its panel
-        /// "GejuPanel"+GejuSX, and the hover handlers depend on this pairing.
+        /// "GejuPanel"+GejuSX, "Yisi" before GejuSX in the near-match list, and the hover handlers
+        /// depend on this pairing.
         /// </summary>
         private static void AddControl(string GejuName, string GejuDscribe, int GejuSX, bool ifRuge)
         {
 
             Panel containerPanel = new Panel();
-            containerPanel.Name = "GejuPanel" + GejuSX;
+            containerPanel.Name = "GejuPanel" + (ifRuge ? "" : "Yisi") + GejuSX;
             containerPanel.BackColor = Color.White;
             containerPanel.Width = Program.Geju_MainWindow_NewForm.Panel_Ruge.Width - (40 );
             // The height of 70 and the gap of 5 are both scaled by WinScaleRate. At rate 1, row 2
@@ -134,7 +134,7 @@ namespace telneria.Gejus
             
             
             Label lab = new Label();
-            lab.Name = "Label" + GejuSX;
+            lab.Name = "Label" + (ifRuge ? "" : "Yisi") + GejuSX;
             lab.BackColor = Color.Transparent;
             lab.ForeColor = Color.DarkSlateGray ;
             lab.Font = Program.Geju_MainWindow_NewForm.Button_SearchGeju.Font;
@@ -222,7 +222,9 @@ namespace telneria.Gejus
 
             }
             catch (Exception ex)
-            {}
+            {
+                MessageBox.Show("格局详情未能显示：" + ex.Message);
+            }
             
 
         }

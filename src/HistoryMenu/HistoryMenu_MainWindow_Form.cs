@@ -215,6 +215,8 @@ namespace telneria.HistoryMenu
 
         private void HistoryMenu_MainWindow_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancel and hide so that this instance, and the ten-slot history held only in its
             // arrays, outlives a close request.
             e.Cancel = true;
@@ -250,8 +252,9 @@ namespace telneria.HistoryMenu
         /// </summary>
         internal void Historyshuchu()
         {
-            // Clearing first stops repeated calls from stacking duplicate labels.
-            Panel_HistoryMenu.Controls.Clear();
+            // Disposing the old labels first, which also removes them, stops repeated calls from
+            // stacking duplicate labels.
+            for (int i = Panel_HistoryMenu.Controls.Count - 1; i >= 0; i--) Panel_HistoryMenu.Controls[i].Dispose();
             string ButtonText = null;
             int ShuzuSx = 0;
             int NumberOfTrue = 0;

@@ -50,6 +50,7 @@ namespace telneria.InputGZ
         //窗口加载事件；
         private void Birthday_InputFromDatabase_Form_load(object sender, EventArgs e)
         {
+            SQLiteConnection Connect = new SQLiteConnection();
             try
             {
                 // DoubleBuffered is a protected property of DataGridView, so it can only be turned
@@ -59,7 +60,6 @@ namespace telneria.InputGZ
                 DataGridView_Savedata.ReadOnly = true;
                 DataGridView_Savedata.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 string SavedataPath = Program.UserSpecialFolder + "SaveData.db3";
-                SQLiteConnection Connect = new SQLiteConnection();
                 SQLiteCommand Cmd = new SQLiteCommand();
                 Cmd = new SQLiteCommand();
                 SQLiteDataAdapter Sda = new SQLiteDataAdapter();
@@ -98,7 +98,8 @@ namespace telneria.InputGZ
             catch (Exception)
             {
                 // The message asks the user to back up and then delete SaveData.db3 under the user
-                // folder.
+                // folder, which is closed again first.
+                Connect?.Close();
                 MessageBox.Show("保存的排盘信息未正确调入，请备份" + Program.UserSpecialFolder + "SaveData.db3" + "到其他文件夹后，将该文件删除，然后再运行程序即可。");
             }
         }
@@ -270,6 +271,8 @@ namespace telneria.InputGZ
         {
             // A clicked cell becomes the next search start, and it is included, so "查找下一个" tests
             // that cell first.
+            // A header click in an empty grid leaves no current row.
+            if (DataGridView_Savedata.CurrentRow == null) return;
             CurrentRowSX = DataGridView_Savedata.CurrentRow.Index;
             CurrentColumnSX = DataGridView_Savedata.CurrentCell.ColumnIndex;
         }
@@ -283,32 +286,44 @@ namespace telneria.InputGZ
             Cmd = new SQLiteCommand();
             SQLiteDataAdapter Sda = new SQLiteDataAdapter();
             DataSet DS = new DataSet();
-            Connect.ConnectionString = "data source= " + SavedataPath;
-            Connect.Open();
-            Cmd.Connection = Connect;
-            Cmd.CommandText = "select * from BaziSaveGZ order by id DESC";
-            Sda = new SQLiteDataAdapter(Cmd);
-            Sda.Fill(DS, "BaziSaveGZ");
-            // GetChanges is null when the bound table has no pending edits, so nothing is sent to
-            // the database.
-            if (((DataTable)DataGridView_Savedata.DataSource).GetChanges() != null)
+            try
             {
-                // The command builder derives DELETE and UPDATE statements from the select, which
-                // needs a primary key in BaziSaveGZ. OverwriteChanges matches rows by key only.
-                SQLiteCommandBuilder Cb = new SQLiteCommandBuilder(Sda);
-                Cb.ConflictOption = ConflictOption.OverwriteChanges;
-                Sda.DeleteCommand = Cb.DataAdapter.DeleteCommand;
-                Sda.UpdateCommand = Cb.DataAdapter.UpdateCommand;
-                Sda.Update((DataTable)DataGridView_Savedata.DataSource);
-                ((DataTable)DataGridView_Savedata.DataSource).AcceptChanges();
-                DataGridView_Savedata.Refresh();
-                Cb = null;
+                Connect.ConnectionString = "data source= " + SavedataPath;
+                Connect.Open();
+                Cmd.Connection = Connect;
+                Cmd.CommandText = "select * from BaziSaveGZ order by id DESC";
+                Sda = new SQLiteDataAdapter(Cmd);
+                Sda.Fill(DS, "BaziSaveGZ");
+                // GetChanges is null when the bound table has no pending edits, so nothing is sent to
+                // the database.
+                if (((DataTable)DataGridView_Savedata.DataSource).GetChanges() != null)
+                {
+                    // The command builder derives DELETE and UPDATE statements from the select, which
+                    // needs a primary key in BaziSaveGZ. OverwriteChanges matches rows by key only.
+                    SQLiteCommandBuilder Cb = new SQLiteCommandBuilder(Sda);
+                    Cb.ConflictOption = ConflictOption.OverwriteChanges;
+                    Sda.DeleteCommand = Cb.DataAdapter.DeleteCommand;
+                    Sda.UpdateCommand = Cb.DataAdapter.UpdateCommand;
+                    Sda.Update((DataTable)DataGridView_Savedata.DataSource);
+                    ((DataTable)DataGridView_Savedata.DataSource).AcceptChanges();
+                    DataGridView_Savedata.Refresh();
+                    Cb = null;
+                }
+                else
+                {
+                    MessageBox.Show("没有数据被修改，请关闭并重启程序后再尝试操作");
+                }
             }
-            else
+            catch (Exception ex)
             {
-                MessageBox.Show("没有数据被修改，请关闭并重启程序后再尝试操作");
+                // The deletion did not reach the file, so the row comes back in the grid.
+                ((DataTable)DataGridView_Savedata.DataSource).RejectChanges();
+                MessageBox.Show("删除没有写入数据库：" + ex.Message);
             }
-            Connect.Close();
+            finally
+            {
+                Connect.Close();
+            }
             Cmd.CommandText = null;
             Sda.Dispose();
             Sda = null;
@@ -371,6 +386,11 @@ namespace telneria.InputGZ
         {
             if (MessageBox.Show("您将要删除选定单元格对应的排盘数据，数据删除后不能恢复，真的要删除吗？", "删除确认", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.OK)
             {
+                if (DataGridView_Savedata.CurrentRow == null)
+                {
+                    MessageBox.Show("请选定一条有效的记录");
+                    return;
+                }
                 // Deleting the bound DataRow marks it deleted.
                 // Savedate then writes that deletion to the database file.
                 ((DataRowView)DataGridView_Savedata.CurrentRow.DataBoundItem).Row.Delete();

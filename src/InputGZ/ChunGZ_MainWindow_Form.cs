@@ -499,7 +499,8 @@ namespace telneria.InputGZ
                 // row height (ItemHeight) and the drawn text stay in step.
                 Font F = new Font("宋体", Convert.ToInt32(16 * Program.WinScaleRate), FontStyle.Regular, GraphicsUnit.Pixel);
 
-                e.Graphics.DrawString(com.Items[e.Index].ToString(), F, new SolidBrush(Color.Black), e.Bounds, StringFormat.GenericDefault);
+                e.Graphics.DrawString(com.Items[e.Index].ToString(), F, Brushes.Black, e.Bounds, StringFormat.GenericDefault);
+                F.Dispose();
                 e.DrawFocusRectangle();
             }
         }
@@ -517,7 +518,9 @@ namespace telneria.InputGZ
 
         private void ChunGZ_MainWindow_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is always cancelled and the form is only hidden, so the instance held by
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
+            // A user's close is cancelled and the form is only hidden, so the instance held by
             // Program stays usable and can be shown again with its inputs intact.
             e.Cancel = true;
             
@@ -575,9 +578,10 @@ namespace telneria.InputGZ
                 Button_Confirm.Tag = "NotAppRunPaipan";
                 ChunGZPaipan_ConfirmKeyDwon();//排盘差之间，不是APP启动的首次排盘 
             }
-            catch
+            catch (Exception ex)
             {
                 Button_Confirm.Tag = null;
+                MessageBox.Show("排盘失败：" + ex.Message);
             }
         }
 
@@ -669,6 +673,8 @@ namespace telneria.InputGZ
             {
                 AllText_gz = Paipan_KeyTypeGZ(TextBox_SizhuInput.Text.ToString());
             }
+            // An empty result means the input failed and its message was shown.
+            if (AllText_gz == "") return;
 
             Mould_Paipan.ChunGZ_Paipan_All(Name, Sex, AllText_gz);
 
@@ -721,6 +727,7 @@ namespace telneria.InputGZ
                     Program.ChunGZ_SaveToDatabase_NewForm.Label_GZ.Text = Paipan_KeyTypeGZ(TextBox_SizhuInput.Text.ToString());
                 }
 
+                if (Program.ChunGZ_SaveToDatabase_NewForm.Label_GZ.Text == "") return;
                 Program.ChunGZ_SaveToDatabase_NewForm.Label_Division.Text = "";
 
                 //显示窗口

@@ -25,6 +25,8 @@ namespace telneria.InputGZ {
 
         //freeze form prevent to be close按close按钮不关闭窗口
         void Form_ChunGZ_SaveToDatabase_FormClosing(object sender, FormClosingEventArgs e) {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling and hiding keeps this instance alive for reuse, since a closed modeless
             // form is disposed and cannot be shown again.
             e.Cancel = true;
@@ -99,6 +101,7 @@ namespace telneria.InputGZ {
                 Program.MainWindow_NewForm.Focus();
             }
             catch (Exception) {
+                conn.Close();
                 MessageBox.Show("写入数据失败，请检查数据库是否有损坏！");
             }
             Module_Gongyong.App_GCcollect();

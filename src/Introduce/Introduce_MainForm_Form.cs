@@ -247,6 +247,10 @@ namespace telneria.Introduce
             Font_Left14 = null;
             Font_Left16Bold.Dispose();
             Font_Left16Bold = null;
+            PenWeight.Dispose();
+            FontBrushBlack.Dispose();
+            Font_Blank.Dispose();
+            NewStringFormat.Dispose();
         }
         private void ToolStripMenuItem_Help_Click(object sender, EventArgs e)
         {

@@ -96,6 +96,8 @@ namespace telneria.Main_Plate
 
         private void Plate_Main_Form_Closing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
             Program.MainWindow_NewForm.Focus();

@@ -41,12 +41,12 @@ namespace telneria.Mould_Public_Function
             var dpi = 1;
             try
             {
-                ManagementClass managementClass = new ManagementClass("Win32_DesktopMonitor");
-                ManagementObjectCollection managementObjectCollection = managementClass.GetInstances();
+                using ManagementClass managementClass = new ManagementClass("Win32_DesktopMonitor");
+                using ManagementObjectCollection managementObjectCollection = managementClass.GetInstances();
                 var pixelsPerXLogicalInch = 0;
                 foreach (var o in managementObjectCollection)
                 {
-                    var managementObject = (ManagementObject)o;
+                    using var managementObject = (ManagementObject)o;
                     // With several monitors, the loop keeps the value of the last one enumerated.
                     pixelsPerXLogicalInch = int.Parse(managementObject.Properties["PixelsPerXLogicalInch"].Value.ToString());
                     var pixelsPerYLogicalInch = int.Parse(managementObject.Properties["PixelsPerYLogicalInch"].Value.ToString());

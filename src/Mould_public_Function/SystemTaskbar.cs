@@ -205,9 +205,9 @@ namespace telneria.Mould_Public_Function
                 {
                     if (Screen.PrimaryScreen.WorkingArea.Y > 0)
                     {
-                        // With the bar on top, the one-pixel gap moves to the top edge, so Y
-                        // becomes 1.
-                        myScreenSize = new Rectangle(0, 1, mySize_WorkingArea.Width, mySize_WorkingArea.Height - 1);
+                        // With the bar on top, the one-pixel gap moves to the top edge, just below
+                        // the bar.
+                        myScreenSize = new Rectangle(0, Screen.PrimaryScreen.WorkingArea.Y + 1, mySize_WorkingArea.Width, mySize_WorkingArea.Height - 1);
                         return myScreenSize;
                     }
                 }
@@ -215,7 +215,7 @@ namespace telneria.Mould_Public_Function
                 {
                     if (Screen.PrimaryScreen.WorkingArea.X > 0)
                     {
-                        myScreenSize = new Rectangle(1, 0, mySize_WorkingArea.Width - 1, mySize_WorkingArea.Height);
+                        myScreenSize = new Rectangle(Screen.PrimaryScreen.WorkingArea.X + 1, 0, mySize_WorkingArea.Width - 1, mySize_WorkingArea.Height);
                     }
                 }
             }
@@ -229,8 +229,8 @@ namespace telneria.Mould_Public_Function
         }
 
         /// <summary>
-        /// Companion to WinSize; returns the location matching its one-pixel offsets: (0,1) for a
-        /// top bar, (1,0) for a left bar.
+        /// Companion to WinSize; returns the location matching its one-pixel offsets: one pixel
+        /// below a top bar, one pixel right of a left bar.
         /// </summary>
         internal static Point WinLocation()
         {
@@ -261,7 +261,7 @@ namespace telneria.Mould_Public_Function
                 {
                     if (Screen.PrimaryScreen.WorkingArea.Y > 0)
                     {
-                        myWindowLocation = new Point(0, 1);
+                        myWindowLocation = new Point(0, Screen.PrimaryScreen.WorkingArea.Y + 1);
                         return myWindowLocation;
                     }
                 }
@@ -269,7 +269,7 @@ namespace telneria.Mould_Public_Function
                 {
                     if (Screen.PrimaryScreen.WorkingArea.X > 0)
                     {
-                        myWindowLocation = new Point(1, 0);
+                        myWindowLocation = new Point(Screen.PrimaryScreen.WorkingArea.X + 1, 0);
                     }
                 }
             }

@@ -28,15 +28,15 @@ namespace telneria.Mould_Public_Function
                 HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(new System.Uri(posturl));
 
                 request.Method = "GET";
+                // Set before GetResponse, so the connection is closed after this request.
+                request.KeepAlive = false;
                 //提交请求数据
                 response = (HttpWebResponse)request.GetResponse();
-                // Set after GetResponse, so this request is already sent and does not use the
-                // setting.
-                request.KeepAlive = false;
 
                 // Decoded with the system default code page. Any difference at all from
                 // Global_Version, including whitespace, counts as a new version.
-                Program.Global_newVersion = new StreamReader(response.GetResponseStream(), System.Text.Encoding.Default).ReadToEnd();
+                using (StreamReader reader = new StreamReader(response.GetResponseStream(), System.Text.Encoding.Default))
+                    Program.Global_newVersion = reader.ReadToEnd();
 
                 if (Program.Global_newVersion == Program.Global_Version)
                 {      //比对服务器上的自动更新文本文件

@@ -27,15 +27,15 @@ namespace telneria.RenyuanSiling
                 for (int fenye = 1; fenye <= 4; fenye++)
                 {
                     RenyuanFenye_YuefenFenyeWX[yue, fenye] = "";
-                    RenyuanFenye_YuefenFenyeTS[yue, 1] = 0;
+                    RenyuanFenye_YuefenFenyeTS[yue, fenye] = 0;
                 }
             }
 
             // 打开人元司令分野数据库中数据
+            var cnnSQLite = new SQLiteConnection();
             try
             {
                 var Renyuansilingfenye_path = Program.UserSpecialFolder + "SaveData.db3";
-                var cnnSQLite = new SQLiteConnection();
                 var cmdSQLite = new SQLiteCommand();
                 var daSQLite = new SQLiteDataAdapter();
 
@@ -63,6 +63,7 @@ namespace telneria.RenyuanSiling
             }
             catch (Exception ex)
             {
+                cnnSQLite?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误,将用默认数据覆盖客户自定的人元司令分野数据。" + Environment.NewLine + "程序打开后，请重新修改人元司令的自定义数据（如未自定义数据，则此消息请忽略！）");
                 // Any failure here, such as a missing file or missing table, replaces the user's
                 // periods with the shipped defaults.
@@ -101,6 +102,7 @@ namespace telneria.RenyuanSiling
             }
             catch (Exception ex)
             {
+                cnnSQLite?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误。");
                 // Returning here keeps the user's table untouched when the defaults cannot be
                 // read, because the drop below only runs after a successful read.
@@ -117,8 +119,8 @@ namespace telneria.RenyuanSiling
                 string strSQL;
                 cnnSQLite2.ConnectionString = "data Source= " + Renyuansilingfenye_path;
                 cnnSQLite2.Open();
-                // DROP and CREATE share one try block, so if DROP fails the CREATE is not run
-                // either, and the inserts below still go ahead against whatever table exists.
+                // DROP and CREATE have a try block each, so a missing table (nothing to drop)
+                // still gets created before the inserts below.
                 try
                 {
                     // 覆盖前删除原有的数据表
@@ -126,7 +128,13 @@ namespace telneria.RenyuanSiling
                     cmdSQLite2.CommandText = strSQL;
                     cmdSQLite2.Connection = cnnSQLite2;
                     cmdSQLite2.ExecuteNonQuery();
-
+                }
+                catch (Exception ex)
+                {
+                    // 没有原表时忽略删除表的错误
+                }
+                try
+                {
                     // 用 CREATE TABLE 重建表
                     strSQL = "CREATE TABLE FenyeMode_DIY(ID INTEGER PRIMARY KEY AUTOINCREMENT,Month nvarchar(255),Fenyeshu varchar(255),FenyeWX1 nvarchar(255),FenyeTS1 varchar(255),FenyeWX2 nvarchar(255),FenyeTS2 varchar(255),FenyeWX3 nvarchar(255),FenyeTS3 varchar(255),FenyeWX4 nvarchar(255),FenyeTS4 varchar(255))";
                     cmdSQLite2.CommandText = strSQL;
@@ -173,6 +181,7 @@ namespace telneria.RenyuanSiling
             }
             catch (Exception ex)
             {
+                cnnSQLite2?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误。");
             }
         }
@@ -228,9 +237,9 @@ namespace telneria.RenyuanSiling
                 {
                     MessageBox.Show("打开人元司令分野数据库错误,将用默认数据覆盖客户自定的人元司令分野数据。" + Environment.NewLine + "程序打开后，请重新修改人元司令的自定义数据（如未自定义数据，则此消息请忽略！）");
                     ReCreatDataBase();
-                    // After a restore the defaults are loaded into the data set again.
+                    // After a restore the defaults are loaded into the data set again and copied
+                    // below.
                     InputDIYDataAndDataBaseIntoMemory();
-                    return;
                 }
             }
 
@@ -280,7 +289,7 @@ namespace telneria.RenyuanSiling
                 for (int XH = 1; XH <= 4; XH++)
                 {
                     RenyuanFenye_YuefenFenyeWX[M, XH] = "";
-                    RenyuanFenye_YuefenFenyeTS[M, 1] = 0;
+                    RenyuanFenye_YuefenFenyeTS[M, XH] = 0;
                 }
             }
 
@@ -387,7 +396,7 @@ namespace telneria.RenyuanSiling
                 for (int XH = 1; XH <= 4; XH++)
                 {
                     RenyuanFenye_YuefenFenyeWX[M, XH] = "";
-                    RenyuanFenye_YuefenFenyeTS[M, 1] = 0;
+                    RenyuanFenye_YuefenFenyeTS[M, XH] = 0;
                 }
             }
 

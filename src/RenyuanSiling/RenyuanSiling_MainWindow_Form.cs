@@ -60,7 +60,7 @@ namespace telneria.RenyuanSiling
             e.Graphics.DrawString(
                 cmb.Items[e.Index].ToString(),
                 font,
-                new SolidBrush(Color.Black),
+                Brushes.Black,
                 e.Bounds,
                 StringFormat.GenericDefault);
 
@@ -105,6 +105,8 @@ namespace telneria.RenyuanSiling
 
         private void RenyuanSiling_MainWindow_Form_Closing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Closing is cancelled and the form only hidden, so the same instance is reused. Load
             // therefore runs once per instance, and the combo selection persists between openings.
             e.Cancel = true;

@@ -37,6 +37,8 @@ namespace telneria.RenyuanSiling
 
         private void Renyuansiling_Diy_Form_Closing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // 只隐藏不关闭，人元司令分野窗口随时会访问 Button_Save
             e.Cancel = true;
             Hide();

@@ -44,6 +44,8 @@ namespace telneria.Setting
 
         private void Setting_MainWindow_Form_Closing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // 只隐藏不关闭，FontSetting 随时会访问本窗体
             e.Cancel = true;
             Hide();

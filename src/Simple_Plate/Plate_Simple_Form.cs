@@ -37,6 +37,8 @@ namespace telneria.Simple_Plate
 
         private void Plate_Simple_Form_Closing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
             Program.MainWindow_NewForm.Focus();

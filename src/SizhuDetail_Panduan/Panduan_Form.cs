@@ -26,6 +26,8 @@ namespace telneria.SizhuDetail_Panduan
 
         private void Panduan_Form_Closing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // The close is cancelled and the form is hidden, so the same instance, its Tag and its
             // PaipanTimes snapshot stay in use.
             e.Cancel = true;

@@ -25,6 +25,8 @@ namespace telneria.Stars
 
         private void Stars_Detail_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close keeps this instance alive for reuse; it is only hidden and
             // focus goes back to the main window.
             e.Cancel = true;

@@ -82,6 +82,8 @@ namespace telneria.Stars
         private void Stars_MainWindow_Form_FormClosing
         (object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Closing is cancelled and the form is hidden, so this instance, its generated boxes
             // and its Tag survive for the next show.
             e.Cancel = true;
@@ -321,10 +323,10 @@ namespace telneria.Stars
             GDI_data();
             System.Drawing.Size Size = new System.Drawing.Size(winWidth, winHeight);
             this.Panel_Background.Size = Size;
-            // The computed size is used when it is smaller than the screen less 30 in either
-            // dimension. Otherwise the width is capped at the screen width less 40 and the height
+            // The computed size is used when it is smaller than the screen less 30 in both
+            // dimensions. Otherwise the width is capped at the screen width less 40 and the height
             // is kept.
-            if (Size.Width < Program.ScreenWidth - 30 || Size.Height < Program.ScreenHeight - 30)
+            if (Size.Width < Program.ScreenWidth - 30 && Size.Height < Program.ScreenHeight - 30)
             {
                 this.ClientSize = Size;
             }
@@ -1353,12 +1355,12 @@ namespace telneria.Stars
                 ReturnStrings = tableContent + Environment.NewLine + Environment.NewLine + "\uE810\uE810在线查看西风独醉对" + starName + "的详细解读，请点击：" + Environment.NewLine + "\uE810\uE810" + tableLink + Environment.NewLine;
             }
 
-            Program.Stars_Detail_NewForm.Text = starName + " （原始材料来源于《三命通会》和《渊海子平》）";
-            // The detail form is recreated if it was disposed, then shown and its text refreshed.
+            // The detail form is recreated if it was disposed, then titled, shown and its text refreshed.
             if (Program.Stars_Detail_NewForm.IsDisposed)
             {
                 Program.Stars_Detail_NewForm = new Stars_Detail_Form();
             }
+            Program.Stars_Detail_NewForm.Text = starName + " （原始材料来源于《三命通会》和《渊海子平》）";
             Program.Stars_Detail_NewForm.RichTextBox_Stars.Text = ReturnStrings;
             Program.Stars_Detail_NewForm.Show();
             Program.Stars_Detail_NewForm.RichTextBox_Stars.Refresh();
@@ -1425,7 +1427,7 @@ namespace telneria.Stars
             System.Windows.Forms.ControlPaint.DrawBorder
             (
             e.Graphics,
-            this.Panel_Background.ClientRectangle, System.Drawing.Color.Blue, 0,
+            this.PictureBox_Stars_Liu.ClientRectangle, System.Drawing.Color.Blue, 0,
             System.Windows.Forms.ButtonBorderStyle.Solid,
             System.Drawing.Color.Blue, 0, System.Windows.Forms.ButtonBorderStyle.Solid,
             System.Drawing.Color.Blue, 1, System.Windows.Forms.ButtonBorderStyle.Solid,
@@ -1497,6 +1499,8 @@ namespace telneria.Stars
                             TestSF.FormatFlags = StringFormatFlags.LineLimit;
                             TempPaint.DrawString(ToWrite, MyFont, MyBrush, ImageArea, TestSF);
                             CaptureImg.Dispose();
+                            MyBrush.Dispose();
+                            TestSF.Dispose();
                         }
                     }
                 }

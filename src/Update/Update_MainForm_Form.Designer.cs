@@ -12,6 +12,8 @@ namespace telneria.Update
 
         private void Update_MainForm_Form_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only a close by the user hides the form; an exit or shutdown goes through.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             Hide();
             Program.MainWindow_NewForm.Focus();

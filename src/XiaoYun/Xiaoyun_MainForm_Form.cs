@@ -43,6 +43,8 @@ namespace telneria.XiaoYun
 		/// </summary>
 		private void Xiaoyun_MainForm_Form_Closing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
 		{
+			// Only a close by the user hides the form; an exit or shutdown goes through.
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			base.Hide();
 			Program.MainWindow_NewForm.Focus();
@@ -418,6 +420,9 @@ namespace telneria.XiaoYun
 			fontSongB15 = null;
 			greyBrush.Dispose();
 			greyBrush = null;
+			b1.Dispose();
+			b2.Dispose();
+			b3.Dispose();
 			p1 = default(Point);
 			p2 = default(Point);
 		}
@@ -551,6 +556,9 @@ namespace telneria.XiaoYun
 			fontSongB15 = null;
 			brushBlack.Dispose();
 			brushBlack = null;
+			penBlack.Dispose();
+			penDot.Dispose();
+			strFormat.Dispose();
 		}
 		private void ToolStripMenuItem_Help_Click(object sender, global::System.EventArgs e)
 		{

@@ -15,13 +15,13 @@ namespace telneria._1_SQliteDatabase
         internal static void input_SQliteDatabase()
         {
             //实例化数据库对象
+            SQLiteConnection cnn1 = new SQLiteConnection();
             try
             {
                 // The database is expected under Appdata beside the executable, not in the user
                 // profile.
                 string DbPath_AppData_sqlite = Application.StartupPath + "\\Appdata\\appData.db3";
 
-                SQLiteConnection cnn1 = new SQLiteConnection();
                 SQLiteCommand sqlcom = new SQLiteCommand();
                 SQLiteDataAdapter sqlda = new SQLiteDataAdapter();
                 cnn1.ConnectionString = "data source= " + DbPath_AppData_sqlite + ";Password=YOUR_DATABASE_PASSWORD";
@@ -84,9 +84,11 @@ namespace telneria._1_SQliteDatabase
             }
             catch (Exception)
             {
-                // On any failure the tables filled before the error remain in the DataSet and the
-                // rest are absent. The program carries on after the message.
+                // Without all its tables the program cannot work, so it ends after the message,
+                // which asks the user to start it again.
+                cnn1?.Close();
                 MessageBox.Show("抱歉！程序没能正常打开数据库，请尝试重新打开软件。如错误仍然未排除，请重装本软件。");
+                Environment.Exit(1);
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading;
+using System.Windows.Forms;
 using telneria;
 using Xunit;
 
@@ -73,6 +74,35 @@ namespace Xfbz.Tests
             T value = default(T);
             Run(() => value = func());
             return value;
+        }
+
+        /// <summary>
+        /// Runs the action on the UI thread and answers OK to the message boxes it raises, from inside
+        /// their modal loops, so none reaches the test; true when one was answered.
+        /// </summary>
+        public bool ClosingMessageBoxes(Action action)
+        {
+            bool closed = false;
+            IAsyncResult done = Program.MainWindow_NewForm.BeginInvoke(action);
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!done.IsCompleted && DateTime.Now < end)
+            {
+                Thread.Sleep(300);
+                Program.MainWindow_NewForm.BeginInvoke((Action)(() =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            form.DialogResult = DialogResult.OK;
+                            closed = true;
+                            return;
+                        }
+                    }
+                }));
+            }
+            Assert.True(done.IsCompleted, "the UI thread did not answer");
+            return closed;
         }
     }
 

@@ -76,11 +76,22 @@ namespace Xfbz.Tests
             });
             int casts = app.Get(() => Mould_Paipan.PaipanTimes);
 
-            bool closed = ClosingMessageBoxes(() => Window.Button_Confirm.PerformClick());
+            bool closed = app.ClosingMessageBoxes(() => Window.Button_Confirm.PerformClick());
 
             Assert.True(closed, "no message about the date");
             Assert.Equal(casts, app.Get(() => Mould_Paipan.PaipanTimes));
             Assert.Null(app.Get(() => Window.Button_Confirm.Tag));
+        }
+
+        [Fact]
+        public void TimeBoxesRefuseSignsAndLettersButLetEnterThrough()
+        {
+            foreach (char key in "%&'(a\r")
+            {
+                var press = new KeyPressEventArgs(key);
+                Module_Birthday_Share.ComboBox_Format_Kepress(Window.ComboBox_GLHour, press);
+                Assert.Equal(key != '\r', press.Handled);
+            }
         }
 
         [Fact]
@@ -99,7 +110,7 @@ namespace Xfbz.Tests
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "删去").Cells[1];
             });
 
-            ClosingMessageBoxes(() => Program.Birthday_InputFromDatabase_NewForm.ToolStripMenuItem_Delete.PerformClick());
+            app.ClosingMessageBoxes(() => Program.Birthday_InputFromDatabase_NewForm.ToolStripMenuItem_Delete.PerformClick());
             app.Run(() => Program.Birthday_InputFromDatabase_NewForm.Close());
 
             Assert.Equal(0L, Sql(file, "SELECT count(*) FROM BaziSavedata WHERE 客户姓名 = @name", "删去"));
@@ -115,35 +126,6 @@ namespace Xfbz.Tests
                 command.Parameters.AddWithValue("@name", name);
                 return command.ExecuteScalar();
             }
-        }
-
-        /// <summary>
-        /// Runs the action on the UI thread and answers OK to the message boxes it raises, from inside
-        /// their modal loops, so none reaches the test; true when one was answered.
-        /// </summary>
-        private static bool ClosingMessageBoxes(Action action)
-        {
-            bool closed = false;
-            IAsyncResult done = Program.MainWindow_NewForm.BeginInvoke(action);
-            DateTime end = DateTime.Now.AddSeconds(60);
-            while (!done.IsCompleted && DateTime.Now < end)
-            {
-                Thread.Sleep(300);
-                Program.MainWindow_NewForm.BeginInvoke((Action)(() =>
-                {
-                    foreach (Form form in Application.OpenForms)
-                    {
-                        if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            form.DialogResult = DialogResult.OK;
-                            closed = true;
-                            return;
-                        }
-                    }
-                }));
-            }
-            Assert.True(done.IsCompleted, "the UI thread did not answer");
-            return closed;
         }
     }
 }

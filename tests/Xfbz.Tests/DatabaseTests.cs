@@ -3,8 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
+using telneria;
+using telneria.App_PersonalInfo;
 using telneria._1_SQliteDatabase;
 using Xunit;
 
@@ -105,6 +109,69 @@ namespace Xfbz.Tests
                 var pillars = Enumerable.Range(4, 6).Select(k => r[k].ToString().Substring(0, 2)).ToArray();
                 Assert.Equal(Enumerable.Range(0, 6).Select(k => dayGan + Zhi[(Gan.IndexOf(dayGan) + 10 * k) % 12]).OrderBy(p => p), pillars.OrderBy(p => p));
                 Assert.All(new[] { 2, 3, 10, 11, 12 }, k => Assert.NotEqual("", r[k].ToString()));
+            });
+        }
+
+        [Fact]
+        public void LoadAndSaveWindowsCloseAFileWithoutTheirTables()
+        {
+            string file = app.Get(() => Program.UserSpecialFolder + "SaveData.db3").Replace('\\', '/');
+            File.Move(file, file + ".kept");
+            try
+            {
+                File.WriteAllBytes(file, new byte[0]);
+                Assert.True(app.ClosingMessageBoxes(() =>
+                {
+                    Program.Birthday_MainWindow_NewForm.Show();
+                    Program.Birthday_MainWindow_NewForm.Button_InputPaipan.PerformClick();
+                }));
+                Assert.Equal(0, Handles(file));
+                // A header click in the empty grid.
+                app.Run(() => typeof(Birthday_InputFromDatabase_Form).GetMethod("DataGridView_Savedata_CellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Program.Birthday_InputFromDatabase_NewForm, new object[] { null, new DataGridViewCellEventArgs(0, -1) }));
+
+                Assert.True(app.ClosingMessageBoxes(() =>
+                {
+                    Program.ChunGZ_MainWindow_NewForm.Show();
+                    Program.ChunGZ_MainWindow_NewForm.Button_InputPaipan.PerformClick();
+                }));
+                Assert.Equal(0, Handles(file));
+                Assert.True(app.ClosingMessageBoxes(() => Program.ChunGZ_InputFromDatabase_NewForm.ToolStripMenuItem_Delete.PerformClick()));
+
+                Assert.True(app.ClosingMessageBoxes(() =>
+                {
+                    Program.ChunGZ_SaveToDatabase_NewForm.Show();
+                    Program.ChunGZ_SaveToDatabase_NewForm.Button_Save.PerformClick();
+                }));
+                Assert.Equal(0, Handles(file));
+            }
+            finally
+            {
+                app.Run(() =>
+                {
+                    Program.Birthday_InputFromDatabase_NewForm.Dispose();
+                    Program.ChunGZ_InputFromDatabase_NewForm.Dispose();
+                    Program.ChunGZ_SaveToDatabase_NewForm.Hide();
+                    Program.ChunGZ_MainWindow_NewForm.Hide();
+                });
+                File.Delete(file);
+                File.Move(file + ".kept", file);
+            }
+        }
+
+        [DllImport("libc")]
+        private static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>
+        /// How many of this process's open file descriptors point at the file.
+        /// </summary>
+        private static int Handles(string file)
+        {
+            return Directory.GetFiles("/proc/self/fd").Count(fd =>
+            {
+                byte[] target = new byte[4096];
+                int length = readlink(fd, target, target.Length);
+                return length > 0 && Encoding.UTF8.GetString(target, 0, length) == Path.GetFullPath(file);
             });
         }
 

@@ -63,6 +63,49 @@ namespace Xfbz.Tests
         }
 
         [Fact]
+        public void WindowsLetAnExitThroughAndOnlyHideOnTheUsersClose()
+        {
+            MethodInfo closing = typeof(Form).GetMethod("OnFormClosing", BindingFlags.Instance | BindingFlags.NonPublic);
+            Form[] forms = typeof(Program).GetFields(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(f => typeof(Form).IsAssignableFrom(f.FieldType)).Select(f => (Form)f.GetValue(null))
+                // The splash asks before it ends the process; the load windows are disposed on any close.
+                .Where(f => f != null && !(f is StartApp) && !f.GetType().Name.EndsWith("InputFromDatabase_Form")).ToArray();
+            app.Run(() =>
+            {
+                foreach (Form form in forms)
+                {
+                    var exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                    closing.Invoke(form, new object[] { exit });
+                    Assert.False(exit.Cancel, form.Name);
+                }
+                var user = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                closing.Invoke(Program.FlowYears_MainWindow_NewForm, new object[] { user });
+                Assert.True(user.Cancel);
+            });
+            Assert.Contains(forms, f => f is telneria.SizhuDetail_Panduan.Panduan_Form);
+        }
+
+        [Fact]
+        public void TypedPillarsThatBreakTheMonthRuleCastNothingAndOpenNoSaveWindow()
+        {
+            int casts = app.Get(() =>
+            {
+                Program.ChunGZ_MainWindow_NewForm.Show();
+                Program.ChunGZ_MainWindow_NewForm.Refresh_ChunGZ("错盘", "男", "甲子甲寅甲子甲子");
+                Program.ChunGZ_MainWindow_NewForm.Button_Save.Text = "保存排盘";
+                return telneria._2_Mould_Paipan.Mould_Paipan.PaipanTimes;
+            });
+
+            Assert.True(app.ClosingMessageBoxes(() => Program.ChunGZ_MainWindow_NewForm.Button_Confirm.PerformClick()));
+            Assert.True(app.ClosingMessageBoxes(() => Program.ChunGZ_MainWindow_NewForm.Button_Save.PerformClick()));
+
+            Assert.Equal(casts, app.Get(() => telneria._2_Mould_Paipan.Mould_Paipan.PaipanTimes));
+            Assert.DoesNotContain("错盘", app.Get(() => Program.MainWindow_NewForm.RichTextBox_BornInfo.Text));
+            Assert.False(app.Get(() => Program.ChunGZ_SaveToDatabase_NewForm.Visible));
+            app.Run(() => Program.ChunGZ_MainWindow_NewForm.Hide());
+        }
+
+        [Fact]
         public void BackAfterAChartPickedFromTheHistoryListRecastsTheOneBeforeIt()
         {
             string bornInfo = app.Get(() =>
@@ -75,6 +118,9 @@ namespace Xfbz.Tests
                 }
                 var history = Program.HistoryMenu_MainWindow_NewForm;
                 history.Historyshuchu();
+                Control old = history.Controls.Find("Label8", true)[0];
+                history.Historyshuchu();
+                Assert.True(old.IsDisposed);
                 Control picked = history.Controls.Find("Label8", true)[0];
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picked, new object[] { EventArgs.Empty });
                 history.Hide();

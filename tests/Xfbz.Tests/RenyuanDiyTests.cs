@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Data.SQLite;
 using telneria;
 using telneria.Mould_public_Function;
 using telneria.RenyuanSiling;
@@ -44,6 +46,35 @@ namespace Xfbz.Tests
                 Program.Renyuansiling_Diy_NewForm.Close();
             });
             Assert.Contains("丁火", text);
+        }
+
+        [Fact]
+        public void MissingUserTableIsRestoredFromTheDefaultsAndPresetsClearLaterPeriods()
+        {
+            string file = app.Get(() => Program.UserSpecialFolder + "SaveData.db3");
+            using (var connection = new SQLiteConnection("data source= " + file))
+            using (var command = new SQLiteCommand("DROP TABLE FenyeMode_DIY", connection))
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+            app.ClosingMessageBoxes(() =>
+            {
+                Module_RenyuanSilingFenye.RenyuansilingDataSet = new DataSet();
+                Module_RenyuanSilingFenye.readDiyRenyuansilingfenye();
+            });
+            Assert.True(app.Get(() => Module_RenyuanSilingFenye.RenyuanFenye_FenyeShu[1]) > 0);
+            Assert.True(app.Get(() => Module_RenyuanSilingFenye.RenyuansilingDataSet.Tables[0].Rows.Count) >= 12);
+
+            app.Run(() =>
+            {
+                Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[1, 3] = 9;
+                Module_RenyuanSilingFenye.FenyeMode_Sanming();
+                Assert.Equal(0, Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[1, 3]);
+                Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[1, 3] = 9;
+                Module_RenyuanSilingFenye.FenyeMode_Yuanhai();
+                Assert.Equal(0, Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[1, 3]);
+            });
         }
     }
 }

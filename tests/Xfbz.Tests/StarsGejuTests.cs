@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using telneria;
 using telneria._2_Mould_Paipan;
@@ -63,6 +64,39 @@ namespace Xfbz.Tests
                 "疑似入：伤官格" + nl + "西风独醉判断：入格",
                 "疑似入：正财格" + nl + "西风独醉判断：不入格，原因是月令午中己土未透出天干",
             }, rows);
+        }
+
+        [Fact]
+        public void ListsShowShortNamesDropAnOddLastEntryAndHoverMarksOnlyItsOwnRow()
+        {
+            string[] state = app.Get(() =>
+            {
+                Geju_MainWindow_Form geju = Program.Geju_MainWindow_NewForm;
+                geju.Panel_Ruge.Controls.Clear();
+                geju.Panel_Ruge.Controls.Add(geju.Label_Notify_RG);
+                geju.Panel_yisiRuge.Controls.Clear();
+                geju.Tag = "[Ruge]从格；[/Ruge][Yisi]正官格；原因；七杀格；[/Yisi]";
+                Module_Geju.RealeaseGejusString();
+                Control ruge = geju.Panel_Ruge.Controls["GejuPanel0"], yisi = geju.Panel_yisiRuge.Controls.Cast<Control>().Single();
+                typeof(Control).GetMethod("OnMouseMove", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(ruge.Controls[0], new object[] { new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0) });
+                return new[] { (string)ruge.Controls[0].Tag, (string)yisi.Controls[0].Tag, ruge.BackColor.Name, yisi.BackColor.Name };
+            });
+            Assert.Equal(new[] { "从格", "正官格", "LightGray", "White" }, state);
+        }
+
+        [Fact]
+        public void StarDetailOpenedAfterItsWindowWasClosedCarriesTheStarsName()
+        {
+            string title = app.Get(() =>
+            {
+                Program.Stars_Detail_NewForm.Dispose();
+                typeof(telneria.Stars.Stars_MainWindow_Form).GetMethod("StarsXijie", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Program.Stars_MainWindow_NewForm, new object[] { "驿马" });
+                Program.Stars_Detail_NewForm.Hide();
+                return Program.Stars_Detail_NewForm.Text;
+            });
+            Assert.StartsWith("驿马", title);
         }
 
         [Fact]
