@@ -55,11 +55,9 @@ namespace telneria.App_PersonalInfo
 		{
 			InitializeComponent();
 			Controls_Scale_Initialization.ScaleMenuStrip(ContextMenuStrip_Main);
-			int num = 685;
-			int num2 = 633;
 			// Example: a scale rate of 1.5 gives 1028 x 950, since Convert.ToInt32 rounds halves
 			// to even.
-			base.ClientSize = new Size(Convert.ToInt32(num * Program.WinScaleRate), Convert.ToInt32(num2 * Program.WinScaleRate));
+			base.ClientSize = new Size(Convert.ToInt32(685 * Program.WinScaleRate), Convert.ToInt32(633 * Program.WinScaleRate));
 			ScaleControls.setTag(this);
 			Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
 		}
@@ -191,7 +189,7 @@ namespace telneria.App_PersonalInfo
 		{
 			try
 			{
-				string[] array = new string[5]
+				string[] division = new string[5]
 				{
 					"Quickly输入Au12bbCD_Birthday",
 					"",
@@ -199,56 +197,52 @@ namespace telneria.App_PersonalInfo
 					"",
 					null
 				};
-				string text = TextBox_EX_NL.Text;
-				string text2 = null;
+				string lunarText = TextBox_EX_NL.Text;
 				// A full-width colon is turned into an ASCII one so the hour/minute split below
 				// finds it.
-				text2 = ((text.IndexOf("：") == -1) ? text : text.Replace("：", ":"));
+				string rest = ((lunarText.IndexOf("：") == -1) ? lunarText : lunarText.Replace("：", ":"));
 				bool isLeapMonth = false;
 				// A "闰" anywhere in the text marks a leap month and is stripped before parsing,
 				// e.g. "2018/05/20 8:18闰".
-				if (text.IndexOf("闰") != -1)
+				if (lunarText.IndexOf("闰") != -1)
 				{
 					isLeapMonth = true;
-					text2 = text2.Replace("闰", "");
+					rest = rest.Replace("闰", "");
 				}
 				else
 				{
 					isLeapMonth = false;
-					text2 = text2.Replace("闰", "");
+					rest = rest.Replace("闰", "");
 				}
-				string text3 = null;
-				int startIndex = 0;
-				text3 = text2;
-				startIndex = text3.IndexOf("/") + 1;
+				int startIndex = rest.IndexOf("/") + 1;
 				// Expects "year/month/day hour:minute", e.g. "2018/05/20 8:18" gives 2018, 5, 20,
 				// 8, 18. A missing separator makes startIndex 0, so Substring(0, -1) throws and
 				// the catch shows the format message.
-				int year = int.Parse(text3.Substring(0, startIndex - 1));
-				text3 = text3.Substring(startIndex, text3.Length - startIndex);
-				startIndex = text3.IndexOf("/") + 1;
-				int month = int.Parse(text3.Substring(0, startIndex - 1));
-				text3 = text3.Substring(startIndex, text3.Length - startIndex);
-				startIndex = ((text3.IndexOf(" ") == -1) ? (text3.IndexOf(" ") + 1) : (text3.IndexOf(" ") + 1));
-				int day = int.Parse(text3.Substring(0, startIndex - 1));
-				text3 = text3.Substring(startIndex, text3.Length - startIndex);
-				startIndex = text3.IndexOf(":") + 1;
-				int hour = int.Parse(text3.Substring(0, startIndex - 1));
-				text3 = text3.Substring(startIndex, text3.Length - startIndex);
-				int minute = int.Parse(text3);
+				int year = int.Parse(rest.Substring(0, startIndex - 1));
+				rest = rest.Substring(startIndex, rest.Length - startIndex);
+				startIndex = rest.IndexOf("/") + 1;
+				int month = int.Parse(rest.Substring(0, startIndex - 1));
+				rest = rest.Substring(startIndex, rest.Length - startIndex);
+				startIndex = rest.IndexOf(" ") + 1;
+				int day = int.Parse(rest.Substring(0, startIndex - 1));
+				rest = rest.Substring(startIndex, rest.Length - startIndex);
+				startIndex = rest.IndexOf(":") + 1;
+				int hour = int.Parse(rest.Substring(0, startIndex - 1));
+				rest = rest.Substring(startIndex, rest.Length - startIndex);
+				int minute = int.Parse(rest);
 				// Only the upper bound of the day is checked against the length of that lunar
 				// month.
-				int num = Library.NLMonDaysC(year, month, isLeapMonth);
-				if (day > num)
+				int monthDays = Library.NLMonDaysC(year, month, isLeapMonth);
+				if (day > monthDays)
 				{
-					MessageBox.Show("本月农历只有" + num + "天，请检查输入！");
+					MessageBox.Show("本月农历只有" + monthDays + "天，请检查输入！");
 					return;
 				}
 				bool zeriYesNo = Module_Setting.Setting_ZeriYesNo;
 				Module_Setting.Setting_ZeriYesNo = false;
 				// The lunar date travels in the separate year to minute fields plus isLeapMonth,
 				// while the solar path passes its parsed DateTime with those fields at zero.
-				Program.Birthday_MainWindow_NewForm.Refresh_BirthdayWin_Auto("Quickly输入Au12bbCD_Birthday", "", DateTime.Now, year, month, day, hour, minute, array, false, false, false, isLeapMonth);
+				Program.Birthday_MainWindow_NewForm.Refresh_BirthdayWin_Auto("Quickly输入Au12bbCD_Birthday", "", DateTime.Now, year, month, day, hour, minute, division, false, false, false, isLeapMonth);
 				Module_Setting.Setting_ZeriYesNo = zeriYesNo;
 				if (Module_Setting.Setting_ZeriYesNo)
 				{
