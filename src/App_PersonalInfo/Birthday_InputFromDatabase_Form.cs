@@ -59,11 +59,9 @@ namespace telneria.App_PersonalInfo
             InitializeComponent();
             Owner = Program.MainWindow_NewForm;
             Controls_Scale_Initialization.ScaleMenuStrip(ContextMenuStrip_Main);
-            int width = 1114;
-            int height = 657;
             // Convert.ToInt32 rounds half to even: at a rate of 1.25, 1114 becomes 1392 (from
             // 1392.5) and 657 becomes 821.
-            ClientSize = new Size(Convert.ToInt32(width * Program.WinScaleRate), Convert.ToInt32(height * Program.WinScaleRate));
+            ClientSize = new Size(Convert.ToInt32(1114 * Program.WinScaleRate), Convert.ToInt32(657 * Program.WinScaleRate));
             // Row 1 keeps its 110-pixel design height, scaled like the rest of the window.
             TableLayoutPanel_Input.RowStyles[1].Height = 110 * (float)Program.WinScaleRate;
             ScaleControls.setTag(Panel_Main);
@@ -108,11 +106,10 @@ namespace telneria.App_PersonalInfo
                 DataGridView_Savedata.GetType().GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(DataGridView_Savedata, value: true, null);
                 DataGridView_Savedata.ReadOnly = true;
                 DataGridView_Savedata.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                string dataBaseFilePath = TargetDBFile;
                 SQLiteCommand sqLiteCommand = new SQLiteCommand();
                 SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter();
                 DataSet dataSet = new DataSet();
-                sqLiteConnection.ConnectionString = "data source= " + dataBaseFilePath;
+                sqLiteConnection.ConnectionString = "data source= " + TargetDBFile;
                 sqLiteConnection.Open();
                 sqLiteCommand.Connection = sqLiteConnection;
                 // Newest records come first. The header indexes below, and the cell indexes read
@@ -193,25 +190,25 @@ namespace telneria.App_PersonalInfo
             // This is the last row index. AllowUserToAddRows is false, so no blank new-row line is
             // counted. With an empty grid it is -1, both loops are skipped, and the check below
             // reports the last row.
-            int num = DataGridView_Savedata.Rows.Count - 1;
-            int num2 = DataGridView_Savedata.Columns.Count - 1;
+            int lastRow = DataGridView_Savedata.Rows.Count - 1;
+            int lastColumn = DataGridView_Savedata.Columns.Count - 1;
             bool found = false;
-            for (int i = 0; i <= num; i++)
+            for (int i = 0; i <= lastRow; i++)
             {
-                for (int j = 0; j <= num2; j++)
+                for (int j = 0; j <= lastColumn; j++)
                 {
                     // A SQL NULL arrives as DBNull, whose ToString is empty. The match is a
                     // case-sensitive IndexOf, so it compares using the current culture.
-                    string value = DataGridView_Savedata.Rows[i].Cells[j].Value.ToString();
-                    string value2 = TextBox_Search.Text.ToString();
-                    if (value.IndexOf(value2) != -1)
+                    string cellText = DataGridView_Savedata.Rows[i].Cells[j].Value.ToString();
+                    string searchText = TextBox_Search.Text;
+                    if (cellText.IndexOf(searchText) != -1)
                     {
                         found = true;
                         break;
                     }
                     // This fires only on the very last cell, so it means the whole grid was
                     // scanned with no hit.
-                    if (i == num && j == num2)
+                    if (i == lastRow && j == lastColumn)
                     {
                         MessageBox.Show("未查询到相关内容。", "查询提示");
                         return;
@@ -224,43 +221,43 @@ namespace telneria.App_PersonalInfo
             }
             // The cursor passes the last row only after an end-of-grid miss. It stays there until
             // the search text changes, "从头开始查询" is pressed or a cell is clicked.
-            if (CurrentRowSX > num)
+            if (CurrentRowSX > lastRow)
             {
                 MessageBox.Show("已查询到最后一行。", "查询提示");
                 return;
             }
-            for (int k = CurrentRowSX; k <= num; k++)
+            for (int k = CurrentRowSX; k <= lastRow; k++)
             {
-                for (int l = CurrentColumnSX; l <= num2; l++)
+                for (int l = CurrentColumnSX; l <= lastColumn; l++)
                 {
-                    string value3 = DataGridView_Savedata.Rows[k].Cells[l].Value.ToString();
-                    string value4 = TextBox_Search.Text.ToString();
-                    if (value3.IndexOf(value4) != -1)
+                    string cellText = DataGridView_Savedata.Rows[k].Cells[l].Value.ToString();
+                    string searchText = TextBox_Search.Text;
+                    if (cellText.IndexOf(searchText) != -1)
                     {
                         DataGridView_Savedata.CurrentCell = DataGridView_Savedata.Rows[k].Cells[l];
-                        int num3 = 0;
+                        int columnsWidth = 0;
                         for (int m = 0; m <= l; m++)
                         {
-                            num3 += DataGridView_Savedata.Columns[m].Width;
+                            columnsWidth += DataGridView_Savedata.Columns[m].Width;
                         }
                         // A hit left of column 9 keeps the view scrolled fully left. From column 9
                         // on, the offset is the summed width of columns 0..l.
-                        DataGridView_Savedata.HorizontalScrollingOffset = ((l < 9) ? 0 : num3);
+                        DataGridView_Savedata.HorizontalScrollingOffset = ((l < 9) ? 0 : columnsWidth);
                         CurrentRowSX = k;
                         // The cursor moves one past the hit and wraps at the row end. With 13
                         // columns, a hit at row 3, column 12 makes the next search start at row 4,
                         // column 0.
                         CurrentColumnSX = l + 1;
-                        if (l == num2)
+                        if (l == lastColumn)
                         {
                             CurrentRowSX++;
                             CurrentColumnSX = 0;
                         }
                         return;
                     }
-                    // Both parts are bumped, so CurrentRowSX becomes num + 1 and the next call
+                    // Both parts are bumped, so CurrentRowSX becomes lastRow + 1 and the next call
                     // stops at the check above.
-                    if (k == num && l == num2)
+                    if (k == lastRow && l == lastColumn)
                     {
                         MessageBox.Show("已查询到最后一行。", "查询提示");
                         CurrentRowSX++;
@@ -269,7 +266,7 @@ namespace telneria.App_PersonalInfo
                     }
                     // The inner loop re-reads CurrentColumnSX for every row, so resetting it here
                     // makes the next row start at column 0.
-                    if (l == num2)
+                    if (l == lastColumn)
                     {
                         CurrentRowSX++;
                         CurrentColumnSX = 0;
@@ -309,14 +306,13 @@ namespace telneria.App_PersonalInfo
         /// </summary>
         private void Savedate()
         {
-            string dataBaseFilePath = TargetDBFile;
             SQLiteConnection sqLiteConnection = new SQLiteConnection();
             SQLiteCommand sqLiteCommand = new SQLiteCommand();
             SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter();
             DataSet dataSet = new DataSet();
             try
             {
-                sqLiteConnection.ConnectionString = "data source= " + dataBaseFilePath;
+                sqLiteConnection.ConnectionString = "data source= " + TargetDBFile;
                 sqLiteConnection.Open();
                 sqLiteCommand.Connection = sqLiteConnection;
                 sqLiteCommand.CommandText = "select * from bazisavedata order by id DESC";
@@ -386,15 +382,15 @@ namespace telneria.App_PersonalInfo
         /// </summary>
         private void DataGridView_Savedata_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            int count = DataGridView_Savedata.Rows.Count;
-            int count2 = DataGridView_Savedata.Columns.Count;
+            int rowCount = DataGridView_Savedata.Rows.Count;
+            int columnCount = DataGridView_Savedata.Columns.Count;
             if (e.Button != MouseButtons.Right)
             {
                 return;
             }
             try
             {
-                if (e.RowIndex >= 0 && e.RowIndex < count && e.ColumnIndex >= 0 && e.ColumnIndex < count2)
+                if (e.RowIndex >= 0 && e.RowIndex < rowCount && e.ColumnIndex >= 0 && e.ColumnIndex < columnCount)
                 {
                     DataGridView_Savedata.CurrentCell = DataGridView_Savedata.Rows[e.RowIndex].Cells[e.ColumnIndex];
                     DataGridView_Savedata.Rows[e.RowIndex].Selected = true;
@@ -515,7 +511,7 @@ namespace telneria.App_PersonalInfo
         /// </summary>
         private void Birthday_InputFromDatabase_Form_KeyDown(object Sender, KeyEventArgs e)
         {
-            if (!(Environment.GetEnvironmentVariable("USERNAME") != "devuser"))
+            if (Environment.GetEnvironmentVariable("USERNAME") == "devuser")
             {
                 if (e.Shift && e.Control && e.Alt && e.KeyCode == Keys.S)
                 {
