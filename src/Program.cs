@@ -462,11 +462,9 @@ namespace telneria
 		{
 			// Copies the shipped database and config into the user folder. Each copy is made only
 			// when its target is missing. A failure only shows a message, and startup goes on.
-			string folderSystem = null;
-			
 			// Sources are resolved from the exe folder, not the working directory.
 			var srcDB = Application.StartupPath + @"\Appdata\SaveData.db3";
-			folderSystem = UserSpecialFolder + "SaveData.db3" ;
+			string DBStartUp = UserSpecialFolder + "SaveData.db3" ;
 
 			// A failure here is only reported; the copies below will then fail and report their
 			// own messages.
@@ -484,11 +482,11 @@ namespace telneria
 			}
 			
 
-			if (!File.Exists(folderSystem))
+			if (!File.Exists(DBStartUp))
 			{
 				try
 				{
-					File.Copy(srcDB, folderSystem, true);
+					File.Copy(srcDB, DBStartUp, true);
 				}
 				catch (Exception)
 				{
@@ -500,9 +498,9 @@ namespace telneria
 			
 			
 			//复制Appconfig文件
-			dynamic Appconfig = Application.StartupPath + @"\Config\Xfbz.exe.config";
-			dynamic AppconfigStartUp = UserSpecialFolder + "Xfbz.exe.config";
-			dynamic ExeStartUp = UserSpecialFolder + "Xfbz.exe";
+			string Appconfig = Application.StartupPath + @"\Config\Xfbz.exe.config";
+			string AppconfigStartUp = UserSpecialFolder + "Xfbz.exe.config";
+			string ExeStartUp = UserSpecialFolder + "Xfbz.exe";
 			
 			// Only the .config target is checked; when it is missing, both targets are written
 			// from the same source.
