@@ -19,7 +19,6 @@ namespace telneria.App_PersonalInfo
             // depend on the format dateGLtoNL returns.
             string NLyear = NLInfo.Substring(2, 2) + "年";
             string NLmonth;
-            string NLday;
             // A leap month carries the extra character "闰", so the month takes three characters
             // instead of two.
             if (NLInfo.IndexOf("闰") != -1)
@@ -27,10 +26,7 @@ namespace telneria.App_PersonalInfo
             else
                 NLmonth = NLInfo.Substring(8, 2);
 
-            if (NLInfo.IndexOf("闰") != -1)
-                NLday = NLInfo.Substring(NLInfo.Length - 2) + "日";
-            else
-                NLday = NLInfo.Substring(NLInfo.Length - 2) + "日";
+            string NLday = NLInfo.Substring(NLInfo.Length - 2) + "日";
 
             // Hour and minute come from the solar time unchanged.
             string NLhour = GLbirthday.Hour.ToString();
@@ -61,8 +57,6 @@ namespace telneria.App_PersonalInfo
             // Delete keeps the current position.
             if (e.KeyCode == Keys.Back && oldKeyCodeRecord == (int)Keys.Back)
                 cursorLocation = beforeCursorLocation - 1;
-            else if (e.KeyCode == Keys.Delete)
-                cursorLocation = beforeCursorLocation;
             else
                 cursorLocation = beforeCursorLocation;
 
@@ -106,10 +100,10 @@ namespace telneria.App_PersonalInfo
         internal static void ComboBox_Format_Kepress(ComboBox cmb, KeyPressEventArgs e)
         {
             // Arrow keys raise no KeyPress, so only Enter leaves here unhandled.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == '\r')
                 return;
 
-            if (char.IsDigit(e.KeyChar) || (e.KeyChar) == 8)  //数字和退格
+            if (char.IsDigit(e.KeyChar) || e.KeyChar == '\b')  //数字和退格
                 e.Handled = false;
             else
             {
@@ -120,12 +114,7 @@ namespace telneria.App_PersonalInfo
             int maxLength = cmb.Items[10].ToString().Length;
             string tempStrResult = null;
             string toSearchStr = cmb.Text;
-            int beforeCursorLocation = cmb.SelectionStart;
-            int cursorLocation = 0;
-            if (beforeCursorLocation == 0)
-                cursorLocation = 0;
-            else
-                cursorLocation = beforeCursorLocation;
+            int cursorLocation = cmb.SelectionStart;
 
             // A caret at or past the item length means the entry is already full, so further
             // digits are swallowed.
@@ -141,14 +130,14 @@ namespace telneria.App_PersonalInfo
             {
                 // First pass only checks that some item carries the typed digit at the caret; if
                 // none does, the key is dropped and the text stays as it was.
-                for (int tempi = 0; tempi < searchCount; tempi++)
+                for (int k = 0; k < searchCount; k++)
                 {
                     // Items shorter than the typed position make this Substring throw before the
                     // length check on the next line can skip them.
-                    string tempstr2 = cmb.Items[tempi].ToString().Substring(0, cursorLocation) + e.KeyChar.ToString();
-                    if (cursorLocation < cmb.Items[tempi].ToString().Length && cmb.Items[tempi].ToString().Substring(0, cursorLocation + 1) == tempstr2)
+                    string candidate = cmb.Items[k].ToString().Substring(0, cursorLocation) + e.KeyChar.ToString();
+                    if (cursorLocation < cmb.Items[k].ToString().Length && cmb.Items[k].ToString().Substring(0, cursorLocation + 1) == candidate)
                         break;
-                    if (tempi == searchCount - 1)
+                    if (k == searchCount - 1)
                     {
                         e.Handled = true;
                         return;
