@@ -206,11 +206,11 @@ namespace telneria.App_PersonalInfo
             result[2] = tempCountry[Buttonsx];
             result[3] = "";//作为出生街道部分
             //------------
-            bool zheng = Module_Setting.Setting_ZeriYesNo;
+            bool zeriYesNo = Module_Setting.Setting_ZeriYesNo;
             Module_Setting.Setting_ZeriYesNo = false;//此事只取地理信息，不影响设置里的早晚子时
             Program.Birthday_MainWindow_NewForm.Refresh_BirthdayWin_Auto("Quickly输入Au12bbCD_Division", "", DateTime.Parse("2599/1/1 12:0:0"), 0, 0, 0, 0, 0,
                 result, false, false, false, false);
-            Module_Setting.Setting_ZeriYesNo = zheng;
+            Module_Setting.Setting_ZeriYesNo = zeriYesNo;
             //------------
             if (Module_Setting.Setting_ZeriYesNo == true)
             {
