@@ -40,7 +40,7 @@ using System.Drawing;
         {
             // Load runs after the designer's CenterScreen, so this wins: centred across, a third
             // down. E.g. 1080 high, 452 form gives top 209.
-            Top = Convert.ToInt32((telneria.Program.ScreenHeight - Height) / 3);
+            Top = (telneria.Program.ScreenHeight - Height) / 3;
             Left = (telneria.Program.ScreenWidth - Width) / 2;
         }
 

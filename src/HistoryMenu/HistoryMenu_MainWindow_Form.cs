@@ -50,7 +50,7 @@ namespace telneria.HistoryMenu
             InitializeComponent();
             int Init_Width = 485;
             int Init_Height = 280;
-            ClientSize = new Size(Convert.ToInt32(Init_Width * Program.WinScaleRate), Convert.ToInt32(Init_Height * Program.WinScaleRate)); ;
+            ClientSize = new Size(Convert.ToInt32(Init_Width * Program.WinScaleRate), Convert.ToInt32(Init_Height * Program.WinScaleRate));
             ScaleControls.setTag(this);
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, Convert.ToInt32(Program.Font_Interface.Size));
         }
