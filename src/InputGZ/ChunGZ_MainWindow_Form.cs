@@ -20,8 +20,6 @@ namespace telneria.InputGZ
             this.InitializeComponent();
             Controls_Scale_Initialization.ScaleMenuStrip(ContextMenuStrip_Main);
 
-            int ctrlwidth, ctrlheight;
-
             foreach (Control ctrol in this.Controls)
             {
                 if (ctrol is ComboBox)
@@ -35,9 +33,7 @@ namespace telneria.InputGZ
                 }
             }
 
-            ctrlwidth = 806;
-            ctrlheight = 578;
-            this.ClientSize = new System.Drawing.Size(Convert.ToInt32(ctrlwidth * Program.WinScaleRate), Convert.ToInt32(ctrlheight * Program.WinScaleRate));
+            this.ClientSize = new System.Drawing.Size(Convert.ToInt32(806 * Program.WinScaleRate), Convert.ToInt32(578 * Program.WinScaleRate));
 
             Mould_Public_Function.ScaleControls.setTag(this);    //这是设置控件的Tag属性，需要每个窗体手工进行较正，目的是为了 Mould_Public_Function.ScaleControls.setControls 这个例程的正常执行
             
@@ -600,12 +596,10 @@ namespace telneria.InputGZ
                 }
                 else
                 {
-                    string AllText_Sizhu;
                     // The length check above ran on the raw text. If cleaning leaves fewer than
                     // eight characters, Substring throws and the catch shows the generic error.
-                    AllText_Sizhu = Mould_public_Function.Library.ShuruGZclean(Texbox_txt);
+                    string AllText_Sizhu = Mould_public_Function.Library.ShuruGZclean(Texbox_txt);
 
-                    string AllText_gz;
                     string yearGan = AllText_Sizhu.Substring(0, 1);
                     string yearZhi = AllText_Sizhu.Substring(1, 1);
                     string monthGan = AllText_Sizhu.Substring(2, 1);
@@ -629,8 +623,7 @@ namespace telneria.InputGZ
                     else
                     {
                         //规定了，固定顺序为年月日时，从左至右
-                        AllText_gz = yearGan + yearZhi + monthGan + monthZhi + dayGan + dayZhi + timeGan + timeZhi;
-                        return AllText_gz;
+                        return yearGan + yearZhi + monthGan + monthZhi + dayGan + dayZhi + timeGan + timeZhi;
                     }
 
                 }
@@ -639,9 +632,8 @@ namespace telneria.InputGZ
             {
                 MessageBox.Show("您输入的干支错误，请重新确认。");
             }
-            string origin = "";
             Button_Confirm.Tag = null;
-            return origin;
+            return "";
         }
 
 
@@ -655,7 +647,7 @@ namespace telneria.InputGZ
             string Name = TextBox_Name.Text;
             string Sex;
             //性别
-            if ((Button_selMan.Checked))
+            if (Button_selMan.Checked)
             {
                 Sex = "男";
             }
@@ -665,13 +657,13 @@ namespace telneria.InputGZ
             }
 
             string AllText_gz = "";
-            if ((RadioButton_Select.Checked))
+            if (RadioButton_Select.Checked)
             {
                 AllText_gz = Paipan_SelGZ();
             }
             else
             {
-                AllText_gz = Paipan_KeyTypeGZ(TextBox_SizhuInput.Text.ToString());
+                AllText_gz = Paipan_KeyTypeGZ(TextBox_SizhuInput.Text);
             }
             // An empty result means the input failed and its message was shown.
             if (AllText_gz == "") return;
@@ -691,7 +683,7 @@ namespace telneria.InputGZ
         private void Button_Save_Click(object sender, EventArgs e)
         {
             //如果未排盘，则提示
-            if ((Button_Save.Text == "保存排盘！"))
+            if (Button_Save.Text == "保存排盘！")
             {
                 MessageBox.Show("请先排盘，然后再保存数据！");
             }
@@ -706,7 +698,7 @@ namespace telneria.InputGZ
                 Program.ChunGZ_SaveToDatabase_NewForm.Label_Name.Text = TextBox_Name.Text;
 
                 //性别
-                if ((Button_selMan.Checked))
+                if (Button_selMan.Checked)
                 {
                     Program.ChunGZ_SaveToDatabase_NewForm.Label_Sex.Text = "男";
                 }
@@ -716,7 +708,7 @@ namespace telneria.InputGZ
                 }
 
                 //干支信息
-                if ((RadioButton_Select.Checked))
+                if (RadioButton_Select.Checked)
                 {
                     Program.ChunGZ_SaveToDatabase_NewForm.Label_GZ.Text = Paipan_SelGZ();
                 }
@@ -724,7 +716,7 @@ namespace telneria.InputGZ
                 {
                     // Saving re-reads and re-validates the current inputs rather than reusing the
                     // last charted string. Validation messages can therefore appear again here.
-                    Program.ChunGZ_SaveToDatabase_NewForm.Label_GZ.Text = Paipan_KeyTypeGZ(TextBox_SizhuInput.Text.ToString());
+                    Program.ChunGZ_SaveToDatabase_NewForm.Label_GZ.Text = Paipan_KeyTypeGZ(TextBox_SizhuInput.Text);
                 }
 
                 if (Program.ChunGZ_SaveToDatabase_NewForm.Label_GZ.Text == "") return;
@@ -773,28 +765,26 @@ namespace telneria.InputGZ
                 {
                     // The year and day boxes each hold one character. The month and hour boxes
                     // hold two-character stem-branch pairs, which are split here.
-                    string a1 = ComboBox_YearG.Text;
-                    string a2 = ComboBox_YearZ.Text;
+                    string yearGan = ComboBox_YearG.Text;
+                    string yearZhi = ComboBox_YearZ.Text;
                     // The month and hour boxes are not checked for empty above. An empty one makes
                     // Substring throw, and the catch reports it as a wrong entry.
-                    string a3 = ComboBox_MonthGZ.Text.Substring(0, 1);
-                    string a4 = ComboBox_MonthGZ.Text.Substring(1, 1);
-                    string a5 = ComboBox_DayG.Text;
-                    string a6 = ComboBox_DayZ.Text;
-                    string a7 = ComboBox_TimeGZ.Text.Substring(0, 1);
-                    string a8 = ComboBox_TimeGZ.Text.Substring(1, 1);
+                    string monthGan = ComboBox_MonthGZ.Text.Substring(0, 1);
+                    string monthZhi = ComboBox_MonthGZ.Text.Substring(1, 1);
+                    string dayGan = ComboBox_DayG.Text;
+                    string dayZhi = ComboBox_DayZ.Text;
+                    string timeGan = ComboBox_TimeGZ.Text.Substring(0, 1);
+                    string timeZhi = ComboBox_TimeGZ.Text.Substring(1, 1);
 
-                    string AllText_gz = a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8;
-                    return AllText_gz;
+                    return yearGan + yearZhi + monthGan + monthZhi + dayGan + dayZhi + timeGan + timeZhi;
                 }
             }
             catch
             {
                 MessageBox.Show("您输入的干支错误，请重新确认。");
             }
-            string origin = "";
             Button_Confirm.Tag = null;
-            return origin;
+            return "";
         }
 
         //文本输入框变化
@@ -899,8 +889,7 @@ namespace telneria.InputGZ
 
         private void ComboBox_YearG_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> WHD;
-            WHD = Mould_public_Function.Library.WuHuDunAllYear(ComboBox_YearG.Text);
+            List<string> WHD = Mould_public_Function.Library.WuHuDunAllYear(ComboBox_YearG.Text);
 
             // Assumes the library returns at least twelve entries. Fewer would throw
             // ArgumentOutOfRange here.
@@ -932,15 +921,14 @@ namespace telneria.InputGZ
 
         private void ComboBox_DayG_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> WHD;
-            WHD = Mould_public_Function.Library.WuShuDunAllDay(ComboBox_DayG.Text);
+            List<string> WSD = Mould_public_Function.Library.WuShuDunAllDay(ComboBox_DayG.Text);
 
             // Same twelve-entry assumption as for the months. Selecting index 0 keeps the hour box
             // non-empty.
-            string[] MonthNamestr = { WHD[0], WHD[1], WHD[2], WHD[3], WHD[4], WHD[5], WHD[6], WHD[7], WHD[8], WHD[9], WHD[10], WHD[11] };
+            string[] TimeNamestr = { WSD[0], WSD[1], WSD[2], WSD[3], WSD[4], WSD[5], WSD[6], WSD[7], WSD[8], WSD[9], WSD[10], WSD[11] };
 
             ComboBox_TimeGZ.Items.Clear();
-            ComboBox_TimeGZ.Items.AddRange(MonthNamestr);
+            ComboBox_TimeGZ.Items.AddRange(TimeNamestr);
             ComboBox_TimeGZ.SelectedIndex = 0;
 
             string[] yangs = { "子", "寅", "辰", "午", "申", "戌" };
@@ -971,7 +959,7 @@ namespace telneria.InputGZ
             //显示数据
             TextBox_SizhuInput.Text = Allgz;
             TextBox_Name.Text = Name;
-            if ((Sex == "男"))
+            if (Sex == "男")
             {
                 Button_selMan.Checked = true;
             }
