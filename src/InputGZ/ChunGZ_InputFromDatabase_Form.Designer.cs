@@ -282,7 +282,7 @@ namespace telneria.InputGZ
             this.ShowInTaskbar = false;
             this.Text = "调入保存数据";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChunGZ_InputFromDatabase_Form_FormClosing);
-            this.Load += new System.EventHandler(this.Birthday_InputFromDatabase_Form_load);
+            this.Load += new System.EventHandler(this.ChunGZ_InputFromDatabase_Form_Load);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChunGZ_InputFromDatabase_Form_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.DataGridView_Savedata)).EndInit();
             this.ContextMenuStrip_Main.ResumeLayout(false);

@@ -48,7 +48,7 @@ namespace telneria.InputGZ
         }
 
         //窗口加载事件；
-        private void Birthday_InputFromDatabase_Form_load(object sender, EventArgs e)
+        private void ChunGZ_InputFromDatabase_Form_Load(object sender, EventArgs e)
         {
             SQLiteConnection Connect = new SQLiteConnection();
             try
@@ -61,7 +61,6 @@ namespace telneria.InputGZ
                 DataGridView_Savedata.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 string SavedataPath = Program.UserSpecialFolder + "SaveData.db3";
                 SQLiteCommand Cmd = new SQLiteCommand();
-                Cmd = new SQLiteCommand();
                 SQLiteDataAdapter Sda = new SQLiteDataAdapter();
                 DataSet DS = new DataSet();
                 Connect.ConnectionString = "data source= " + SavedataPath;
@@ -125,13 +124,13 @@ namespace telneria.InputGZ
             // load order. Each match asks whether to go on.
             for (int i = DataGridView_Savedata.Rows.Count - 1; i >= 0; i--)//检索行数;
             {
-                for (int count = 0; count < DataGridView_Savedata.Columns.Count - 0; count++)//检索每行中的列数;
+                for (int j = 0; j < DataGridView_Savedata.Columns.Count; j++)//检索每行中的列数;
                 {
-                    string SurYear = DataGridView_Savedata.Rows[i].Cells[count].Value.ToString();
-                    string CurrentYear = TextBox_Search.Text.ToString();
-                    if (SurYear.IndexOf(CurrentYear) != -1)
+                    string SurString = DataGridView_Savedata.Rows[i].Cells[j].Value.ToString();
+                    string CurString = TextBox_Search.Text;
+                    if (SurString.IndexOf(CurString) != -1)
                     {
-                        DataGridView_Savedata.CurrentCell = DataGridView_Savedata.Rows[i].Cells[count];
+                        DataGridView_Savedata.CurrentCell = DataGridView_Savedata.Rows[i].Cells[j];
                         DataGridView_Savedata.Rows[i].Selected = true;
                         //提示信息，并提供继续查找的机会;
                         if (MessageBox.Show("已经查询到数据，继续查询下一个？", "排盘信息已查询到", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != System.Windows.Forms.DialogResult.Yes)
@@ -182,7 +181,7 @@ namespace telneria.InputGZ
                 for (int i = 0; i <= ColumnSXCount; i++)//检索每行中的列数;
                 {
                     string SurString = DataGridView_Savedata.Rows[j].Cells[i].Value.ToString();
-                    string CurString = TextBox_Search.Text.ToString();
+                    string CurString = TextBox_Search.Text;
                     if (SurString.IndexOf(CurString) != -1)//如果找到信息，则退出查找；
                     {
                         Found = true;
@@ -210,7 +209,7 @@ namespace telneria.InputGZ
                 for (int i = CurrentColumnSX; i <= ColumnSXCount; i++)//检索每行中的列数;
                 {
                     string SurString = DataGridView_Savedata.Rows[j].Cells[i].Value.ToString();
-                    string CurString = TextBox_Search.Text.ToString();
+                    string CurString = TextBox_Search.Text;
                     //如果含有查询词，则移动到含此查询词的单元格;
                     if (SurString.IndexOf(CurString) != -1)
                     {
@@ -283,7 +282,6 @@ namespace telneria.InputGZ
             string SavedataPath = Program.UserSpecialFolder + "SaveData.db3";
             SQLiteConnection Connect = new SQLiteConnection();
             SQLiteCommand Cmd = new SQLiteCommand();
-            Cmd = new SQLiteCommand();
             SQLiteDataAdapter Sda = new SQLiteDataAdapter();
             DataSet DS = new DataSet();
             try
@@ -356,15 +354,15 @@ namespace telneria.InputGZ
 
         private void DataGridView_Savedata_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            int RowIndexSX = DataGridView_Savedata.Rows.Count;//当前共有几行
-            int ColumnIndexSX = DataGridView_Savedata.Columns.Count;//当前共有几列
+            int RowCount = DataGridView_Savedata.Rows.Count;//当前共有几行
+            int ColumnCount = DataGridView_Savedata.Columns.Count;//当前共有几列
 
             if (e.Button == MouseButtons.Right)
             {
                 try
                 {
                     //单击右键弹出菜单前，判断鼠标单击的单元格是否为存在，如果不存在则弹出提示
-                    if (e.RowIndex >= 0 && e.RowIndex < RowIndexSX && e.ColumnIndex >= 0 && e.ColumnIndex < ColumnIndexSX)
+                    if (e.RowIndex >= 0 && e.RowIndex < RowCount && e.ColumnIndex >= 0 && e.ColumnIndex < ColumnCount)
                     {
                         // A right-click makes the cell under the pointer current, so the context
                         // menu acts on that row.
