@@ -59,12 +59,11 @@ namespace telneria.InputGZ {
 
         void Button_Save_Click(object sender, EventArgs e) {
             // Plain concatenation, so UserSpecialFolder must already end with a path separator.
-            var SaveDataFile = Program.UserSpecialFolder + "SaveData.db3";
-            string connetStr = SaveDataFile;  //数据库文件名必须写绝对路径,必要时更改文件操作权限。
+            var SaveDataFile = Program.UserSpecialFolder + "SaveData.db3";  //数据库文件名必须写绝对路径,必要时更改文件操作权限。
             SQLiteConnection conn = new SQLiteConnection();
-            var remakrStr = TextBox_Remark.Text;
+            var remarkStr = TextBox_Remark.Text;
             try {
-                conn.ConnectionString = "data source= " + connetStr;    //链接数据库
+                conn.ConnectionString = "data source= " + SaveDataFile;    //链接数据库
                 // A newly created file has no BaziSaveGZ table, so the insert then throws and
                 // lands in the catch below.
                 conn.Open();  //打开连接，如果不存在则创建
@@ -85,7 +84,7 @@ namespace telneria.InputGZ {
                 // "s" gives local time as yyyy-MM-ddTHH:mm:ss with no zone, which sorts correctly
                 // as text.
                 comm.Parameters.AddWithValue("@date", DateTime.Now.ToString("s"));
-                comm.Parameters.AddWithValue("@remark", remakrStr);
+                comm.Parameters.AddWithValue("@remark", remarkStr);
                 comm.ExecuteNonQuery();
 
                 MessageBox.Show("保存排盘数据成功！\n\n文件保存在：" + SaveDataFile + "\n\n请定时备份，以免被程序误删");
