@@ -521,10 +521,6 @@ namespace telneria.App_PersonalInfo
                 {
                     button_openOtherDatabase.Hide();
                 }
-                if (e.Shift && e.Control && e.Alt && e.KeyCode == Keys.H)
-                {
-                    button_openOtherDatabase.Hide();
-                }
             }
         }
 
