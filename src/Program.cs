@@ -106,7 +106,7 @@ namespace telneria
 
 		internal static telneria.Business.Business_MainWindow_Form Business_MainWindow_NewForm ;
 
-		internal static telneria.Help. Help_MainWindow_Form Help_MainWindow_NewForm ;
+		internal static telneria.Help.Help_MainWindow_Form Help_MainWindow_NewForm ;
 
 		/// <summary>
 		/// Read once when the class is first used, from the primary screen only; later resolution
