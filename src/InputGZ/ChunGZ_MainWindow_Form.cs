@@ -463,7 +463,7 @@ namespace telneria.InputGZ
             this.Text = "纯干支排盘";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChunGZ_MainWindow_Form_FormClosing);
             this.Load += new System.EventHandler(this.ChunGZ_MainWindow_Form_Load);
-            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Form_Paipan_GZ_MouseClick);
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ChunGZ_MainWindow_Form_MouseClick);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChunGZ_MainWindow_Form_Activated);
             this.Resize += new System.EventHandler(this.ChunGZ_MainWindow_Form_Resize);
             this.Panel1.ResumeLayout(false);
@@ -975,7 +975,7 @@ namespace telneria.InputGZ
         /// handler on the form switches the input mode. The checks use strict bounds taken from the
         /// outer combo boxes and the text box.
         /// </summary>
-        private void Form_Paipan_GZ_MouseClick(object sender, MouseEventArgs e)
+        private void ChunGZ_MainWindow_Form_MouseClick(object sender, MouseEventArgs e)
         {
             //点击干支区域时，直接切换到相应的输入方式
             if ((e.X > ComboBox_YearG.Left & e.X < ComboBox_TimeGZ.Left + ComboBox_TimeGZ.Width) & (e.Y > ComboBox_YearG.Top & e.Y < ComboBox_YearZ.Top + ComboBox_YearZ.Height))
