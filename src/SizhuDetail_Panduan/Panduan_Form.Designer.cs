@@ -284,7 +284,7 @@ namespace telneria.SizhuDetail_Panduan
             Button_Panduan.TabIndex = 1;
             Button_Panduan.Text = "刷新结果";
             Button_Panduan.UseVisualStyleBackColor = false;
-            Button_Panduan.Click += new System.EventHandler(Button1_Click);
+            Button_Panduan.Click += new System.EventHandler(Button_Panduan_Click);
             // 
             // ContextMenuStrip_Main
             // 

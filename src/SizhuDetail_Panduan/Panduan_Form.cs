@@ -11,10 +11,9 @@ namespace telneria.SizhuDetail_Panduan
         {
             InitializeComponent();
             Mould_Public_Function.Controls_Scale_Initialization.ScaleMenuStrip(ContextMenuStrip_Main);
-            int W = 825, H = 710;
             // The base 825×710 is scaled. For example, a rate of 1.5 gives 1238×1065
             // (Convert.ToInt32 rounds 1237.5 to the even number).
-            ClientSize = new System.Drawing.Size(Convert.ToInt32(W * Program.WinScaleRate), Convert.ToInt32(H * Program.WinScaleRate));
+            ClientSize = new System.Drawing.Size(Convert.ToInt32(825 * Program.WinScaleRate), Convert.ToInt32(710 * Program.WinScaleRate));
             Mould_Public_Function.ScaleControls.setTag(this);
             Mould_Public_Function.Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
         }
@@ -73,26 +72,23 @@ namespace telneria.SizhuDetail_Panduan
 
         private void OpenSZDescribedatabase()
         {
-            string YueZhi_Gan = null, Day_Gan = null, Day_Zhi = null, shi_Gan = null, shi_Zhi = null;
-            // Tag must hold at least eight characters: index 3 is read as YueZhi_Gan, 4–5 as the
+            // Tag must hold at least eight characters: index 3 is read as Yue_Zhi, 4–5 as the
             // day pillar and 6–7 as the hour pillar.
             string sizhu = Tag.ToString();
-            Day_Gan = sizhu.Substring(4, 1);
-            Day_Zhi = sizhu.Substring(5, 1);
-            YueZhi_Gan = sizhu.Substring(3, 1);
-            shi_Gan = sizhu.Substring(6, 1);
-            shi_Zhi = sizhu.Substring(7, 1);
+            string Day_Gan = sizhu.Substring(4, 1);
+            string Day_Zhi = sizhu.Substring(5, 1);
+            string Yue_Zhi = sizhu.Substring(3, 1);
+            string shi_Gan = sizhu.Substring(6, 1);
+            string shi_Zhi = sizhu.Substring(7, 1);
             string ShiZhu = shi_Gan + shi_Zhi;
             string DayZhu = Day_Gan + Day_Zhi;
-            string strwhere = null;
             string[] SZduan = new string[14]; //存放日时简断
             string duan = ""; //存放日时简断
-            int j = 0;
 
             //根据日时干支，到数据库中查找它的歌诀
-            strwhere = "六" + Day_Gan + "日" + ShiZhu + "时断";
-            j = _1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_ShizhuRizhuDuan"].Rows.Count - 1;
-            for (int i = 0; i <= j; i++)
+            string strwhere = "六" + Day_Gan + "日" + ShiZhu + "时断";
+            int LastRow = _1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_ShizhuRizhuDuan"].Rows.Count - 1;
+            for (int i = 0; i <= LastRow; i++)
             {
                 if (_1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_ShizhuRizhuDuan"].Rows[i][1].ToString() == strwhere)
                 {
@@ -124,7 +120,7 @@ namespace telneria.SizhuDetail_Panduan
                 + "\uE810 (来源于《三命通会》)";
             //根据月支断，到数据库中查找它的月支断
             string strwhere2 = "";
-            // Each pair of stems maps to one key. For example, 丙 or 丁 with YueZhi_Gan X gives the
+            // Each pair of stems maps to one key. For example, 丙 or 丁 with Yue_Zhi X gives the
             // key X + "月丙丁日断".
             if (Day_Gan == "甲" || Day_Gan == "乙")
             {
@@ -146,10 +142,10 @@ namespace telneria.SizhuDetail_Panduan
             {
                 strwhere2 = "月壬癸日断";
             }
-            strwhere = YueZhi_Gan + strwhere2;
+            strwhere = Yue_Zhi + strwhere2;
 
-            j = _1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_YuezhiRiganDuan"].Rows.Count - 1;
-            for (int i = 0; i <= j; i++)
+            LastRow = _1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_YuezhiRiganDuan"].Rows.Count - 1;
+            for (int i = 0; i <= LastRow; i++)
             {
                 if (_1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_YuezhiRiganDuan"].Rows[i][1].ToString() == strwhere)
                 {
@@ -161,8 +157,8 @@ namespace telneria.SizhuDetail_Panduan
 
             //根据日支断，到数据库中查找它的日支断                   
             strwhere = DayZhu + "日断";
-            j = _1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_RizhuDuan"].Rows.Count - 1;
-            for (int i = 0; i <= j; i++)
+            LastRow = _1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_RizhuDuan"].Rows.Count - 1;
+            for (int i = 0; i <= LastRow; i++)
             {
                 if (_1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_RizhuDuan"].Rows[i][1].ToString() == strwhere)
                 {
@@ -180,33 +176,33 @@ namespace telneria.SizhuDetail_Panduan
             //根据日干生月，到数据库中查找它的的断
             duan = "";
             string strwhere1 = "";
-            // The stem pair picks the element word. For example, 庚 gives "日干金生" + YueZhi_Gan +
+            // The stem pair picks the element word. For example, 庚 gives "日干金生" + Yue_Zhi +
             // "月断".
             if (Day_Gan == "甲" || Day_Gan == "乙")
             {
-                strwhere1 = "日干木生" + YueZhi_Gan + "月断";
+                strwhere1 = "日干木生" + Yue_Zhi + "月断";
             }
             else if (Day_Gan == "丙" || Day_Gan == "丁")
             {
-                strwhere1 = "日干火生" + YueZhi_Gan + "月断";
+                strwhere1 = "日干火生" + Yue_Zhi + "月断";
             }
             else if (Day_Gan == "戊" || Day_Gan == "己")
             {
-                strwhere1 = "日干土生" + YueZhi_Gan + "月断";
+                strwhere1 = "日干土生" + Yue_Zhi + "月断";
             }
             else if (Day_Gan == "庚" || Day_Gan == "辛")
             {
-                strwhere1 = "日干金生" + YueZhi_Gan + "月断";
+                strwhere1 = "日干金生" + Yue_Zhi + "月断";
             }
             else if (Day_Gan == "壬" || Day_Gan == "癸")
             {
-                strwhere1 = "日干水生" + YueZhi_Gan + "月断";
+                strwhere1 = "日干水生" + Yue_Zhi + "月断";
             }
 
             strwhere = strwhere1;
 
-            j = _1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_RiganWuxingYuezhi"].Rows.Count - 1;
-            for (int i = 0; i <= j; i++)
+            LastRow = _1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_RiganWuxingYuezhi"].Rows.Count - 1;
+            for (int i = 0; i <= LastRow; i++)
             {
                 if (_1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["JianDauan_RiganWuxingYuezhi"].Rows[i][1].ToString() == strwhere)
                 {
@@ -217,7 +213,7 @@ namespace telneria.SizhuDetail_Panduan
             RichTextBox_RGWXcontent.Text = duan + Environment.NewLine + Environment.NewLine + "\uE810\uE810(来源于《三命通会》)";
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void Button_Panduan_Click(object sender, EventArgs e)
         {
             OpenSZDescribedatabase();
         }
@@ -228,17 +224,17 @@ namespace telneria.SizhuDetail_Panduan
             // allowed here and are stripped on click.
             if (SelectedTxt.Length != 4 && SelectedTxt.Length != 8)
                 if (SelectedTxt.Length < 4 || SelectedTxt.Length > 12) return;
-            string sizhi24 = "甲乙丙丁戊己庚辛壬癸";
-            string firDizi = SelectedTxt.Substring(0, 1);
+            string Tiangan10 = "甲乙丙丁戊己庚辛壬癸";
+            string firTiangan = SelectedTxt.Substring(0, 1);
             // Split on a character that is absent yields one piece, so a count of 0 means the
             // first selected character is not a stem. For example, "丙戌、己亥" starts with 丙 and ends
             // with 亥, so the button is shown.
-            int firDZ_gz = sizhi24.Split(firDizi.ToCharArray()).Length - 1;
-            if (firDZ_gz == 0) return;
+            int firTG_gz = Tiangan10.Split(firTiangan.ToCharArray()).Length - 1;
+            if (firTG_gz == 0) return;
 
-            string sizhi12 = "子丑寅卯辰巳午未申酉戌亥";
+            string Dizhi12 = "子丑寅卯辰巳午未申酉戌亥";
             string lasDizi = SelectedTxt.Substring(SelectedTxt.Length - 1, 1);
-            int lasDZ_gz = sizhi12.Split(lasDizi.ToCharArray()).Length - 1;
+            int lasDZ_gz = Dizhi12.Split(lasDizi.ToCharArray()).Length - 1;
             if (lasDZ_gz == 0) return;
             // The button is placed just below the release point of the mouse.
             Button_Paipan.Left = e.X - 2;
@@ -252,12 +248,12 @@ namespace telneria.SizhuDetail_Panduan
         private void Button_Paipan_Click(object sender, EventArgs e)
         {
             Button_Paipan.Visible = false;
-            string SelectedTxt = RichTextBox_Shizhucontent.SelectedText.ToString();
+            string SelectedTxt = RichTextBox_Shizhucontent.SelectedText;
             string DiZhi_TiangGan = "甲乙丙丁戊己庚辛壬癸子丑寅卯辰巳午未申酉戌亥";
-            int i = SelectedTxt.Length;
+            int SelectedLength = SelectedTxt.Length;
             // Every character that is not a stem or branch is first turned into "替", and all of
             // them are removed afterwards. For example, "丙戌、己亥" becomes "丙戌己亥".
-            for (int j = 0; j < i; j++)
+            for (int j = 0; j < SelectedLength; j++)
             {
                 string SplitSizi = SelectedTxt.Substring(j, 1);
                 if (DiZhi_TiangGan.IndexOf(SplitSizi) == -1)
