@@ -231,7 +231,7 @@ namespace telneria.RenyuanSiling
                     InputDIYDataAndDataBaseIntoMemory();
                     // The value is read only so that a table with fewer than six rows throws here
                     // and triggers the restore path.
-                    string str = RenyuansilingDataSet.Tables[0].Rows[5][1].ToString();
+                    string Month6Fenyeshu = RenyuansilingDataSet.Tables[0].Rows[5][1].ToString();
                 }
                 catch (Exception ex)
                 {

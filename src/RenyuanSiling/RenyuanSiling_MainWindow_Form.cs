@@ -27,11 +27,9 @@ namespace telneria.RenyuanSiling
             this.ComboBox_SelectRenyuan.MaxDropDownItems = 20;                    //最多显示20个下拉项
             // In OwnerDrawFixed mode every item uses this height, so it is scaled with the window.
             this.ComboBox_SelectRenyuan.ItemHeight = Convert.ToInt32(20 * Program.WinScaleRate);
-            int oldWidth = 799;
-            int oldHeight = 407;
             // The design size is scaled, and Convert.ToInt32 rounds halves to even. At a rate of
             // 1.5, 799 × 407 becomes 1198 × 610.
-            ClientSize = new Size(Convert.ToInt32(oldWidth * Program.WinScaleRate), Convert.ToInt32(oldHeight * Program.WinScaleRate));
+            ClientSize = new Size(Convert.ToInt32(799 * Program.WinScaleRate), Convert.ToInt32(407 * Program.WinScaleRate));
             ScaleControls.setTag(this);
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
         }
@@ -43,7 +41,7 @@ namespace telneria.RenyuanSiling
             {
                 return;
             }
-            ComboBox cmb = (ComboBox)sender;
+            ComboBox comboBox = (ComboBox)sender;
 
             if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
@@ -58,7 +56,7 @@ namespace telneria.RenyuanSiling
             Font font = Button_Diy.Font;
 
             e.Graphics.DrawString(
-                cmb.Items[e.Index].ToString(),
+                comboBox.Items[e.Index].ToString(),
                 font,
                 Brushes.Black,
                 e.Bounds,
@@ -182,12 +180,12 @@ namespace telneria.RenyuanSiling
             month[11] = "九月（寒露-霜降-立冬前）建戌，";
             month[12] = "十月（立冬-小雪-大雪前）建亥，";
 
-            string o1 = "";
-            string o2 = "";
-            string o3 = "";
-            string o4 = "";
+            string Fenye1 = "";
+            string Fenye2 = "";
+            string Fenye3 = "";
+            string Fenye4 = "";
 
-            string Line = "";
+            string FenyeText = "";
 
             // FenyeShu[i] is the number of segments in month i. Only the first four are shown, and
             // zero yields the month header alone.
@@ -195,38 +193,38 @@ namespace telneria.RenyuanSiling
             {
                 if (Module_RenyuanSilingFenye.RenyuanFenye_FenyeShu[i] > 0)
                 {
-                    o1 = Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeWX[i, 1] + "用事" + Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[i, 1].ToString() + "日，";
+                    Fenye1 = Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeWX[i, 1] + "用事" + Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[i, 1].ToString() + "日，";
                 }
                 if (Module_RenyuanSilingFenye.RenyuanFenye_FenyeShu[i] > 1)
                 {
-                    o2 = Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeWX[i, 2] + "用事" + Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[i, 2].ToString() + "日，";
+                    Fenye2 = Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeWX[i, 2] + "用事" + Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[i, 2].ToString() + "日，";
                 }
                 if (Module_RenyuanSilingFenye.RenyuanFenye_FenyeShu[i] > 2)
                 {
-                    o3 = Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeWX[i, 3] + "用事" + Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[i, 3].ToString() + "日，";
+                    Fenye3 = Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeWX[i, 3] + "用事" + Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[i, 3].ToString() + "日，";
                 }
                 if (Module_RenyuanSilingFenye.RenyuanFenye_FenyeShu[i] > 3)
                 {
-                    o4 = Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeWX[i, 4] + "用事" + Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[i, 4].ToString() + "日，";
+                    Fenye4 = Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeWX[i, 4] + "用事" + Module_RenyuanSilingFenye.RenyuanFenye_YuefenFenyeTS[i, 4].ToString() + "日，";
                 }
-                string oo = month[i] + o1 + o2 + o3 + o4;
+                string MonthLine = month[i] + Fenye1 + Fenye2 + Fenye3 + Fenye4;
                 // Reset so a month with fewer segments does not repeat the previous month's parts.
-                o1 = "";
-                o2 = "";
-                o3 = "";
-                o4 = "";
+                Fenye1 = "";
+                Fenye2 = "";
+                Fenye3 = "";
+                Fenye4 = "";
 
                 // The first month starts the text and has no leading newline.
                 if (i != 1)
                 {
-                    Line = Line + Environment.NewLine + oo;
+                    FenyeText = FenyeText + Environment.NewLine + MonthLine;
                 }
                 else
                 {
-                    Line = oo;
+                    FenyeText = MonthLine;
                 }
             }
-            RichTextBox_RYSLFY.Text = (Line);
+            RichTextBox_RYSLFY.Text = FenyeText;
         }
 
         private void ToolStripMenuItem_Help_Click(object sender, EventArgs e)

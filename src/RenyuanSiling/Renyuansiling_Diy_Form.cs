@@ -15,9 +15,7 @@ namespace telneria.RenyuanSiling
         {
             InitializeComponent();
 
-            int oldWidth = 802;
-            int oldHeight = 485;
-            ClientSize = new Size(Convert.ToInt32(oldWidth * Program.WinScaleRate), Convert.ToInt32(oldHeight * Program.WinScaleRate));
+            ClientSize = new Size(Convert.ToInt32(802 * Program.WinScaleRate), Convert.ToInt32(485 * Program.WinScaleRate));
             ScaleControls.setTag(this);
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
 
