@@ -7,8 +7,7 @@ namespace telneria.GZhechong
         internal GanZhiHechong_MainWindow_Form()
         {
             InitializeComponent();
-            int W = 800, H = 450;
-            ClientSize = new System.Drawing.Size(System.Convert.ToInt32(W * Program.WinScaleRate), System.Convert.ToInt32(H * Program.WinScaleRate));
+            ClientSize = new System.Drawing.Size(System.Convert.ToInt32(800 * Program.WinScaleRate), System.Convert.ToInt32(450 * Program.WinScaleRate));
             Mould_Public_Function.ScaleControls.setTag(this);
             Mould_Public_Function.Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
         }

@@ -13,9 +13,7 @@ namespace telneria.Gejus
             Controls_Scale_Initialization.ScaleMenuStrip(this.ContextMenuStrip_Main);
             // 824x694 matches the designer ClientSize and is scaled by WinScaleRate. For example,
             // 1.25 gives 1030x868, because 867.5 rounds to the even integer.
-            int originalWidth = 824;
-            int originalHeight = 694;
-            ClientSize = new Size(Convert.ToInt32(originalWidth * Program.WinScaleRate), Convert.ToInt32(originalHeight * Program.WinScaleRate));
+            ClientSize = new Size(Convert.ToInt32(824 * Program.WinScaleRate), Convert.ToInt32(694 * Program.WinScaleRate));
             ScaleControls.setTag(this);
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
         }

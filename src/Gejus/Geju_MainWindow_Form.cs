@@ -51,12 +51,9 @@ namespace telneria.Gejus {
 			telneria.Mould_Public_Function.Controls_Scale_Initialization.ScaleMenuStrip(ContextMenuStrip_Main);
 
 			//界面窗体尺度缩放
-			// 窗体理论大小
-			int W_Real = 816;
-			int H_Real = 615;
 			// The client size scales with Program.WinScaleRate. For example, at a rate of 1.25 the
 			// 816 by 615 size becomes 1020 by 769.
-			this.ClientSize = new System.Drawing.Size((System.Convert.ToInt32((W_Real * Program.WinScaleRate))), (System.Convert.ToInt32((H_Real * Program.WinScaleRate))));
+			this.ClientSize = new System.Drawing.Size(System.Convert.ToInt32(816 * Program.WinScaleRate), System.Convert.ToInt32(615 * Program.WinScaleRate));
 
 			//缩放初始化
 			telneria.Mould_Public_Function.ScaleControls.setTag(this);

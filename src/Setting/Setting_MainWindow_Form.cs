@@ -20,9 +20,7 @@ namespace telneria.Setting
         {
             InitializeComponent();
 
-            int oldWidth = 800;
-            int oldHeight = 695;
-            ClientSize = new Size(Convert.ToInt32(oldWidth * Program.WinScaleRate), Convert.ToInt32(oldHeight * Program.WinScaleRate));
+            ClientSize = new Size(Convert.ToInt32(800 * Program.WinScaleRate), Convert.ToInt32(695 * Program.WinScaleRate));
             ScaleControls.setTag(this);
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
 
