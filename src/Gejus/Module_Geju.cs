@@ -86,7 +86,7 @@ namespace telneria.Gejus
             }
 
             // A single child in Panel_Ruge is taken to mean no matched rows were added.
-            if ((Program.Geju_MainWindow_NewForm.Panel_Ruge.Controls.Count) == 1)
+            if (Program.Geju_MainWindow_NewForm.Panel_Ruge.Controls.Count == 1)
             {
                 Program.Geju_MainWindow_NewForm.Label_Notify_RG.Visible = true;
                 Program.Geju_MainWindow_NewForm.Label_Notify_RG.Text =
@@ -107,7 +107,7 @@ namespace telneria.Gejus
             Panel containerPanel = new Panel();
             containerPanel.Name = "GejuPanel" + (ifRuge ? "" : "Yisi") + GejuSX;
             containerPanel.BackColor = Color.White;
-            containerPanel.Width = Program.Geju_MainWindow_NewForm.Panel_Ruge.Width - (40 );
+            containerPanel.Width = Program.Geju_MainWindow_NewForm.Panel_Ruge.Width - 40;
             // The height of 70 and the gap of 5 are both scaled by WinScaleRate. At rate 1, row 2
             // sits at y = 2 × 75 = 150.
             containerPanel.Height = System.Convert.ToInt32(70d * Program.WinScaleRate);
@@ -120,7 +120,7 @@ namespace telneria.Gejus
             } 
 
             containerPanel.Location = 
-                (new Point(10, GejuSX * (containerPanel.Height + System.Convert.ToInt32(5d * Program.WinScaleRate))));
+                new Point(10, GejuSX * (containerPanel.Height + System.Convert.ToInt32(5d * Program.WinScaleRate)));
             if (ifRuge == true)
             {
                 Program.Geju_MainWindow_NewForm.Panel_Ruge.Controls.Add(containerPanel);
@@ -184,7 +184,7 @@ namespace telneria.Gejus
                     }
                 }
             }
-            catch(Exception ex)
+            catch(Exception)
             {}
           
         }
@@ -210,7 +210,7 @@ namespace telneria.Gejus
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
 
         }

@@ -61,7 +61,7 @@ namespace telneria.RenyuanSiling
                 cmdSQLite.Dispose();
                 cnnSQLite = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 cnnSQLite?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误,将用默认数据覆盖客户自定的人元司令分野数据。" + Environment.NewLine + "程序打开后，请重新修改人元司令的自定义数据（如未自定义数据，则此消息请忽略！）");
@@ -100,7 +100,7 @@ namespace telneria.RenyuanSiling
                 cmdSQLite = null;
                 cnnSQLite = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 cnnSQLite?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误。");
@@ -129,7 +129,7 @@ namespace telneria.RenyuanSiling
                     cmdSQLite2.Connection = cnnSQLite2;
                     cmdSQLite2.ExecuteNonQuery();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     // 没有原表时忽略删除表的错误
                 }
@@ -141,7 +141,7 @@ namespace telneria.RenyuanSiling
                     cmdSQLite2.Connection = cnnSQLite2;
                     cmdSQLite2.ExecuteNonQuery();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     // 忽略删除表和创建表时可能出现的错误
                 }
@@ -179,7 +179,7 @@ namespace telneria.RenyuanSiling
                 dsSQLite.Dispose();
                 dsSQLite = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 cnnSQLite2?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误。");
@@ -233,7 +233,7 @@ namespace telneria.RenyuanSiling
                     // and triggers the restore path.
                     string Month6Fenyeshu = RenyuansilingDataSet.Tables[0].Rows[5][1].ToString();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     MessageBox.Show("打开人元司令分野数据库错误,将用默认数据覆盖客户自定的人元司令分野数据。" + Environment.NewLine + "程序打开后，请重新修改人元司令的自定义数据（如未自定义数据，则此消息请忽略！）");
                     ReCreatDataBase();
