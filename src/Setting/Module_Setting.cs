@@ -228,8 +228,6 @@ namespace telneria.Setting {
             // Each default is assigned to its field first and then written, so memory and file
             // agree even if a later write fails silently.
             AddUpdateAppSettings("Setting_ZeriYesNo", Setting_ZeriYesNo.ToString());
-            Setting_ZeriYesNo = false;
-            AddUpdateAppSettings("Setting_ZeriYesNo", Setting_ZeriYesNo.ToString());
             Setting_GCcollect = false;
             AddUpdateAppSettings("Setting_GCcollect", Setting_GCcollect.ToString());
             Setting_PaipanFromSave = false;
@@ -316,8 +314,8 @@ namespace telneria.Setting {
             // Convert.ToInt32.
             Setting_Interface_FontSize = 16;
 
-            AddUpdateAppSettings("Setting_Interface_FontType", "宋体");
-            AddUpdateAppSettings("Setting_Interface_FontSize", 16.ToString());
+            AddUpdateAppSettings("Setting_Interface_FontType", Setting_Interface_FontType);
+            AddUpdateAppSettings("Setting_Interface_FontSize", Setting_Interface_FontSize.ToString());
 
             Setting_ShowRightInfo = true;
             AddUpdateAppSettings("Setting_ShowRightInfo", Setting_ShowRightInfo.ToString());
@@ -340,19 +338,19 @@ namespace telneria.Setting {
         /// <summary>
         /// 新的Theme行文件字体处理
         /// </summary>
-        /// <param name="tempSettingString"></param>
-        /// <param name="tempFontName"></param>
-        /// <param name="tempFontStyle"></param>
-        /// <param name="tempFontBrushColor"></param>
-        internal static void FontSendToSettingFile(string tempSettingString, string tempFontName, FontStyle tempFontStyle, Color tempFontBrushColor) {
+        /// <param name="settingPrefix"></param>
+        /// <param name="fontName"></param>
+        /// <param name="fontStyle"></param>
+        /// <param name="fontBrushColor"></param>
+        internal static void FontSendToSettingFile(string settingPrefix, string fontName, FontStyle fontStyle, Color fontBrushColor) {
             //将指定要素的字体信息刷到设置文件中      
-            AddUpdateAppSettings(tempSettingString + "_FontType", tempFontName);
+            AddUpdateAppSettings(settingPrefix + "_FontType", fontName);
             // The style is saved as its integer flag value, so combined styles survive the round
             // trip as a single number.
-            AddUpdateAppSettings(tempSettingString + "_FontStyle", Convert.ToInt32(tempFontStyle).ToString());
+            AddUpdateAppSettings(settingPrefix + "_FontStyle", Convert.ToInt32(fontStyle).ToString());
             // The colour is saved as a signed integer, so fully opaque colours are written as
             // negative numbers.
-            AddUpdateAppSettings(tempSettingString + "_FontBrush", tempFontBrushColor.ToArgb().ToString());
+            AddUpdateAppSettings(settingPrefix + "_FontBrush", fontBrushColor.ToArgb().ToString());
         }
 
 
