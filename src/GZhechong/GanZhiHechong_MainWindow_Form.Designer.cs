@@ -203,7 +203,7 @@ namespace telneria.GZhechong
             this.Text = "干支合冲";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GanZhiHechong_MainWindow_Form_FormClosing);
             this.VisibleChanged += new System.EventHandler(this.GanZhiHechong_MainWindow_Form_VisibleChanged);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.GanZhiHechong_MainWindow_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.GanZhiHechong_MainWindow_Form_MouseMove);
             this.Panel3.ResumeLayout(false);
             this.TableLayoutPanel1.ResumeLayout(false);
             this.Panel4.ResumeLayout(false);

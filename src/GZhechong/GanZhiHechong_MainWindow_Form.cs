@@ -22,7 +22,7 @@ namespace telneria.GZhechong
             Program.MainWindow_NewForm.Focus();
         }
 
-        private void GanZhiHechong_MainWindow_Form_Activated(object sender, System.EventArgs e)
+        private void GanZhiHechong_MainWindow_Form_MouseMove(object sender, System.EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "干支五合与地支合冲。";
         }

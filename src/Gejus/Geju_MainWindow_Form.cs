@@ -37,7 +37,7 @@ namespace telneria.Gejus {
 		/// This handler is attached to MouseMove, so the status text is set whenever the pointer
 		/// moves over the form.
 		/// </summary>
-		private void Geju_MainWindow_Form_Activated(object sender, System.EventArgs e) {
+		private void Geju_MainWindow_Form_MouseMove(object sender, System.EventArgs e) {
 			Program.MainWindow_NewForm.Label_Status.Text = "八字格局判断。";
 		}
 
@@ -339,7 +339,7 @@ namespace telneria.Gejus {
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Geju_MainWindow_Form_FormClosing);
             this.Load += new System.EventHandler(this.Geju_MainWindow_Form_Load);
             this.VisibleChanged += new System.EventHandler(this.Geju_MainWindow_Form_VisibleChanged);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Geju_MainWindow_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Geju_MainWindow_Form_MouseMove);
             this.Panel_Main.ResumeLayout(false);
             this.TabControl_Geju.ResumeLayout(false);
             this.TabPage_Ruge.ResumeLayout(false);

@@ -96,7 +96,7 @@ namespace telneria.RenyuanSiling
         /// This is wired to MouseMove, so the status text is reset whenever the mouse moves over
         /// the form.
         /// </summary>
-        private void RenyuanSiling_MainWindow_Form_Activated(object sender, EventArgs e)
+        private void RenyuanSiling_MainWindow_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "人元司令分野模式选择和设置窗口。";
         }
@@ -371,7 +371,7 @@ namespace telneria.RenyuanSiling
             this.Text = "人元司令分野选择";
             this.FormClosing += new FormClosingEventHandler(this.RenyuanSiling_MainWindow_Form_Closing);
             this.Load += new EventHandler(this.RenyuanSiling_MainWindow_Form_Load);
-            this.MouseMove += new MouseEventHandler(this.RenyuanSiling_MainWindow_Form_Activated);
+            this.MouseMove += new MouseEventHandler(this.RenyuanSiling_MainWindow_Form_MouseMove);
             this.ContextMenuStrip_Main.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -230,7 +230,7 @@ namespace telneria.RenyuanSiling
             this.Text = "自定义《人元司令分野》";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Renyuansiling_Diy_Form_Closing);
             this.VisibleChanged += new System.EventHandler(this.Renyuansiling_Diy_Form_VisibleChanged);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Renyuansiling_Diy_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Renyuansiling_Diy_Form_MouseMove);
             ((System.ComponentModel.ISupportInitialize)(this.DataGridView_Fenye)).EndInit();
             this.ResumeLayout(false);
         }

@@ -43,7 +43,7 @@ namespace telneria.RenyuanSiling
             Program.MainWindow_NewForm.Focus();
         }
 
-        private void Renyuansiling_Diy_Form_Activated(object sender, EventArgs e)
+        private void Renyuansiling_Diy_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "自定义人元司令分野窗口，修改后点击“保存”。";
         }

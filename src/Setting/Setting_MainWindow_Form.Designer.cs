@@ -548,7 +548,7 @@ namespace telneria.Setting
             this.Text = "程序设置";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Setting_MainWindow_Form_Closing);
             this.VisibleChanged += new System.EventHandler(this.Setting_MainWindow_Form_VisibleChanged);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Setting_MainWindow_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Setting_MainWindow_Form_MouseMove);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

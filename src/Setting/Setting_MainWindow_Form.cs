@@ -50,7 +50,7 @@ namespace telneria.Setting
             Program.MainWindow_NewForm.Focus();
         }
 
-        private void Setting_MainWindow_Form_Activated(object sender, EventArgs e)
+        private void Setting_MainWindow_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "程序设置窗口，修改后点击“保存设置”生效。";
         }

@@ -326,7 +326,7 @@ namespace telneria.SizhuDetail_Panduan
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(Panduan_Form_Closing);
             Load += new System.EventHandler(Panduan_Form_Load);
             VisibleChanged += new System.EventHandler(Panduan_Form_VisibleChanged);
-            MouseMove += new System.Windows.Forms.MouseEventHandler(Panduan_Form_Activated);
+            MouseMove += new System.Windows.Forms.MouseEventHandler(Panduan_Form_MouseMove);
             TabControl.ResumeLayout(false);
             TabPage_RizhuShichen.ResumeLayout(false);
             TabPage2.ResumeLayout(false);

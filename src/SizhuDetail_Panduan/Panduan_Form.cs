@@ -38,7 +38,7 @@ namespace telneria.SizhuDetail_Panduan
         /// The designer wires this to MouseMove, so the status text is rewritten whenever the
         /// pointer moves over the form.
         /// </summary>
-        private void Panduan_Form_Activated(object sender, EventArgs e)
+        private void Panduan_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "通过日时等信息简断八字（来源于《三命通会》）。";
         }
