@@ -132,14 +132,14 @@ namespace telneria.RenyuanSiling
         {
             // The tag acts as a flag that suppresses the message boxes. An unset (null) tag
             // converts to false.
-            bool Is_Renyuansiling_Diy_NewForm_Opening = Convert.ToBoolean(Program.MainWindow_NewForm.Button_RYSLsetting.Tag);
+            bool Is_Quiet_Selection = Convert.ToBoolean(Program.MainWindow_NewForm.Button_RYSLsetting.Tag);
 
             if (ComboBox_SelectRenyuan.SelectedIndex == 0)
             {
                 Setting.Module_Setting.Setting_RenYuanfenyeMode = 1;
                 Setting.Module_Setting.AddUpdateAppSettings("Setting_RenYuanfenyeMode", Setting.Module_Setting.Setting_RenYuanfenyeMode.ToString());
                 Module_RenyuanSilingFenye.FenyeMode_Sanming();
-                if (!Is_Renyuansiling_Diy_NewForm_Opening)
+                if (!Is_Quiet_Selection)
                 {
                     MessageBox.Show("人元司令已经设置为《三命通会》中所载模式，下一次排盘时生效。", "设置修改提示！");
                 }
@@ -149,7 +149,7 @@ namespace telneria.RenyuanSiling
                 Setting.Module_Setting.Setting_RenYuanfenyeMode = 2;
                 Setting.Module_Setting.AddUpdateAppSettings("Setting_RenYuanfenyeMode", Setting.Module_Setting.Setting_RenYuanfenyeMode.ToString());
                 Module_RenyuanSilingFenye.FenyeMode_Yuanhai();
-                if (!Is_Renyuansiling_Diy_NewForm_Opening)
+                if (!Is_Quiet_Selection)
                 {
                     MessageBox.Show("人元司令已经设置为《渊海子平》中所载模式，下一次排盘时生效。", "设置修改提示！");
                 }
@@ -159,7 +159,7 @@ namespace telneria.RenyuanSiling
                 Setting.Module_Setting.Setting_RenYuanfenyeMode = 3;
                 Setting.Module_Setting.AddUpdateAppSettings("Setting_RenYuanfenyeMode", Setting.Module_Setting.Setting_RenYuanfenyeMode.ToString());
                 Module_RenyuanSilingFenye.readDiyRenyuansilingfenye();
-                if (!Is_Renyuansiling_Diy_NewForm_Opening)
+                if (!Is_Quiet_Selection)
                 {
                     MessageBox.Show("人元司令已经设置为用户自定义模式，下一次排盘时生效。", "设置修改提示！");
                 }
