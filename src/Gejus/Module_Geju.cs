@@ -242,9 +242,6 @@ namespace telneria.Gejus
             string yuanhaiyiwen = "";
             string yuanhaigejue = "";
             string xfzrflkey = "";
-            string titleString_Sanming;
-            string titleString_Yuanhai;
-            string titleString_gejue;
 
             for (int i = 0; i <= Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Geju_Panduan"].Rows.Count - 1; i++)
             {
@@ -271,12 +268,12 @@ namespace telneria.Gejus
 
             // If no row matched, every field is still empty and the form shows only the headings
             // and blank marks.
-            titleString_Sanming = System.Environment.NewLine + "（《三命通会》原文摘录）" + System.Environment.NewLine + sanmingyiwen;
+            string titleString_Sanming = System.Environment.NewLine + "（《三命通会》原文摘录）" + System.Environment.NewLine + sanmingyiwen;
 
-            titleString_Yuanhai = System.Environment.NewLine + "（《渊海子平》原文摘录）" + System.Environment.NewLine + yuanhaiyiwen;
+            string titleString_Yuanhai = System.Environment.NewLine + "（《渊海子平》原文摘录）" + System.Environment.NewLine + yuanhaiyiwen;
 
 
-            titleString_gejue= System.Environment.NewLine + "（《渊海子平》所载歌诀）" + System.Environment.NewLine + yuanhaigejue;
+            string titleString_gejue = System.Environment.NewLine + "（《渊海子平》所载歌诀）" + System.Environment.NewLine + yuanhaigejue;
             
 
             Program.Geju_Detail_NewForm.RichTextBox_Sanming.Text = titleString_Sanming;
