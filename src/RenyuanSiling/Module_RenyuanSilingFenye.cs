@@ -37,13 +37,12 @@ namespace telneria.RenyuanSiling
             {
                 var Renyuansilingfenye_path = Program.UserSpecialFolder + "SaveData.db3";
                 var cmdSQLite = new SQLiteCommand();
-                var daSQLite = new SQLiteDataAdapter();
 
                 cnnSQLite.ConnectionString = "data source= " + Renyuansilingfenye_path;
                 cnnSQLite.Open();
                 cmdSQLite.Connection = cnnSQLite;
                 cmdSQLite.CommandText = "Select Month,Fenyeshu,FenyeWX1,FenyeTS1,FenyeWX2,FenyeTS2,FenyeWX3,FenyeTS3,FenyeWX4,FenyeTS4 From FenyeMode_DIY";
-                daSQLite = new SQLiteDataAdapter(cmdSQLite);
+                var daSQLite = new SQLiteDataAdapter(cmdSQLite);
 
                 // Fill appends rows to an existing table of the same name, so the table is emptied
                 // first; without this a second load would give 24 rows and later months would read
@@ -77,7 +76,6 @@ namespace telneria.RenyuanSiling
             // 试图从数据库打开数据
             var cnnSQLite = new SQLiteConnection(); // 定义并实例化数据库连接对象
             var cmdSQLite = new SQLiteCommand();
-            var daSQLite = new SQLiteDataAdapter();
             var dsSQLite = new DataSet();
             try
             {
@@ -89,7 +87,7 @@ namespace telneria.RenyuanSiling
                 cnnSQLite.Open();
                 cmdSQLite.Connection = cnnSQLite;
                 cmdSQLite.CommandText = "Select Month,Fenyeshu,FenyeWX1,FenyeTS1,FenyeWX2,FenyeTS2,FenyeWX3,FenyeTS3,FenyeWX4,FenyeTS4 From FenyeMode_DIY";
-                daSQLite = new SQLiteDataAdapter(cmdSQLite);
+                var daSQLite = new SQLiteDataAdapter(cmdSQLite);
 
                 daSQLite.Fill(dsSQLite, "FenyeMode_DIY");
                 cnnSQLite.Close();
@@ -112,7 +110,6 @@ namespace telneria.RenyuanSiling
             // 重新创建数据库
             var cnnSQLite2 = new SQLiteConnection(); // 定义并实例化数据库连接对象
             var cmdSQLite2 = new SQLiteCommand();
-            var daSQLite2 = new SQLiteDataAdapter();
             try
             {
                 var Renyuansilingfenye_path = Program.UserSpecialFolder + "SaveData.db3";
@@ -171,8 +168,6 @@ namespace telneria.RenyuanSiling
 
                 cnnSQLite2.Close();
                 cmdSQLite2.CommandText = null;
-                daSQLite2.Dispose();
-                daSQLite2 = null;
                 cmdSQLite2.Dispose();
                 cmdSQLite2 = null;
                 cnnSQLite2 = null;
