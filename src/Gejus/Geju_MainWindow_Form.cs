@@ -37,7 +37,7 @@ namespace telneria.Gejus {
 		/// This handler is attached to MouseMove, so the status text is set whenever the pointer
 		/// moves over the form.
 		/// </summary>
-		private void Geju_MainWindow_Form_Activated(object sender, System.EventArgs e) {
+		private void Geju_MainWindow_Form_MouseMove(object sender, System.EventArgs e) {
 			Program.MainWindow_NewForm.Label_Status.Text = "八字格局判断。";
 		}
 
@@ -51,12 +51,9 @@ namespace telneria.Gejus {
 			telneria.Mould_Public_Function.Controls_Scale_Initialization.ScaleMenuStrip(ContextMenuStrip_Main);
 
 			//界面窗体尺度缩放
-			// 窗体理论大小
-			int W_Real = 816;
-			int H_Real = 615;
 			// The client size scales with Program.WinScaleRate. For example, at a rate of 1.25 the
 			// 816 by 615 size becomes 1020 by 769.
-			this.ClientSize = new System.Drawing.Size((System.Convert.ToInt32((W_Real * Program.WinScaleRate))), (System.Convert.ToInt32((H_Real * Program.WinScaleRate))));
+			this.ClientSize = new System.Drawing.Size(System.Convert.ToInt32(816 * Program.WinScaleRate), System.Convert.ToInt32(615 * Program.WinScaleRate));
 
 			//缩放初始化
 			telneria.Mould_Public_Function.ScaleControls.setTag(this);
@@ -342,7 +339,7 @@ namespace telneria.Gejus {
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Geju_MainWindow_Form_FormClosing);
             this.Load += new System.EventHandler(this.Geju_MainWindow_Form_Load);
             this.VisibleChanged += new System.EventHandler(this.Geju_MainWindow_Form_VisibleChanged);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Geju_MainWindow_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Geju_MainWindow_Form_MouseMove);
             this.Panel_Main.ResumeLayout(false);
             this.TabControl_Geju.ResumeLayout(false);
             this.TabPage_Ruge.ResumeLayout(false);

@@ -37,13 +37,12 @@ namespace telneria.RenyuanSiling
             {
                 var Renyuansilingfenye_path = Program.UserSpecialFolder + "SaveData.db3";
                 var cmdSQLite = new SQLiteCommand();
-                var daSQLite = new SQLiteDataAdapter();
 
                 cnnSQLite.ConnectionString = "data source= " + Renyuansilingfenye_path;
                 cnnSQLite.Open();
                 cmdSQLite.Connection = cnnSQLite;
                 cmdSQLite.CommandText = "Select Month,Fenyeshu,FenyeWX1,FenyeTS1,FenyeWX2,FenyeTS2,FenyeWX3,FenyeTS3,FenyeWX4,FenyeTS4 From FenyeMode_DIY";
-                daSQLite = new SQLiteDataAdapter(cmdSQLite);
+                var daSQLite = new SQLiteDataAdapter(cmdSQLite);
 
                 // Fill appends rows to an existing table of the same name, so the table is emptied
                 // first; without this a second load would give 24 rows and later months would read
@@ -61,7 +60,7 @@ namespace telneria.RenyuanSiling
                 cmdSQLite.Dispose();
                 cnnSQLite = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 cnnSQLite?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误,将用默认数据覆盖客户自定的人元司令分野数据。" + Environment.NewLine + "程序打开后，请重新修改人元司令的自定义数据（如未自定义数据，则此消息请忽略！）");
@@ -77,7 +76,6 @@ namespace telneria.RenyuanSiling
             // 试图从数据库打开数据
             var cnnSQLite = new SQLiteConnection(); // 定义并实例化数据库连接对象
             var cmdSQLite = new SQLiteCommand();
-            var daSQLite = new SQLiteDataAdapter();
             var dsSQLite = new DataSet();
             try
             {
@@ -89,7 +87,7 @@ namespace telneria.RenyuanSiling
                 cnnSQLite.Open();
                 cmdSQLite.Connection = cnnSQLite;
                 cmdSQLite.CommandText = "Select Month,Fenyeshu,FenyeWX1,FenyeTS1,FenyeWX2,FenyeTS2,FenyeWX3,FenyeTS3,FenyeWX4,FenyeTS4 From FenyeMode_DIY";
-                daSQLite = new SQLiteDataAdapter(cmdSQLite);
+                var daSQLite = new SQLiteDataAdapter(cmdSQLite);
 
                 daSQLite.Fill(dsSQLite, "FenyeMode_DIY");
                 cnnSQLite.Close();
@@ -100,7 +98,7 @@ namespace telneria.RenyuanSiling
                 cmdSQLite = null;
                 cnnSQLite = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 cnnSQLite?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误。");
@@ -112,7 +110,6 @@ namespace telneria.RenyuanSiling
             // 重新创建数据库
             var cnnSQLite2 = new SQLiteConnection(); // 定义并实例化数据库连接对象
             var cmdSQLite2 = new SQLiteCommand();
-            var daSQLite2 = new SQLiteDataAdapter();
             try
             {
                 var Renyuansilingfenye_path = Program.UserSpecialFolder + "SaveData.db3";
@@ -129,7 +126,7 @@ namespace telneria.RenyuanSiling
                     cmdSQLite2.Connection = cnnSQLite2;
                     cmdSQLite2.ExecuteNonQuery();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     // 没有原表时忽略删除表的错误
                 }
@@ -141,7 +138,7 @@ namespace telneria.RenyuanSiling
                     cmdSQLite2.Connection = cnnSQLite2;
                     cmdSQLite2.ExecuteNonQuery();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     // 忽略删除表和创建表时可能出现的错误
                 }
@@ -171,15 +168,13 @@ namespace telneria.RenyuanSiling
 
                 cnnSQLite2.Close();
                 cmdSQLite2.CommandText = null;
-                daSQLite2.Dispose();
-                daSQLite2 = null;
                 cmdSQLite2.Dispose();
                 cmdSQLite2 = null;
                 cnnSQLite2 = null;
                 dsSQLite.Dispose();
                 dsSQLite = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 cnnSQLite2?.Close();
                 MessageBox.Show("打开人元司令分野数据库错误。");
@@ -231,9 +226,9 @@ namespace telneria.RenyuanSiling
                     InputDIYDataAndDataBaseIntoMemory();
                     // The value is read only so that a table with fewer than six rows throws here
                     // and triggers the restore path.
-                    string str = RenyuansilingDataSet.Tables[0].Rows[5][1].ToString();
+                    string Month6Fenyeshu = RenyuansilingDataSet.Tables[0].Rows[5][1].ToString();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     MessageBox.Show("打开人元司令分野数据库错误,将用默认数据覆盖客户自定的人元司令分野数据。" + Environment.NewLine + "程序打开后，请重新修改人元司令的自定义数据（如未自定义数据，则此消息请忽略！）");
                     ReCreatDataBase();

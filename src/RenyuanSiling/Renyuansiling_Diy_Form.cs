@@ -15,9 +15,7 @@ namespace telneria.RenyuanSiling
         {
             InitializeComponent();
 
-            int oldWidth = 802;
-            int oldHeight = 485;
-            ClientSize = new Size(Convert.ToInt32(oldWidth * Program.WinScaleRate), Convert.ToInt32(oldHeight * Program.WinScaleRate));
+            ClientSize = new Size(Convert.ToInt32(802 * Program.WinScaleRate), Convert.ToInt32(485 * Program.WinScaleRate));
             ScaleControls.setTag(this);
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
 
@@ -45,7 +43,7 @@ namespace telneria.RenyuanSiling
             Program.MainWindow_NewForm.Focus();
         }
 
-        private void Renyuansiling_Diy_Form_Activated(object sender, EventArgs e)
+        private void Renyuansiling_Diy_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "自定义人元司令分野窗口，修改后点击“保存”。";
         }

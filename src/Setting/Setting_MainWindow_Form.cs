@@ -20,9 +20,7 @@ namespace telneria.Setting
         {
             InitializeComponent();
 
-            int oldWidth = 800;
-            int oldHeight = 695;
-            ClientSize = new Size(Convert.ToInt32(oldWidth * Program.WinScaleRate), Convert.ToInt32(oldHeight * Program.WinScaleRate));
+            ClientSize = new Size(Convert.ToInt32(800 * Program.WinScaleRate), Convert.ToInt32(695 * Program.WinScaleRate));
             ScaleControls.setTag(this);
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
 
@@ -52,7 +50,7 @@ namespace telneria.Setting
             Program.MainWindow_NewForm.Focus();
         }
 
-        private void Setting_MainWindow_Form_Activated(object sender, EventArgs e)
+        private void Setting_MainWindow_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "程序设置窗口，修改后点击“保存设置”生效。";
         }
