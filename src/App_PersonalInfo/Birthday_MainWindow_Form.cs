@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using telneria.Mould_public_Function;
 using telneria.Mould_Public_Function;
 using telneria.Setting;
 using telneria._1_SQliteDatabase;

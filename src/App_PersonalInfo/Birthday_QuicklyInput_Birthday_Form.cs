@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using telneria.Mould_public_Function;
 using telneria.Mould_Public_Function;
 using telneria.Setting;
 

@@ -14,7 +14,7 @@ namespace telneria.App_PersonalInfo
         internal static string[] GLtoNL_SplitGZstring(DateTime GLbirthday)
         {
             //公历转阴历
-            string NLInfo = Mould_public_Function.Library.dateGLtoNL(GLbirthday);
+            string NLInfo = Mould_Public_Function.Library.dateGLtoNL(GLbirthday);
             // Takes two characters at offset 2 of the lunar string as the year; offset and length
             // depend on the format dateGLtoNL returns.
             string NLyear = NLInfo.Substring(2, 2) + "年";

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using telneria.Mould_public_Function;
+using telneria.Mould_Public_Function;
 namespace telneria.GZhechong
 {
     internal partial class GanZhiHechong_MainWindow_Form : System.Windows.Forms.Form

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Configuration;
 using telneria.Mould_Public_Function;
 using telneria._2_Mould_Paipan;
-using telneria.Mould_public_Function;
 using System.Diagnostics;
 using System.Drawing;
 using System.ComponentModel;
@@ -603,7 +602,7 @@ namespace telneria.InputGZ
                     string AllText_Sizhu;
                     // The length check above ran on the raw text. If cleaning leaves fewer than
                     // eight characters, Substring throws and the catch shows the generic error.
-                    AllText_Sizhu = Mould_public_Function.Library.ShuruGZclean(Texbox_txt);
+                    AllText_Sizhu = Mould_Public_Function.Library.ShuruGZclean(Texbox_txt);
 
                     string AllText_gz;
                     string yearGan = AllText_Sizhu.Substring(0, 1);
@@ -618,11 +617,11 @@ namespace telneria.InputGZ
                     // The month stem must equal the stem WuHuDun derives from the year stem and
                     // month branch. The hour stem must equal the one WuShuDun derives from the day
                     // stem and hour branch. Only the first rule that fails is reported.
-                    if (Mould_public_Function.Library.WuHuDun(yearGan, monthZhi) != monthGan)
+                    if (Mould_Public_Function.Library.WuHuDun(yearGan, monthZhi) != monthGan)
                     {
                         MessageBox.Show("您输入的月干支不符合 五虎遁元 的干支纪月规则，请修改后再输入。");
                     }
-                    else if (Mould_public_Function.Library.WuShuDun(dayGan, timeZhi) != timeGan)
+                    else if (Mould_Public_Function.Library.WuShuDun(dayGan, timeZhi) != timeGan)
                     {
                         MessageBox.Show("您输入的日干支不符合 五鼠遁元 的干支纪时规则，请修改后再输入。");
                     }
@@ -814,7 +813,7 @@ namespace telneria.InputGZ
             }
 
             //修正干支的错别字
-            string gz = Mould_public_Function.Library.ShuruGZclean(inputcontent);
+            string gz = Mould_Public_Function.Library.ShuruGZclean(inputcontent);
             // The cleaned text is only a preview. The chart itself cleans the raw text again in
             // Paipan_KeyTypeGZ.
             Label_Keypress.Text = gz + "    " + "←" + "格式化后的干支，部分错别字已修改";
@@ -900,7 +899,7 @@ namespace telneria.InputGZ
         private void ComboBox_YearG_SelectedIndexChanged(object sender, EventArgs e)
         {
             List<string> WHD;
-            WHD = Mould_public_Function.Library.WuHuDunAllYear(ComboBox_YearG.Text);
+            WHD = Mould_Public_Function.Library.WuHuDunAllYear(ComboBox_YearG.Text);
 
             // Assumes the library returns at least twelve entries. Fewer would throw
             // ArgumentOutOfRange here.
@@ -933,7 +932,7 @@ namespace telneria.InputGZ
         private void ComboBox_DayG_SelectedIndexChanged(object sender, EventArgs e)
         {
             List<string> WHD;
-            WHD = Mould_public_Function.Library.WuShuDunAllDay(ComboBox_DayG.Text);
+            WHD = Mould_Public_Function.Library.WuShuDunAllDay(ComboBox_DayG.Text);
 
             // Same twelve-entry assumption as for the months. Selecting index 0 keeps the hour box
             // non-empty.

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using telneria.Mould_public_Function;
 using telneria.Mould_Public_Function;
 using telneria.Setting;
 

@@ -1,4 +1,4 @@
-namespace telneria.Mould_public_Function {
+namespace telneria.Mould_Public_Function {
     using System;
     using System.Collections.Generic;
     using System.IO;

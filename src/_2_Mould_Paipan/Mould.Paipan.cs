@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using telneria.Mould_public_Function;
+using telneria.Mould_Public_Function;
 using telneria.RenyuanSiling;
 using telneria.Setting;
 

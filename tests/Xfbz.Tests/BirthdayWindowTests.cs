@@ -5,7 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using telneria;
 using telneria.App_PersonalInfo;
-using telneria.Mould_public_Function;
+using telneria.Mould_Public_Function;
 using telneria._1_SQliteDatabase;
 using telneria._2_Mould_Paipan;
 using Xunit;

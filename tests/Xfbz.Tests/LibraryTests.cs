@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
-using telneria.Mould_public_Function;
+using telneria.Mould_Public_Function;
 using Xunit;
 
 namespace Xfbz.Tests

@@ -3,7 +3,7 @@ using System.Drawing;
 using telneria;
 using telneria._2_Mould_Paipan;
 using telneria.Main_Plate;
-using telneria.Mould_public_Function;
+using telneria.Mould_Public_Function;
 using telneria.Simple_Plate;
 using Xunit;
 

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using telneria;
-using telneria.Mould_public_Function;
+using telneria.Mould_Public_Function;
 using telneria.RenyuanSiling;
 using telneria.Setting;
 using Xunit;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using telneria;
 using telneria._2_Mould_Paipan;
 using telneria.Gejus;
-using telneria.Mould_public_Function;
+using telneria.Mould_Public_Function;
 using Xunit;
 
 namespace Xfbz.Tests
