@@ -1,6 +1,5 @@
 /* Stand-in for the closed engine LorlaviaBaziBasic.dll: calendar, four pillars, luck and flow
- * lists (the exports of issue 3). Every answer is computed from the inputs; a bad input gives an
- * empty output.
+ * lists. Every answer is computed from the inputs; a bad input gives an empty output.
  *
  * Conventions
  * - Moments in and out are Beijing civil time; dates out are "yyyy/MM/dd HH:mm" (no seconds).
