@@ -5,7 +5,6 @@ namespace telneria.Mould_Public_Function {
     using System.Runtime.InteropServices;
     using System.Text;
     using System.Windows.Forms;
-    using Mould_Public_Function;
 
     /// <summary>
     /// Static wrappers around the native bazi library. Each wrapper formats its input, passes a
@@ -416,16 +415,14 @@ namespace telneria.Mould_Public_Function {
                 String t = outPut.ToString();
                 _ = outPut.Clear();
                 outPut = null;
-                String[] Array = new String[17];
-                // The result is split on 'Q'. The new String[17] assigned just above is replaced
-                // by the array that Split returns.
-                Array = t.Split('Q');
+                // The result is split on 'Q'.
+                String[] pieces = t.Split('Q');
                 DateTime[] TArray = new DateTime[17];
                 // Dates are stored at indices 1 to 16, so TArray[0] stays default(DateTime). Fewer
                 // than 16 pieces cause an index exception, which is caught and makes the method
                 // return null.
                 for ( int i = 1; i <= 16; i++ ) {
-                    TArray[i] = Convert.ToDateTime(Array[i - 1].Trim(' '));
+                    TArray[i] = Convert.ToDateTime(pieces[i - 1].Trim(' '));
                 }
                 return TArray;
             }
@@ -443,13 +440,12 @@ namespace telneria.Mould_Public_Function {
                 String t = outPut.ToString();
                 _ = outPut.Clear();
                 outPut = null;
-                String[] Array = new String[13];
-                Array = t.Split('Q');
+                String[] pieces = t.Split('Q');
                 DateTime[] TArray = new DateTime[101];
                 // Indices 0 to 100 are filled from the first 101 'Q'-separated pieces. Fewer
                 // pieces throw, and the method then returns null.
                 for ( int i = 0; i <= 100; i++ ) {
-                    TArray[i] = Convert.ToDateTime(Array[i].Trim(' '));
+                    TArray[i] = Convert.ToDateTime(pieces[i].Trim(' '));
                 }
                 return TArray;
             }
@@ -574,15 +570,15 @@ namespace telneria.Mould_Public_Function {
                     return PaipanList;
                 }
                 if ( ifFirstPaipan == false ) {
-                    String[,] PaipanList2 = new String[4, 15];
-                    int j2 = 0;
-                    for ( int i2 = 0; i2 <= 3; i2++ ) {
-                        for ( int k2 = 0; k2 <= 14; k2++ ) {
-                            PaipanList2[i2, k2] = allinfo[j2];
-                            j2++;
+                    String[,] PaipanList = new String[4, 15];
+                    int j = 0;
+                    for ( int i = 0; i <= 3; i++ ) {
+                        for ( int k = 0; k <= 14; k++ ) {
+                            PaipanList[i, k] = allinfo[j];
+                            j++;
                         }
                     }
-                    return PaipanList2;
+                    return PaipanList;
                 }
                 _ = sb.Clear();
                 sb = null;
@@ -951,16 +947,16 @@ namespace telneria.Mould_Public_Function {
                 if ( ifSimpleType == true ) {
                     // The simple layout has 100 '；' entries. Each starts with a two-character
                     // stem-branch pair.
-                    String[] Array = T_outPut.Split('；');
+                    String[] pieces = T_outPut.Split('；');
                     String[,] Lis = new String[100, 3];
                     for ( int i = 0; i <= 99; i++ ) {
-                        Lis[i, 0] = Array[i].Substring(0, 2);
+                        Lis[i, 0] = pieces[i].Substring(0, 2);
                         if ( ifChunGZPaipan == false ) {
                             // Characters 2 to 5 form the second column and the rest of the entry
                             // forms the third. For example, for an entry of length 10 the split is
                             // 0–1, 2–5 and 6–9. An entry shorter than 6 characters throws.
-                            Lis[i, 1] = Array[i].Substring(2, 4);
-                            Lis[i, 2] = Array[i].Substring(6);
+                            Lis[i, 1] = pieces[i].Substring(2, 4);
+                            Lis[i, 2] = pieces[i].Substring(6);
                         } else {
                             // With ifChunGZPaipan set, only the stem-branch column is kept and the
                             // other two are set to empty strings.
@@ -978,14 +974,14 @@ namespace telneria.Mould_Public_Function {
                     for ( int i = 0; i <= 9; i++ ) {
                         T_outPut = T_outPut.Replace("[运" + i + "]", "");
                     }
-                    String[] Array = T_outPut.Split('；');
+                    String[] pieces = T_outPut.Split('；');
                     // The full layout is 100 rows of 14 fields, read row by row: 1400 pieces in
                     // total.
                     String[,] Lis = new String[100, 14];
                     int j = 0;
                     for ( int i = 0; i <= 99; i++ ) {
                         for ( int k = 0; k <= 13; k++ ) {
-                            Lis[i, k] = Array[j];
+                            Lis[i, k] = pieces[j];
                             j++;
                         }
                     }
@@ -1010,13 +1006,13 @@ namespace telneria.Mould_Public_Function {
             try {
                 StringBuilder outPut = new StringBuilder(1300);
                 FlowYearListC(PersonBirthday.ToString("yyyy\\/MM\\/dd HH:mm:ss"), Sex, outPut);
-                String[] Array = outPut.ToString().Split('；');
+                String[] pieces = outPut.ToString().Split('；');
                 String[,] Lis = new String[100, 2];
                 // Each of the 100 entries splits into its first two characters and the remainder.
                 // An entry shorter than 2 characters throws.
                 for ( int i = 0; i <= 99; i++ ) {
-                    Lis[i, 0] = Array[i].Substring(0, 2);
-                    Lis[i, 1] = Array[i].Substring(2);
+                    Lis[i, 0] = pieces[i].Substring(0, 2);
+                    Lis[i, 1] = pieces[i].Substring(2);
                 }
                 _ = outPut.Clear();
                 outPut = null;
@@ -1098,11 +1094,11 @@ namespace telneria.Mould_Public_Function {
                     sb);
                 String outPut = sb.ToString();
                 String[] list = new String[16];
-                String[] Array = outPut.Split('；');
+                String[] pieces = outPut.Split('；');
                 // Only the first 16 '；' pieces are kept. Fewer pieces throw, and the method then
                 // returns null.
                 for ( int i = 0; i <= 15; i++ ) {
-                    list[i] = Array[i];
+                    list[i] = pieces[i];
                 }
 
                 _ = sb.Clear();
