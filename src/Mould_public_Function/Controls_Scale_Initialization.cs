@@ -18,10 +18,9 @@ namespace telneria.Mould_Public_Function
             {
                 //防止因为总缩放比大于1但还是不足以铺平窗口时，各控件间出现规律性错位折叠
                 con.AutoSize = false;
-                string[] mytag = new string[5];
                 // Every control must already be tagged by setTag; an untagged control makes the
                 // split or the index access throw.
-                mytag = con.AccessibleDefaultActionDescription.ToString().Split(new char[] {':'});
+                string[] mytag = con.AccessibleDefaultActionDescription.Split(new char[] {':'});
                 con.Width = Convert.ToInt32((Convert.ToDouble(mytag[0]))*newx);//宽度
                 con.Height = Convert.ToInt32((Convert.ToDouble(mytag[1]))*newy);//高度
                 con.Left = Convert.ToInt32((Convert.ToDouble(mytag[2])) * newx);//左边距

@@ -37,8 +37,7 @@ namespace telneria.Mould_Public_Function
                 con.AutoSize = false;
                 //如果窗体启用自定义默认方法显示，则按钮和RichTextBox必须停止动态缩放，否则会导致界面崩溃
                 if (con.Name == "Stars_MainWindow_Form") return;
-                string[] mytag = new string[5];
-                mytag = con.AccessibleDefaultActionDescription.ToString().Split(new char[] {':'});
+                string[] mytag = con.AccessibleDefaultActionDescription.Split(new char[] {':'});
                 con.Width = Convert.ToInt32((Convert.ToDouble(mytag[0]))*newx);//宽度
                 con.Height = Convert.ToInt32((Convert.ToDouble(mytag[1]))*newy);//高度
                 con.Left = Convert.ToInt32((Convert.ToDouble(mytag[2])) * newx);//左边距

@@ -93,7 +93,7 @@ namespace telneria.Mould_Public_Function
                 currentDpiScaleVal = (newSize_width / myOrginallySize_width);
             }
             // The user setting is a percentage; 125 multiplies the fit scale by 1.25.
-            return (currentDpiScaleVal * (Convert.ToDouble(Setting.Module_Setting.Setting_DpiScaleRate) / Convert.ToDouble(100)));
+            return (currentDpiScaleVal * (Convert.ToDouble(Setting.Module_Setting.Setting_DpiScaleRate) / 100));
         }
 
 

@@ -22,8 +22,6 @@ namespace telneria.Mould_Public_Function
             try
             {
                 string posturl = @"https://updates.example/software/xfbz/version.txt";
-                HttpWebResponse response = null;
-
                 //创建Web访问对象
                 HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(new System.Uri(posturl));
 
@@ -31,7 +29,7 @@ namespace telneria.Mould_Public_Function
                 // Set before GetResponse, so the connection is closed after this request.
                 request.KeepAlive = false;
                 //提交请求数据
-                response = (HttpWebResponse)request.GetResponse();
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 
                 // Decoded with the system default code page. Any difference at all from
                 // Global_Version, including whitespace, counts as a new version.
