@@ -65,19 +65,19 @@ namespace telneria
             // Only the first monitor entry is used.
             string fullName = ResultArray_MonitorInfo01[0];
             System.Drawing.SizeF size = Get_MonitorSize.GetMonitorPhysicalSize(fullName);
-            double difference = 0;
+            double heightRatio = 0;
             // If no physical size is found, the factor falls back to 1.
             if (size != System.Drawing.SizeF.Empty)
             {
-                difference = (size.Height / 17d);
+                heightRatio = (size.Height / 17d);
             }
             else
             {
-                difference = 1;
+                heightRatio = 1;
             }
 
             // A height of 17 gives factor 1 and 275; a height of 25.5 gives 412 after truncation.
-            int LineSpaceNew = (int)(275 * difference);
+            int LineSpaceNew = (int)(275 * heightRatio);
 
             PARAFORMAT2 fmt = new PARAFORMAT2();
             // cbSize tells the control which structure version it was given, so it must be the
@@ -102,16 +102,16 @@ namespace telneria
             {
                 if (item is Panel)
                 {
-                    foreach (Control item01 in item.Controls)
+                    foreach (Control childControl in item.Controls)
                     {
-                        if (item01 is System.Windows.Forms.RichTextBox)
+                        if (childControl is System.Windows.Forms.RichTextBox)
                         {
-                            if (item01.Name == "RichTextBox_BornInfo" 
-                                || item01.Name == "RichTextBox_JJTF" 
-                                || item01.Name == "RichTextBox_Taiyuan" 
-                                || item01.Name == "RichTextBox_RYSL")
+                            if (childControl.Name == "RichTextBox_BornInfo" 
+                                || childControl.Name == "RichTextBox_JJTF" 
+                                || childControl.Name == "RichTextBox_Taiyuan" 
+                                || childControl.Name == "RichTextBox_RYSL")
                             {
-                                System.Windows.Forms.RichTextBox CurrentControl = (System.Windows.Forms.RichTextBox)item01;
+                                System.Windows.Forms.RichTextBox CurrentControl = (System.Windows.Forms.RichTextBox)childControl;
                                 RichtextboxLineSpace(CurrentControl, CurrentControl.Height);
                             }
                         }

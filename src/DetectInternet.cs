@@ -11,10 +11,10 @@ namespace telneria
         /// 调用 wininet.dll的InternetGetConnectedState函数
         /// </summary>
         /// <param name="conState"></param>
-        /// <param name="reader"></param>
+        /// <param name="reserved"></param>
         /// <returns></returns>
         [DllImport("wininet.dll")]
-        internal extern static bool InternetGetConnectedState(out int conState, int reader);
+        internal extern static bool InternetGetConnectedState(out int conState, int reserved);
 
         /// <summary>
         /// 判断当前网络是否连接
@@ -23,10 +23,10 @@ namespace telneria
         {
             get
             {
-                // The connection-type flags go into i and are discarded. The reserved argument
-                // must be 0.
-                int i;
-                return InternetGetConnectedState(out i, 0);
+                // The connection-type flags go into conState and are discarded. The reserved
+                // argument must be 0.
+                int conState;
+                return InternetGetConnectedState(out conState, 0);
             }
         }
     }

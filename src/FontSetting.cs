@@ -24,19 +24,19 @@ namespace telneria
 
             for (int i = 0; i < FormArrayCount; i++)
             {
-                Form item01 = FormArray[i];
+                Form form = FormArray[i];
                 //通过反射提取对象中的字段因为ContextMenuStrip不是所有窗体共有的所以需要反射。下句就是利用反射得到所有非public的实例字段
-                FieldInfo[] F_INFO = item01.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Default | BindingFlags.Instance);
+                FieldInfo[] F_INFO = form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Default | BindingFlags.Instance);
                 //通过循环得到每一个字段
-                for (int i1 = 0; i1 < F_INFO.Length; i1++)
+                for (int j = 0; j < F_INFO.Length; j++)
                 {
-                    switch (F_INFO[i1].FieldType.Name)//字段的类型
+                    switch (F_INFO[j].FieldType.Name)//字段的类型
                     {
                         // Matches the exact type name, so subclasses of ContextMenuStrip are not
                         // updated.
                         case "ContextMenuStrip":
                             // Convert.ToInt32 rounds to even: 10.5 becomes 10 and 9.5 becomes 10.
-                            setMenuStrip_Font_Setting((System.Windows.Forms.ContextMenuStrip)F_INFO[i1].GetValue(item01), Program.Font_Interface.Name, Convert.ToInt32(Program.Font_Interface.Size));
+                            setMenuStrip_Font_Setting((System.Windows.Forms.ContextMenuStrip)F_INFO[j].GetValue(form), Program.Font_Interface.Name, Convert.ToInt32(Program.Font_Interface.Size));
                             break;
                         default:
                             break;
@@ -79,7 +79,7 @@ namespace telneria
                 {
                     CurrentMenuStrip.Items[i].Font = new System.Drawing.Font(
                         CurrentFontName,
-                        (float)CurrentFontSize,
+                        CurrentFontSize,
                         CurrentMenuStrip.Items[i].Font.Style,
                         CurrentMenuStrip.Items[i].Font.Unit);
                 }
