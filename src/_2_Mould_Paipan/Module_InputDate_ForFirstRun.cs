@@ -14,11 +14,9 @@ namespace telneria._2_Mould_Paipan
         /// </summary>
         internal static void InputSavedLastestDate()
         {
-            string cntFileName = null;
-            cntFileName = Program.UserSpecialFolder + "SaveData.db3";
+            string cntFileName = Program.UserSpecialFolder + "SaveData.db3";
             try
             {
-                string connstr = cntFileName;
                 var conn = new SQLiteConnection();
 
                 // Newest id first, so row 0 is the most recent save. If the table is empty,
@@ -28,7 +26,7 @@ namespace telneria._2_Mould_Paipan
                 var command = new SQLiteCommand();
                 var adapter = new SQLiteDataAdapter();
                 var dataSet = new DataSet();
-                conn.ConnectionString = "data source= " + connstr;
+                conn.ConnectionString = "data source= " + cntFileName;
                 conn.Open();
                 command.Connection = conn;
                 command.CommandText = sqlstr;
@@ -39,22 +37,22 @@ namespace telneria._2_Mould_Paipan
                 // go into the location array in that order.
                 string name = dataSet.Tables[0].Rows[0][1].ToString();
                 string sex = dataSet.Tables[0].Rows[0][2].ToString();
-                string[] youzhijiaodian_guojiao_pinyin = new string[4];
+                string[] division = new string[4];
                 {
-                    youzhijiaodian_guojiao_pinyin[0]= dataSet.Tables[0].Rows[0][3].ToString();
-                    youzhijiaodian_guojiao_pinyin[1]= dataSet.Tables[0].Rows[0][4].ToString();
-                    youzhijiaodian_guojiao_pinyin[2]= dataSet.Tables[0].Rows[0][5].ToString();
-                    youzhijiaodian_guojiao_pinyin[3]= dataSet.Tables[0].Rows[0][6].ToString();
+                    division[0]= dataSet.Tables[0].Rows[0][3].ToString();
+                    division[1]= dataSet.Tables[0].Rows[0][4].ToString();
+                    division[2]= dataSet.Tables[0].Rows[0][5].ToString();
+                    division[3]= dataSet.Tables[0].Rows[0][6].ToString();
                 }
                 // The birthday was stored with the "s" format, which this conversion parses back.
                 var gongli = Convert.ToDateTime(dataSet.Tables[0].Rows[0][7]);
                 // These columns hold Tag text written by the save form. Only "True" or "False" (in
                 // any case) convert; anything else throws and ends the program through the catch.
-                var truesolor = Convert.ToBoolean(dataSet.Tables[0].Rows[0][8]);
-                var youzhi = Convert.ToBoolean(dataSet.Tables[0].Rows[0][9]);
-                int countrysRow = telneria._1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Countrys"].Columns.Count;
-                int countrysCol = telneria._1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Countrys"].Rows.Count;
-                bool FreepanLoaded = true;
+                var ifTrueSolarTime = Convert.ToBoolean(dataSet.Tables[0].Rows[0][8]);
+                var ifInputLongitude = Convert.ToBoolean(dataSet.Tables[0].Rows[0][9]);
+                int countrysColumnCount = telneria._1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Countrys"].Columns.Count;
+                int countrysRowCount = telneria._1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Countrys"].Rows.Count;
+                bool ifGongliInput = true;
                 conn.Close();
                 command.CommandText = null;
                 adapter.Dispose();
@@ -65,14 +63,13 @@ namespace telneria._2_Mould_Paipan
                 conn = null;
 
                 // The window is filled in first, and the confirm step then charts it.
-                Program.Birthday_MainWindow_NewForm.Refresh_BirthdayWin_Auto(name, sex, gongli, 0, 0, 0, 0, 0, youzhijiaodian_guojiao_pinyin, truesolor, youzhi, FreepanLoaded, false);
+                Program.Birthday_MainWindow_NewForm.Refresh_BirthdayWin_Auto(name, sex, gongli, 0, 0, 0, 0, 0, division, ifTrueSolarTime, ifInputLongitude, ifGongliInput, false);
                 Program.Birthday_MainWindow_NewForm.Paipan_ConfirmKeyDwon();
             }
             
             catch (Exception)
             {
-                string cntFilename1 = Program.UserSpecialFolder + "SaveData.db3";
-                MessageBox.Show("最后一次保存的排盘信息未正确调入，请备份" + cntFilename1 + "到其他文件夹后，将该文件删除，然后再运行程序即可。如仍然不能使用，请联系微信(support_wx_0001)，谢谢！");
+                MessageBox.Show("最后一次保存的排盘信息未正确调入，请备份" + cntFileName + "到其他文件夹后，将该文件删除，然后再运行程序即可。如仍然不能使用，请联系微信(support_wx_0001)，谢谢！");
                 // Any failure here, including a missing file, a missing table or a bad value,
                 // exits the process with code 0 after the message.
                 Environment.Exit(0);
@@ -88,20 +85,20 @@ namespace telneria._2_Mould_Paipan
         {
             const string name = "某人";
             string sex = Module_Setting.Setting_Sex;
-            var youzhijiaodian_guojiao_pinyin = new string[] {
+            var division = new string[] {
                 Module_Setting.Setting_Province,
                 Module_Setting.Setting_City,
                 Module_Setting.Setting_Country,
                 Module_Setting.Setting_CountryLongitude.ToString()
             };
             DateTime gongli = DateTime.Now;
-            bool truesolor = Module_Setting.Setting_TrueTime;
-            const bool youzhi = false;
-            bool freepan_CN_loaded = true;
+            bool ifTrueSolarTime = Module_Setting.Setting_TrueTime;
+            const bool ifInputLongitude = false;
+            bool ifGongliInput = true;
             
             try
             {
-                Program.Birthday_MainWindow_NewForm.Refresh_BirthdayWin_Auto(name, sex, gongli, 0, 0, 0, 0, 0, youzhijiaodian_guojiao_pinyin, truesolor, youzhi, freepan_CN_loaded, false);
+                Program.Birthday_MainWindow_NewForm.Refresh_BirthdayWin_Auto(name, sex, gongli, 0, 0, 0, 0, 0, division, ifTrueSolarTime, ifInputLongitude, ifGongliInput, false);
                 Program.Birthday_MainWindow_NewForm.Paipan_ConfirmKeyDwon();
             }
             

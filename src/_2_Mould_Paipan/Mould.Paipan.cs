@@ -158,20 +158,18 @@ namespace telneria._2_Mould_Paipan
             // to the main plate.
             for (int i = 0; i <= 99; i++)
             {
-                XiaoyunGanzhiString[i] = (XiaoyunGanzhi_YearAge[i, 0]);
+                XiaoyunGanzhiString[i] = XiaoyunGanzhi_YearAge[i, 0];
             }
 
 
             //小运本柱信息。默认运行一次，不打开窗口也得运行，不然怎么也读取不了小运星空信息。
-            string[] OneSingleZhuList = new string[15];
             // Characters 0, 2, 4 and 6 are the year, month, day and hour stems. The first
             // minor-fortune pair is split into stem and branch.
-            OneSingleZhuList = (Library.SingleZhuPaipanList(XiaoyunGanzhi_YearAge[0, 0].Substring(0, 1), XiaoyunGanzhi_YearAge[0, 0].Substring(1, 1), SizhuGanzhiString.Substring(0, 1),
-                SizhuGanzhiString.Substring(2, 1), SizhuGanzhiString.Substring(4, 1), SizhuGanzhiString.Substring(6, 1), Sex_Mingzhu, "小运"));
+            string[] OneSingleZhuList = Library.SingleZhuPaipanList(XiaoyunGanzhi_YearAge[0, 0].Substring(0, 1), XiaoyunGanzhi_YearAge[0, 0].Substring(1, 1), SizhuGanzhiString.Substring(0, 1),
+                SizhuGanzhiString.Substring(2, 1), SizhuGanzhiString.Substring(4, 1), SizhuGanzhiString.Substring(6, 1), Sex_Mingzhu, "小运");
             //大运本柱信息。
-            string[] SingleZhuList_Dayun = new string[15];
-            SingleZhuList_Dayun = (Library.SingleZhuPaipanList(DayunGanzhiString[0].Substring(0, 1), DayunGanzhiString[0].Substring(1, 1), SizhuGanzhiString.Substring(0, 1),
-                SizhuGanzhiString.Substring(2, 1), SizhuGanzhiString.Substring(4, 1), SizhuGanzhiString.Substring(6, 1), Sex_Mingzhu, "大运"));
+            string[] SingleZhuList_Dayun = Library.SingleZhuPaipanList(DayunGanzhiString[0].Substring(0, 1), DayunGanzhiString[0].Substring(1, 1), SizhuGanzhiString.Substring(0, 1),
+                SizhuGanzhiString.Substring(2, 1), SizhuGanzhiString.Substring(4, 1), SizhuGanzhiString.Substring(6, 1), Sex_Mingzhu, "大运");
 
 
 
@@ -180,7 +178,7 @@ namespace telneria._2_Mould_Paipan
             if (!IfChungzPaian)
             {
                 // Division_Mingzhu must hold at least three entries here, or indexing throws.
-                string RizhuBornInfo0 = Name_Mingzhu + "   " + Sex_Mingzhu + Environment.NewLine +
+                string RizhuBornInfo_Head = Name_Mingzhu + "   " + Sex_Mingzhu + Environment.NewLine +
                     //年号---------------↓
                     Division_Mingzhu[0] + " " + Division_Mingzhu[1] + " " + Division_Mingzhu[2];
                 //起运概述
@@ -188,7 +186,7 @@ namespace telneria._2_Mould_Paipan
 
                 if (IfTrueSolarTime)
                 {
-                    RizhuBornInfo = RizhuBornInfo0 + Environment.NewLine +
+                    RizhuBornInfo = RizhuBornInfo_Head + Environment.NewLine +
                         "公历生日：" + GLBirthday_Mingzhu.ToString("yyyy\\/M\\/d H:m") + Environment.NewLine +
                         "真太阳时：" + STBirthday_Mingzhu.ToString("yyyy\\/M\\/d H:m") + Environment.NewLine +
                         "农历生日：" + NLBirthday_Mingzhu + Environment.NewLine +
@@ -196,7 +194,7 @@ namespace telneria._2_Mould_Paipan
                 }
                 else
                 {
-                    RizhuBornInfo = RizhuBornInfo0 + Environment.NewLine +
+                    RizhuBornInfo = RizhuBornInfo_Head + Environment.NewLine +
                         "公历生日：" + GLBirthday_Mingzhu.ToString("yyyy\\/M\\/d H:m") + Environment.NewLine +
                         "农历生日：" + NLBirthday_Mingzhu + Environment.NewLine +
                          QiyunInfo;
@@ -208,18 +206,18 @@ namespace telneria._2_Mould_Paipan
                         "纯干支排盘模式下，不显示出生日期等信息。";
             }
 
-            //结局/突发解释
-            string Jiejuetufa = Library.jjtfAndWxDescribe(SizhuGanzhiString);
+            //进交退伏解释
+            string JinjiaoTuifu = Library.jjtfAndWxDescribe(SizhuGanzhiString);
 
             //胎元、命宫解释
             string TaiyuanMinggong = Library.TaiyuanMinggongDescribe(SizhuGanzhiString);
             // The +1+1 skips the two-character marker "胎:" so the next two characters are the womb
             // pillar. If the marker is missing, IndexOf returns -1 and the read starts at index 1
             // instead.
-            int idx1 = TaiyuanMinggong.IndexOf("胎:") + 1 + 1;
-            string TaiyuanString = TaiyuanMinggong.Substring(idx1, 2);
-            int idx2 = TaiyuanMinggong.IndexOf("命:") + 1 + 1;
-            string MingyuanString = TaiyuanMinggong.Substring(idx2, 2);
+            int taiIndex = TaiyuanMinggong.IndexOf("胎:") + 1 + 1;
+            string TaiyuanString = TaiyuanMinggong.Substring(taiIndex, 2);
+            int mingIndex = TaiyuanMinggong.IndexOf("命:") + 1 + 1;
+            string MingyuanString = TaiyuanMinggong.Substring(mingIndex, 2);
 
             //星座信息
             string Xingzuo = Library.Xingzuo(GLBirthday_Mingzhu);
@@ -267,7 +265,7 @@ namespace telneria._2_Mould_Paipan
 
             //在主窗口上显示所有信息
             Program.MainWindow_NewForm.RichTextBox_BornInfo.Text = RizhuBornInfo;
-            Program.MainWindow_NewForm.RichTextBox_JJTF.Text = Jiejuetufa;
+            Program.MainWindow_NewForm.RichTextBox_JJTF.Text = JinjiaoTuifu;
             // The character at index 9 is dropped and a line break is put in its place. The text
             // must be longer than 9 characters.
             Program.MainWindow_NewForm.RichTextBox_Taiyuan.Text = TaiyuanMinggong.Substring(0, 9) + "\n" + TaiyuanMinggong.Substring(10) + "\n星座:" + Xingzuo;
