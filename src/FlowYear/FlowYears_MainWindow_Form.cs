@@ -102,13 +102,9 @@ namespace telneria.FlowYear
 
             }
 
-            int LeftDis = 0;
-            int LeftDis1 = 0;
-            int TopDis = 0;
-
-            LeftDis = System.Convert.ToInt32(5 * ratio);
-            LeftDis1 = System.Convert.ToInt32(40 * ratio);
-            TopDis = System.Convert.ToInt32(4 * ratio);
+            int LeftDis = System.Convert.ToInt32(5 * ratio);
+            int LeftDis1 = System.Convert.ToInt32(40 * ratio);
+            int TopDis = System.Convert.ToInt32(4 * ratio);
 
             int currentWidth = this.PictureBox_FlowYear.Width;
             int currentHeight = this.PictureBox_FlowYear.Height;
@@ -123,7 +119,7 @@ namespace telneria.FlowYear
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 
 
-            string text = null;
+            string caption = null;
             Font ft = new Font(new FontFamily("宋体"), System.Convert.ToInt32(15.0 * ratio), GraphicsUnit.Pixel);
             Font ft1 = new System.Drawing.Font(new FontFamily("宋体"), System.Convert.ToInt32(15.0 * ratio), FontStyle.Bold, GraphicsUnit.Pixel);
 
@@ -131,18 +127,16 @@ namespace telneria.FlowYear
             StringFormat sf = new StringFormat();
             sf.FormatFlags = System.Drawing.StringFormatFlags.LineLimit;
             sf.LineAlignment = StringAlignment.Center;
-            Rectangle rec;
-            rec = default(Rectangle);
 
-            rec = new System.Drawing.Rectangle(Frame_Col[0], Frame_Row[0], Frame_Col[1] - Frame_Col[0], Frame_Row[1] - Frame_Row[0]);
+            Rectangle rec = new System.Drawing.Rectangle(Frame_Col[0], Frame_Row[0], Frame_Col[1] - Frame_Col[0], Frame_Row[1] - Frame_Row[0]);
             g.DrawRectangle(p, rec);
-            text = "大运/年龄";
-            g.DrawString(text, ft1, b, Frame_Col[0] + LeftDis, Frame_Row[0] + TopDis);
+            caption = "大运/年龄";
+            g.DrawString(caption, ft1, b, Frame_Col[0] + LeftDis, Frame_Row[0] + TopDis);
 
             rec = new Rectangle(Frame_Col[0], Frame_Row[2], Frame_Col[1] - Frame_Col[0], Frame_Row[12] - Frame_Row[2]);
             g.DrawRectangle(p, rec);
-            text = "流年";
-            g.DrawString(text, ft1, b, Frame_Col[0] + LeftDis, Frame_Row[6] + TopDis);
+            caption = "流年";
+            g.DrawString(caption, ft1, b, Frame_Col[0] + LeftDis, Frame_Row[6] + TopDis);
 
             for (i = 3; i <= 11; i++)
             {
@@ -247,7 +241,7 @@ namespace telneria.FlowYear
                 System.Diagnostics.Process.Start(
                     "https://docs.example/software/xfbz/v3/help/flowyear.html");
             }
-            catch (System.Exception ex) {}
+            catch (System.Exception) {}
 
         }
 
