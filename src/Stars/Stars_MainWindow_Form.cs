@@ -17,7 +17,7 @@ namespace telneria.Stars
         #region  Fields
 
         /// <summary>
-        /// Also used as the index 11 into Frame_Col in AdjustControlLocation.
+        /// The message that turns a window's redrawing off and on, for SendMessage below.
         /// </summary>
         private const int WM_SETREDRAW = 11;
         /// <summary>
@@ -332,7 +332,7 @@ namespace telneria.Stars
             }
             else
             {
-                this.ClientSize = new System.Drawing.Size(Convert.ToInt32(Program.ScreenWidth - 40), winHeight);
+                this.ClientSize = new System.Drawing.Size(Program.ScreenWidth - 40, winHeight);
             }
 
             // 32 * UT is the height of the header strip above the star boxes.
@@ -344,25 +344,24 @@ namespace telneria.Stars
 
             PictureBox_Stars_SizhuGzYun.Top = 0;
             PictureBox_Stars_SizhuGzYun.Left = 0;
-            // WM_SETREDRAW equals 11, so this and the next lines read Frame_Col[11]. At UT 1.0
-            // that is 655: the right edge of the pillar and luck-period box, and the left edge of
-            // both the Taiyuan and Liu boxes.
-            PictureBox_Stars_SizhuGzYun.Width = Frame_Col[WM_SETREDRAW];
+            // Frame_Col[11] is 655 at UT 1.0: the right edge of the pillar and luck-period box,
+            // and the left edge of both the Taiyuan and Liu boxes.
+            PictureBox_Stars_SizhuGzYun.Width = Frame_Col[11];
             PictureBox_Stars_SizhuGzYun.Height = StarsPanelHeight;
 
             PictureBox_Stars_Taiyuan.Top = 0;
-            PictureBox_Stars_Taiyuan.Left = Frame_Col[WM_SETREDRAW];
+            PictureBox_Stars_Taiyuan.Left = Frame_Col[11];
 
             // Taiyuan and Liu share one left edge and overlap, and HideOrShowXiaoyunStars keeps
             // only one of them visible. At UT 1.0 Taiyuan is 913 - 655 = 258 wide and Liu is 1020
             // - 655 - 1 = 364.
-            PictureBox_Stars_Taiyuan.Width = Frame_Col[14] - Frame_Col[WM_SETREDRAW];
+            PictureBox_Stars_Taiyuan.Width = Frame_Col[14] - Frame_Col[11];
             PictureBox_Stars_Taiyuan.Height = StarsPanelHeight;
 
             PictureBox_Stars_Liu.Top = 0;
-            PictureBox_Stars_Liu.Left = Frame_Col[WM_SETREDRAW];
+            PictureBox_Stars_Liu.Left = Frame_Col[11];
 
-            PictureBox_Stars_Liu.Width = winWidth - Frame_Col[WM_SETREDRAW] - 1;
+            PictureBox_Stars_Liu.Width = winWidth - Frame_Col[11] - 1;
             PictureBox_Stars_Liu.Height = StarsPanelHeight;
         }
 
@@ -491,8 +490,7 @@ namespace telneria.Stars
             System.Drawing.SolidBrush BrushColor = new System.Drawing.SolidBrush(Color.FromArgb(168, Setting.Module_Setting.Setting_DrawMain_FontBrush.Color));
             int StarWidthLeft = Convert.ToInt32(this.Frame_Col[0] + 5 * UT);
             int WordWidthLeft = Convert.ToInt32(this.Frame_Col[0 + 1] + 5 * UT);
-            System.Drawing.Font TempHighlight_TempFont = Highlight_TempFont;
-            TempPaint.DrawString("神煞", TempHighlight_TempFont, BrushColor, StarWidthLeft, Convert.ToInt32(0 + 4 * UT));
+            TempPaint.DrawString("神煞", Highlight_TempFont, BrushColor, StarWidthLeft, Convert.ToInt32(0 + 4 * UT));
             TempPaint.DrawString("年寻", TempFont, BrushColor, WordWidthLeft, Convert.ToInt32(0 + 4 * UT));
             TempPaint.DrawString("日寻", TempFont, BrushColor, WordWidthLeft, Convert.ToInt32(0 + YearSearchBoxHeight + 4 * UT));
             TempPaint.DrawString("月寻", TempFont, BrushColor, WordWidthLeft, Convert.ToInt32(0 + YearSearchBoxHeight + DaySearchBoxHeight + 4 * UT));
@@ -623,48 +621,48 @@ namespace telneria.Stars
             System.Drawing.Point startPoint = new System.Drawing.Point();
             System.Drawing.Point endPoint = new System.Drawing.Point();
             //绘制起点与终点
-            int NewHeight = Convert.ToInt32(5 * UT);
-            // NewWidth is the strip height: the header height minus a 5 * UT margin at top and
-            // bottom, so a 32 px header gives 22 at UT 1.0.
-            int NewWidth = PictureBoxHeight - NewHeight * 2;
+            int StripMargin = Convert.ToInt32(5 * UT);
+            // The strip is the header height less a 5 * UT margin at top and bottom, so a 32 px
+            // header gives 22 at UT 1.0.
+            int StripHeight = PictureBoxHeight - StripMargin * 2;
 
             //年日时月四运
-            TempPaint.FillRectangle(BackgroundColor, Frame_Col[3], NewHeight, Frame_Col[7] - Frame_Col[3], NewWidth);
-            TempPaint.DrawRectangle(LightPenColor, Frame_Col[3], NewHeight, Frame_Col[7] - Frame_Col[3], NewWidth);
+            TempPaint.FillRectangle(BackgroundColor, Frame_Col[3], StripMargin, Frame_Col[7] - Frame_Col[3], StripHeight);
+            TempPaint.DrawRectangle(LightPenColor, Frame_Col[3], StripMargin, Frame_Col[7] - Frame_Col[3], StripHeight);
             for (int i = 1; i <= 3; i++)
             {
-                startPoint = new System.Drawing.Point(Frame_Col[4 + i - 1], NewHeight);
-                endPoint = new System.Drawing.Point(Frame_Col[4 + i - 1], NewWidth + NewHeight);
+                startPoint = new System.Drawing.Point(Frame_Col[4 + i - 1], StripMargin);
+                endPoint = new System.Drawing.Point(Frame_Col[4 + i - 1], StripHeight + StripMargin);
                 TempPaint.DrawLine(LightPenColor, startPoint, endPoint);
             }
 
             if (!IfMainplateVisible)
             {
-                TempPaint.FillRectangle(BackgroundColor, Frame_Col[8], NewHeight, Convert.ToInt32(86 * UT), NewWidth);
-                TempPaint.DrawRectangle(LightPenColor, Frame_Col[8], NewHeight, Convert.ToInt32(86 * UT), NewWidth);
+                TempPaint.FillRectangle(BackgroundColor, Frame_Col[8], StripMargin, Convert.ToInt32(86 * UT), StripHeight);
+                TempPaint.DrawRectangle(LightPenColor, Frame_Col[8], StripMargin, Convert.ToInt32(86 * UT), StripHeight);
             }
             else
             {
-                TempPaint.FillRectangle(BackgroundColor, Frame_Col[8], NewHeight, Convert.ToInt32(86 * 2 * UT), NewWidth);
-                TempPaint.DrawRectangle(LightPenColor, Frame_Col[8], NewHeight, Convert.ToInt32(86 * 2 * UT), NewWidth);
+                TempPaint.FillRectangle(BackgroundColor, Frame_Col[8], StripMargin, Convert.ToInt32(86 * 2 * UT), StripHeight);
+                TempPaint.DrawRectangle(LightPenColor, Frame_Col[8], StripMargin, Convert.ToInt32(86 * 2 * UT), StripHeight);
             }
 
             if (IfMainplateVisible)
             {
-                startPoint = new System.Drawing.Point(Frame_Col[8] + Convert.ToInt32(86 * UT), NewHeight);
-                endPoint = new System.Drawing.Point(Frame_Col[8] + Convert.ToInt32(86 * UT), NewWidth + NewHeight);
+                startPoint = new System.Drawing.Point(Frame_Col[8] + Convert.ToInt32(86 * UT), StripMargin);
+                endPoint = new System.Drawing.Point(Frame_Col[8] + Convert.ToInt32(86 * UT), StripHeight + StripMargin);
                 TempPaint.DrawLine(LightPenColor, startPoint, endPoint);
             }
 
             //流运
-            TempPaint.FillRectangle(BackgroundColor, PictureBox_Stars_Liu.Left, NewHeight, Convert.ToInt32(86 * 4 * UT), NewWidth);
+            TempPaint.FillRectangle(BackgroundColor, PictureBox_Stars_Liu.Left, StripMargin, Convert.ToInt32(86 * 4 * UT), StripHeight);
             // The Liu header follows PictureBox_Stars_Liu.Left, so callers must position Liu
             // first.
-            TempPaint.DrawRectangle(LightPenColor, PictureBox_Stars_Liu.Left, NewHeight, Convert.ToInt32(86 * 4 * UT), NewWidth);
+            TempPaint.DrawRectangle(LightPenColor, PictureBox_Stars_Liu.Left, StripMargin, Convert.ToInt32(86 * 4 * UT), StripHeight);
             for (int i = 1; i <= 3; i++)
             {
-                startPoint = new System.Drawing.Point(PictureBox_Stars_Liu.Left + Convert.ToInt32(86 * i * UT), NewHeight);
-                endPoint = new System.Drawing.Point(PictureBox_Stars_Liu.Left + Convert.ToInt32(86 * i * UT), NewWidth + NewHeight);
+                startPoint = new System.Drawing.Point(PictureBox_Stars_Liu.Left + Convert.ToInt32(86 * i * UT), StripMargin);
+                endPoint = new System.Drawing.Point(PictureBox_Stars_Liu.Left + Convert.ToInt32(86 * i * UT), StripHeight + StripMargin);
                 TempPaint.DrawLine(LightPenColor, startPoint, endPoint);
             }
 
@@ -676,7 +674,7 @@ namespace telneria.Stars
                                                                         System.Drawing.FontStyle.Bold | Setting.Module_Setting.Setting_DrawMain_FontStyle,
                                                                         System.Drawing.GraphicsUnit.Pixel);
 
-            int TextTop = NewHeight + Convert.ToInt32(4 * UT);
+            int TextTop = StripMargin + Convert.ToInt32(4 * UT);
             TempPaint.DrawString("在年柱", TempFont, TextColor, Convert.ToInt32(Frame_Col[3] + 5 * UT), TextTop);
             TempPaint.DrawString("在月柱", TempFont, TextColor, Convert.ToInt32(Frame_Col[4] + 5 * UT), TextTop);
             TempPaint.DrawString("在日柱", TempFont, TextColor, Convert.ToInt32(Frame_Col[5] + 5 * UT), TextTop);
@@ -741,13 +739,13 @@ namespace telneria.Stars
             System.Drawing.Point startPoint = new System.Drawing.Point();
             System.Drawing.Point endPoint = new System.Drawing.Point();
             //绘制起点与终点
-            int NewHeight = Convert.ToInt32(5 * UT);
-            int NewWidth = PictureBoxHeight - NewHeight * 2;
+            int StripMargin = Convert.ToInt32(5 * UT);
+            int StripHeight = PictureBoxHeight - StripMargin * 2;
 
-            TempPaint.FillRectangle(BackColor, 0, NewHeight, Convert.ToInt32(86 * 2 * UT), NewWidth);
-            TempPaint.DrawRectangle(LightPenColor, 0, NewHeight, Convert.ToInt32(86 * 2 * UT), NewWidth);
-            startPoint = new System.Drawing.Point(Convert.ToInt32(86 * UT), NewHeight);
-            endPoint = new System.Drawing.Point(Convert.ToInt32(86 * UT), NewWidth + NewHeight);
+            TempPaint.FillRectangle(BackColor, 0, StripMargin, Convert.ToInt32(86 * 2 * UT), StripHeight);
+            TempPaint.DrawRectangle(LightPenColor, 0, StripMargin, Convert.ToInt32(86 * 2 * UT), StripHeight);
+            startPoint = new System.Drawing.Point(Convert.ToInt32(86 * UT), StripMargin);
+            endPoint = new System.Drawing.Point(Convert.ToInt32(86 * UT), StripHeight + StripMargin);
             TempPaint.DrawLine(LightPenColor, startPoint, endPoint);
 
             TempPaint.SmoothingMode = SmoothingMode.HighQuality;
@@ -758,8 +756,8 @@ namespace telneria.Stars
                 System.Drawing.FontStyle.Bold,
                 System.Drawing.GraphicsUnit.Pixel);
 
-            TempPaint.DrawString("在胎元柱", TempFont, TextColor, Convert.ToInt32(5 * UT), NewHeight + Convert.ToInt32(4 * UT));
-            TempPaint.DrawString("在命宫柱", TempFont, TextColor, Convert.ToInt32(5 * UT) + Convert.ToInt32(86 * UT), NewHeight + Convert.ToInt32(4 * UT));
+            TempPaint.DrawString("在胎元柱", TempFont, TextColor, Convert.ToInt32(5 * UT), StripMargin + Convert.ToInt32(4 * UT));
+            TempPaint.DrawString("在命宫柱", TempFont, TextColor, Convert.ToInt32(5 * UT) + Convert.ToInt32(86 * UT), StripMargin + Convert.ToInt32(4 * UT));
 
             if (PictureBox_Taiyuan_Top.Image != null)
             {
@@ -994,7 +992,7 @@ namespace telneria.Stars
             if ((IfMainplateVisible && !Program.Plate_Main_NewForm.IfHideXiaoyun) || (!IfMainplateVisible && !Program.Plate_Simple_NewForm.IfHideXiaoyun))
             {
                 string[] splitstring = TempStarsString.Split('；');
-                for (int iX = splitstring.Length, i = 0; i < iX; i++)
+                for (int i = 0; i < splitstring.Length; i++)
                 {
                     for (int j = 0; j <= 11; j++)
                     {
@@ -1046,7 +1044,7 @@ namespace telneria.Stars
                     if (!string.IsNullOrEmpty(OutP[i, j]))
                     {
                         string[] SingleOriBox = OutP[i, j].Split('；');
-                        for (int iX = SingleOriBox.Length, k = 0; k < iX; k++)
+                        for (int k = 0; k < SingleOriBox.Length; k++)
                         {
                             // Every item must contain '('. The box shows only the name before it,
                             // each followed by a space, so two items give "A B ".
@@ -1091,9 +1089,9 @@ namespace telneria.Stars
                         // These names are shown in dark red. StarsSingleLabel repeats the same
                         // list, and the two must stay in step.
                         string[] instance = { "天乙贵人", "天德贵人", "月德贵人", "三奇贵人", "驿马", "勾煞", "绞煞", "劫煞", "亡神" };
-                        for (int iY = instance.Length, k = 0; k < iY; k++)
+                        for (int k = 0; k < instance.Length; k++)
                         {
-                            ChangeWrodColor((DisplayString), instance[k], PickRichBox);
+                            ChangeWrodColor(DisplayString, instance[k], PickRichBox);
                         }
                     }
                 }
@@ -1184,7 +1182,7 @@ namespace telneria.Stars
             if (!string.IsNullOrEmpty(TempStringOne))
             {
                 string[] TempSingleOri = TempStringOne.Split('；');
-                for (int iX = TempSingleOri.Length, i = 0; i < iX; i++)
+                for (int i = 0; i < TempSingleOri.Length; i++)
                 {
                     System.Windows.Forms.Label Stars_Single_Label = new System.Windows.Forms.Label();
                     //赋值
@@ -1336,7 +1334,7 @@ namespace telneria.Stars
             string tableLink = "";
             // The first row whose column 0 equals the name wins. Column 2 is the explanation and
             // column 3 the link, where "暂无" means the explanation is shown alone.
-            for (int iX = telneria._1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Stars_ListDetail"].Rows.Count - 1, i = 0; i <= iX; i++)
+            for (int i = 0; i < telneria._1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Stars_ListDetail"].Rows.Count; i++)
             {
                 if (telneria._1_SQliteDatabase.Module_SQliteDatabase.mdbDataSet_AppRun.Tables["Stars_ListDetail"].Rows[i][0].ToString() == starName)
                 {
@@ -1480,15 +1478,12 @@ namespace telneria.Stars
                                 }
                             }
 
-                            int TempWidth = TempTxtBox.Width;
-                            int TempRowHeight = TempTxtBox.Height;
-                            System.Drawing.Bitmap CaptureImg = new System.Drawing.Bitmap(TempWidth, TempRowHeight);
                             string ToWrite = TempTxtBox.Text;
                             // The box location is converted through screen coordinates into
                             // Panel_Background client coordinates, which are the bitmap's origin.
                             System.Drawing.Point First_StarPoint = TempTxtBox.Parent.PointToScreen(TempTxtBox.Location);
                             First_StarPoint = Panel_Background.PointToClient(First_StarPoint);
-                            int DisplayWidth = TempTxtBox.ClientRectangle.Width; ;
+                            int DisplayWidth = TempTxtBox.ClientRectangle.Width;
                             int DIsplayRowHeight = TempTxtBox.ClientRectangle.Height;
                             System.Drawing.Font MyFont = ItemControl.Font;
                             System.Drawing.SolidBrush MyBrush = new System.Drawing.SolidBrush(ItemControl.ForeColor);
@@ -1498,7 +1493,6 @@ namespace telneria.Stars
                             // client area.
                             TestSF.FormatFlags = StringFormatFlags.LineLimit;
                             TempPaint.DrawString(ToWrite, MyFont, MyBrush, ImageArea, TestSF);
-                            CaptureImg.Dispose();
                             MyBrush.Dispose();
                             TestSF.Dispose();
                         }
@@ -1673,7 +1667,7 @@ namespace telneria.Stars
             }
             else
             {
-                this.ClientSize = new System.Drawing.Size(Convert.ToInt32(Program.ScreenWidth - 40), winHeight);
+                this.ClientSize = new System.Drawing.Size(Program.ScreenWidth - 40, winHeight);
             }
             this.Panel_Background.Size = TempSize;
             this.Panel_Stars.Width = this.Panel_Background.Width;
@@ -1715,12 +1709,12 @@ namespace telneria.Stars
             {
                 // At UT 1.0 the pillar box ends at 655 in main mode. In simple mode it ends at 560
                 // and Liu starts at 559 + 10 = 569.
-                this.PictureBox_Stars_SizhuGzYun.Width = Convert.ToInt32(this.Frame_Col[11]);
-                this.PictureBox_Stars_Liu.Left = Convert.ToInt32(this.Frame_Col[11]);
+                this.PictureBox_Stars_SizhuGzYun.Width = this.Frame_Col[11];
+                this.PictureBox_Stars_Liu.Left = this.Frame_Col[11];
             }
             else
             {
-                this.PictureBox_Stars_SizhuGzYun.Width = Convert.ToInt32(this.Frame_Col[9] + 1);
+                this.PictureBox_Stars_SizhuGzYun.Width = this.Frame_Col[9] + 1;
                 this.PictureBox_Stars_Liu.Left = this.Frame_Col[9] + Convert.ToInt32(10 * UT);
             }
             // Paint_StarsPlate_Top1 reads PictureBox_Stars_Liu.Left, so it must run after Left is
