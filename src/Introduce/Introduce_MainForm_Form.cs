@@ -41,19 +41,19 @@ namespace telneria.Introduce
         {
             if (Panel_Introduce.Width < panel_Form.Width)
             {
-                Int32 T = 0;
+                Int32 HostWidth = 0;
                 // A visible vertical scrollbar takes width from the host, so the card is centred
                 // in what remains.
                 if (panel_Form.VerticalScroll.Visible == true)
                 {
-                    T = (panel_Form.Width - SystemInformation.VerticalScrollBarWidth);
+                    HostWidth = (panel_Form.Width - SystemInformation.VerticalScrollBarWidth);
                 }
                 else
                 {
-                    T = panel_Form.Width;
+                    HostWidth = panel_Form.Width;
                 }
                 // At a host width of 1064 and a card width of 850, Left = (1064 - 850) / 2 = 107.
-                Panel_Introduce.Left = Convert.ToInt32((T) / 2d - Panel_Introduce.Width / 2d);
+                Panel_Introduce.Left = Convert.ToInt32(HostWidth / 2d - Panel_Introduce.Width / 2d);
             }
             else
             {
@@ -102,8 +102,7 @@ namespace telneria.Introduce
 
             Int32 W = PictureBox_Introduce.Width;
             Int32 V = PictureBox_Introduce.Height;
-            Bitmap Back_Bitmap;
-            Back_Bitmap = new Bitmap(W, V);
+            Bitmap Back_Bitmap = new Bitmap(W, V);
             Graphics G = Graphics.FromImage(Back_Bitmap);
             G.DrawImage(Back_Bitmap, 0, 0, W, V);
 
@@ -127,17 +126,17 @@ namespace telneria.Introduce
             G.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             G.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 
-            string T = null;
+            string Txt = null;
             // Sizes are in pixels, so text scales with UT rather than with the system's
             // point-to-pixel DPI.
             Font Font_Left16 = new Font(Font_Interface.Name, Convert.ToInt32(15 * UT), GraphicsUnit.Pixel);
             Font Font_Left14 = new Font(Font_Interface.Name, Convert.ToInt32(13 * UT), GraphicsUnit.Pixel);
             Font Font_Left16Bold = new Font(Font_Interface.Name, Convert.ToInt32(15 * UT), FontStyle.Bold, GraphicsUnit.Pixel);
             SolidBrush FontBrushBlack = new SolidBrush(Color.DarkSlateGray);
-            Int32 Wt = Convert.ToInt32(10 * UT);
-            Int32 Wy = Convert.ToInt32(535 * UT);
-            T = vbLQ.ToString() + "zalbevik" + vbRQ.ToString() + "是一个八字命理自媒体，推崇古法格局论命。";
-            G.DrawString(T, Font_Left16Bold, FontBrushBlack, Gx[0] + Wt, Convert.ToInt32(Gy[0] + 20 * UT));
+            Int32 TxtIndent = Convert.ToInt32(10 * UT);
+            Int32 TxtWidth = Convert.ToInt32(535 * UT);
+            Txt = vbLQ.ToString() + "zalbevik" + vbRQ.ToString() + "是一个八字命理自媒体，推崇古法格局论命。";
+            G.DrawString(Txt, Font_Left16Bold, FontBrushBlack, Gx[0] + TxtIndent, Convert.ToInt32(Gy[0] + 20 * UT));
 
             StringFormat NewStringFormat = new StringFormat();
             // LineLimit draws only whole lines. A line that does not fully fit in the 50-unit-high
@@ -145,33 +144,33 @@ namespace telneria.Introduce
             NewStringFormat.FormatFlags = StringFormatFlags.LineLimit;
 
 
-            Rectangle TxtRectangle = new Rectangle(Gx[0] + Wt, Convert.ToInt32(Gy[0] + 50 * UT), Wy, Convert.ToInt32(50 * UT));
-            T = "截至目前，@zalbevik 已经入驻微博、微信公众号、百家号、今日头条等十多个自媒体平台。";
-            G.DrawString(T, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
+            Rectangle TxtRectangle = new Rectangle(Gx[0] + TxtIndent, Convert.ToInt32(Gy[0] + 50 * UT), TxtWidth, Convert.ToInt32(50 * UT));
+            Txt = "截至目前，@zalbevik 已经入驻微博、微信公众号、百家号、今日头条等十多个自媒体平台。";
+            G.DrawString(Txt, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
 
-            TxtRectangle = new Rectangle(Gx[0] + Wt, Convert.ToInt32(Gy[0] + 100 * UT), Wy, Convert.ToInt32(50 * UT));
-            T = "想交流学习的同行，可以加我的微信（wx_demo_0001），或关注微信公众号（gzh_demo_0002），或关注新浪微博（zalbevik）联系我。 ";
-            G.DrawString(T, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
+            TxtRectangle = new Rectangle(Gx[0] + TxtIndent, Convert.ToInt32(Gy[0] + 100 * UT), TxtWidth, Convert.ToInt32(50 * UT));
+            Txt = "想交流学习的同行，可以加我的微信（wx_demo_0001），或关注微信公众号（gzh_demo_0002），或关注新浪微博（zalbevik）联系我。 ";
+            G.DrawString(Txt, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
 
-            TxtRectangle = new Rectangle(Gx[0] + Wt, Convert.ToInt32(Gy[0] + 195 * UT), Wy, Convert.ToInt32(50 * UT));
-            T = "本软件主要参考《渊海子平》和《三命通会》，其中神煞部分严格参考《三命通会》，所以跟其他排盘系统可能略有不同。 ";
-            G.DrawString(T, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
+            TxtRectangle = new Rectangle(Gx[0] + TxtIndent, Convert.ToInt32(Gy[0] + 195 * UT), TxtWidth, Convert.ToInt32(50 * UT));
+            Txt = "本软件主要参考《渊海子平》和《三命通会》，其中神煞部分严格参考《三命通会》，所以跟其他排盘系统可能略有不同。 ";
+            G.DrawString(Txt, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
 
             Font Font_Blank = new Font(Font_Interface.Name, Convert.ToInt32(23 * UT), GraphicsUnit.Pixel);
             NewStringFormat.Alignment = StringAlignment.Center;
-            TxtRectangle = new Rectangle(Gx[0] + Wt, Convert.ToInt32(Gy[0] + 340 * UT), Wy, Convert.ToInt32(50 * UT));
-            T = "探讨命理艺术，弘扬传统文化 ";
-            G.DrawString(T, Font_Blank, FontBrushBlack, TxtRectangle, NewStringFormat);
+            TxtRectangle = new Rectangle(Gx[0] + TxtIndent, Convert.ToInt32(Gy[0] + 340 * UT), TxtWidth, Convert.ToInt32(50 * UT));
+            Txt = "探讨命理艺术，弘扬传统文化 ";
+            G.DrawString(Txt, Font_Blank, FontBrushBlack, TxtRectangle, NewStringFormat);
 
             NewStringFormat.Alignment = StringAlignment.Center;
-            TxtRectangle = new Rectangle(Gx[0] + Wt, Convert.ToInt32(Gy[0] + 378 * UT), Wy, Convert.ToInt32(80 * UT));
-            T = "《telneria》（简称" + vbLQ.ToString() + "belreza" + vbRQ.ToString() + "，软著登字第2416622号）" + "\n版权属作者" + vbLQ.ToString() + "zalbevik" + vbRQ.ToString() + "所有，侵权必究。";
-            G.DrawString(T, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
+            TxtRectangle = new Rectangle(Gx[0] + TxtIndent, Convert.ToInt32(Gy[0] + 378 * UT), TxtWidth, Convert.ToInt32(80 * UT));
+            Txt = "《telneria》（简称" + vbLQ.ToString() + "belreza" + vbRQ.ToString() + "，软著登字第2416622号）" + "\n版权属作者" + vbLQ.ToString() + "zalbevik" + vbRQ.ToString() + "所有，侵权必究。";
+            G.DrawString(Txt, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
 
             NewStringFormat.Alignment = StringAlignment.Center;
-            TxtRectangle = new Rectangle(Gx[0] + Wt, Convert.ToInt32(Gy[0] + 450 * UT), Wy, Convert.ToInt32(50 * UT));
-            T = "Copyright ©2017-2020 zalbevik. All Rights Reserved.";
-            G.DrawString(T, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
+            TxtRectangle = new Rectangle(Gx[0] + TxtIndent, Convert.ToInt32(Gy[0] + 450 * UT), TxtWidth, Convert.ToInt32(50 * UT));
+            Txt = "Copyright ©2017-2020 zalbevik. All Rights Reserved.";
+            G.DrawString(Txt, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
 
 
 
@@ -180,14 +179,14 @@ namespace telneria.Introduce
             NewStringFormat.LineAlignment = StringAlignment.Center;
             NewStringFormat.Alignment = StringAlignment.Center;
             TxtRectangle = new Rectangle(Gx[2], Gy[0], Gx[3] - Gx[2], Gy[3] - Gy[0]);
-            T = "新浪微博";
-            G.DrawString(T, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
+            Txt = "新浪微博";
+            G.DrawString(Txt, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
             TxtRectangle = new Rectangle(Gx[2], Gy[0] + StepY, Gx[3] - Gx[2], Gy[3] - Gy[0]);
-            T = "微信公众号";
-            G.DrawString(T, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
+            Txt = "微信公众号";
+            G.DrawString(Txt, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
             TxtRectangle = new Rectangle(Gx[2], Gy[0] + StepY * 2, Gx[3] - Gx[2], Gy[3] - Gy[0]);
-            T = "今日头条";
-            G.DrawString(T, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
+            Txt = "今日头条";
+            G.DrawString(Txt, Font_Left16, FontBrushBlack, TxtRectangle, NewStringFormat);
 
             Image Back_Image = null;
             Point NewPoint1 = new Point();
@@ -225,7 +224,7 @@ namespace telneria.Introduce
             Back_Image.Dispose();
             Back_Image = null;
 
-            T = null;
+            Txt = null;
 
             // Each call builds a new bitmap, so the previous one is released here before it is
             // replaced.
@@ -260,9 +259,8 @@ namespace telneria.Introduce
                 // form keeps running.
                 Process.Start("https://www.software-help.example/help/about.html");
             }
-            catch (Exception T)
+            catch (Exception)
             {
-                T = null;
             }
         }
 
