@@ -14,11 +14,9 @@ namespace telneria.Stars
         {
             InitializeComponent();
             Controls_Scale_Initialization.ScaleMenuStrip(this.ContextMenuStrip_Main);
-            int width  = 816;
-            int height = 571;
             // The designer size 816x571 is scaled by the window scale rate; a rate of 1.25 gives
             // 1020x714.
-            this.ClientSize = new System.Drawing.Size(Convert.ToInt32(width * Program.WinScaleRate), Convert.ToInt32(height * Program.WinScaleRate));
+            this.ClientSize = new System.Drawing.Size(Convert.ToInt32(816 * Program.WinScaleRate), Convert.ToInt32(571 * Program.WinScaleRate));
             ScaleControls.setTag(this);
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);
         }
