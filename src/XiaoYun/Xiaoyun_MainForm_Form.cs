@@ -1,25 +1,13 @@
 using System;
-
 using System.Collections.Generic;
-
 using System.Diagnostics;
-
 using System.Drawing;
-
 using System.Drawing.Drawing2D;
-
 using System.Windows.Forms;
-
 using telneria.Mould_Public_Function;
-
 using telneria.Setting;
 
-using telneria.XiaoYun;
-
-
-
 namespace telneria.XiaoYun
-
 {
 	/// <summary>
 	/// Shows the yearly minor-luck cycles in two layouts: a 10×10 grid of all 100 years, or a
@@ -78,8 +66,8 @@ namespace telneria.XiaoYun
 		{
 			// Centres the pager horizontally on the form and vertically in the button pad. For
 			// example, a 1010-wide form and the 210-wide panel give Left = 505 − 105 = 400.
-			this.Panel_Tenyear.Left = global::System.Convert.ToInt32((double)base.Width / 2.0 - (double)this.Panel_Tenyear.Width / 2.0);
-			this.Panel_Tenyear.Top = global::System.Convert.ToInt32((double)this.Panel_Buttonpad.Height / 2.0 - (double)this.Panel_Tenyear.Height / 2.0);
+			this.Panel_Tenyear.Left = global::System.Convert.ToInt32(base.Width / 2.0 - this.Panel_Tenyear.Width / 2.0);
+			this.Panel_Tenyear.Top = global::System.Convert.ToInt32(this.Panel_Buttonpad.Height / 2.0 - this.Panel_Tenyear.Height / 2.0);
 			this.Panel_Tenyear.Visible = true;
 			// Switching to detail always restarts at the first ten years.
 			this.TenYearI = 0;
@@ -161,56 +149,56 @@ namespace telneria.XiaoYun
 		private void GDI_data()
 		{
 			this.Frame_Col[0] = global::System.Convert.ToInt32(21.0 * Program.DpiScale);
-			this.Frame_Col[1] = global::System.Convert.ToInt32((double)this.Frame_Col[0] + 43.0 * Program.DpiScale);
-			this.Frame_Col[2] = global::System.Convert.ToInt32((double)this.Frame_Col[0] + 85.0 * Program.DpiScale);
+			this.Frame_Col[1] = global::System.Convert.ToInt32(this.Frame_Col[0] + 43.0 * Program.DpiScale);
+			this.Frame_Col[2] = global::System.Convert.ToInt32(this.Frame_Col[0] + 85.0 * Program.DpiScale);
 			this.Frame_Col[3] = global::System.Convert.ToInt32(119.0 * Program.DpiScale);
 			for (int i = 1; i <= 9; i++)
 			{
-				this.Frame_Col[i + 3] = global::System.Convert.ToInt32((double)this.Frame_Col[3] + 86.0 * Program.DpiScale * (double)i);
+				this.Frame_Col[i + 3] = global::System.Convert.ToInt32(this.Frame_Col[3] + 86.0 * Program.DpiScale * i);
 			}
 			this.Frame_Col[13] = global::System.Convert.ToInt32(979.0 * Program.DpiScale);
 			// At scale 1 the rows are 5, 25, 33, 62, 104, 128, 147, 166, 185, 209, 230, 238, 259,
 			// 280, 301, 322, 330 and 351.
 			this.Frame_Row[0] = global::System.Convert.ToInt32(5.0 * Program.DpiScale);
-			this.Frame_Row[1] = global::System.Convert.ToInt32((double)this.Frame_Row[0] + 20.0 * Program.DpiScale);
+			this.Frame_Row[1] = global::System.Convert.ToInt32(this.Frame_Row[0] + 20.0 * Program.DpiScale);
 			this.Frame_Row[2] = global::System.Convert.ToInt32(33.0 * Program.DpiScale);
-			this.Frame_Row[3] = global::System.Convert.ToInt32((double)this.Frame_Row[2] + 29.0 * Program.DpiScale);
-			this.Frame_Row[4] = global::System.Convert.ToInt32((double)this.Frame_Row[3] + 42.0 * Program.DpiScale);
-			this.Frame_Row[5] = global::System.Convert.ToInt32((double)this.Frame_Row[4] + 24.0 * Program.DpiScale);
+			this.Frame_Row[3] = global::System.Convert.ToInt32(this.Frame_Row[2] + 29.0 * Program.DpiScale);
+			this.Frame_Row[4] = global::System.Convert.ToInt32(this.Frame_Row[3] + 42.0 * Program.DpiScale);
+			this.Frame_Row[5] = global::System.Convert.ToInt32(this.Frame_Row[4] + 24.0 * Program.DpiScale);
 			for (int j = 1; j <= 3; j++)
 			{
-				this.Frame_Row[j + 5] = global::System.Convert.ToInt32((double)this.Frame_Row[5] + 19.0 * Program.DpiScale * (double)j);
+				this.Frame_Row[j + 5] = global::System.Convert.ToInt32(this.Frame_Row[5] + 19.0 * Program.DpiScale * j);
 			}
 			this.Frame_Row[9] = global::System.Convert.ToInt32(209.0 * Program.DpiScale);
-			this.Frame_Row[10] = global::System.Convert.ToInt32((double)this.Frame_Row[9] + 21.0 * Program.DpiScale);
+			this.Frame_Row[10] = global::System.Convert.ToInt32(this.Frame_Row[9] + 21.0 * Program.DpiScale);
 			this.Frame_Row[11] = global::System.Convert.ToInt32(238.0 * Program.DpiScale);
 			for (int j = 1; j <= 4; j++)
 			{
-				this.Frame_Row[j + 11] = global::System.Convert.ToInt32((double)this.Frame_Row[11] + 21.0 * Program.DpiScale * (double)j);
+				this.Frame_Row[j + 11] = global::System.Convert.ToInt32(this.Frame_Row[11] + 21.0 * Program.DpiScale * j);
 			}
 			this.Frame_Row[16] = global::System.Convert.ToInt32(330.0 * Program.DpiScale);
-			this.Frame_Row[17] = global::System.Convert.ToInt32((double)this.Frame_Row[16] + 21.0 * Program.DpiScale);
-			this.Text_Row[0] = global::System.Convert.ToInt32((double)this.Frame_Row[2] + 8.0 * Program.DpiScale);
-			this.Text_Row[1] = global::System.Convert.ToInt32((double)this.Frame_Row[3] + 4.0 * Program.DpiScale);
-			this.Text_Row[2] = global::System.Convert.ToInt32((double)this.Text_Row[1] + 20.0 * Program.DpiScale);
+			this.Frame_Row[17] = global::System.Convert.ToInt32(this.Frame_Row[16] + 21.0 * Program.DpiScale);
+			this.Text_Row[0] = global::System.Convert.ToInt32(this.Frame_Row[2] + 8.0 * Program.DpiScale);
+			this.Text_Row[1] = global::System.Convert.ToInt32(this.Frame_Row[3] + 4.0 * Program.DpiScale);
+			this.Text_Row[2] = global::System.Convert.ToInt32(this.Text_Row[1] + 20.0 * Program.DpiScale);
 			this.Dist_CanggaG_Row = global::System.Convert.ToInt32(3.0 * Program.DpiScale);
-			this.Text_Row[3] = global::System.Convert.ToInt32((double)this.Frame_Row[4] + 8.0 * Program.DpiScale);
+			this.Text_Row[3] = global::System.Convert.ToInt32(this.Frame_Row[4] + 8.0 * Program.DpiScale);
 			for (int j = 0; j <= 3; j++)
 			{
 				this.Text_Row[j + 4] = this.Frame_Row[j + 5] + this.Dist_CanggaG_Row;
 			}
-			this.Text_Row[8] = global::System.Convert.ToInt32((double)this.Frame_Row[9] + 4.0 * Program.DpiScale);
-			this.Text_Row[9] = global::System.Convert.ToInt32((double)this.Frame_Row[11] + 4.0 * Program.DpiScale);
+			this.Text_Row[8] = global::System.Convert.ToInt32(this.Frame_Row[9] + 4.0 * Program.DpiScale);
+			this.Text_Row[9] = global::System.Convert.ToInt32(this.Frame_Row[11] + 4.0 * Program.DpiScale);
 			this.Dist_Zhangsheng_Row = global::System.Convert.ToInt32(4.0 * Program.DpiScale);
 			for (int j = 0; j <= 2; j++)
 			{
 				this.Text_Row[j + 10] = this.Frame_Row[j + 12] + this.Dist_Zhangsheng_Row;
 			}
-			this.Text_Row[13] = global::System.Convert.ToInt32((double)this.Frame_Row[16] + 4.0 * Program.DpiScale);
+			this.Text_Row[13] = global::System.Convert.ToInt32(this.Frame_Row[16] + 4.0 * Program.DpiScale);
 			this.Dist1_Col = global::System.Convert.ToInt32(86.0 * Program.DpiScale);
 			this.Dist2_Col = global::System.Convert.ToInt32(32.0 * Program.DpiScale);
 			// At scale 1, Text_Col1 runs 124, 210, … 898: 5 px inside each data cell.
-			this.Text_Col1[0] = global::System.Convert.ToInt32((double)this.Frame_Col[3] + 5.0 * Program.DpiScale);
+			this.Text_Col1[0] = global::System.Convert.ToInt32(this.Frame_Col[3] + 5.0 * Program.DpiScale);
 			for (int i = 1; i <= 9; i++)
 			{
 				this.Text_Col1[i] = this.Text_Col1[i - 1] + this.Dist1_Col;
@@ -304,32 +292,32 @@ namespace telneria.XiaoYun
 			gs.TextRenderingHint = global::System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 			string sText = null;
 			// Font sizes are rounded to whole pixels. For example, 15 × 1.25 = 18.75 gives 19 px.
-			Font fontSong15 = new Font(new FontFamily("宋体"), (float)global::System.Convert.ToInt32(15.0 * Program.DpiScale), GraphicsUnit.Pixel);
-			Font fontSong13 = new Font(new FontFamily("宋体"), (float)global::System.Convert.ToInt32(13.0 * Program.DpiScale), GraphicsUnit.Pixel);
-			Font fontSongB15 = new Font(new FontFamily("宋体"), (float)global::System.Convert.ToInt32(15.0 * Program.DpiScale), FontStyle.Bold, GraphicsUnit.Pixel);
+			Font fontSong15 = new Font(new FontFamily("宋体"), global::System.Convert.ToInt32(15.0 * Program.DpiScale), GraphicsUnit.Pixel);
+			Font fontSong13 = new Font(new FontFamily("宋体"), global::System.Convert.ToInt32(13.0 * Program.DpiScale), GraphicsUnit.Pixel);
+			Font fontSongB15 = new Font(new FontFamily("宋体"), global::System.Convert.ToInt32(15.0 * Program.DpiScale), FontStyle.Bold, GraphicsUnit.Pixel);
 			SolidBrush b1 = new SolidBrush(Color.DarkSlateGray);
 			SolidBrush b2 = new SolidBrush(Color.DarkRed);
 			SolidBrush b3 = new SolidBrush(Color.Red);
 			SolidBrush greyBrush = new SolidBrush(Color.FromArgb(168, b1.Color));
-			int textLeft = global::System.Convert.ToInt32((double)this.Frame_Col[0] + 5.0 * Program.DpiScale);
-			int fixValueLeft = global::System.Convert.ToInt32((double)this.Frame_Col[1] + 5.0 * Program.DpiScale);
-			gs.DrawString("小运/年龄", fontSongB15, greyBrush, (float)textLeft, (float)global::System.Convert.ToInt32((double)this.Frame_Row[0] + 3.0 * Program.DpiScale));
-			gs.DrawString("十神", fontSongB15, greyBrush, (float)textLeft, (float)this.Text_Row[0]);
-			gs.DrawString("天干", fontSongB15, greyBrush, (float)textLeft, (float)this.Text_Row[1]);
-			gs.DrawString("地支", fontSongB15, greyBrush, (float)textLeft, (float)this.Text_Row[2]);
-			gs.DrawString("藏干", fontSongB15, greyBrush, (float)textLeft, (float)this.Text_Row[3]);
-			gs.DrawString("旬空", fontSongB15, greyBrush, (float)textLeft, (float)this.Text_Row[8]);
-			gs.DrawString("十二", fontSongB15, greyBrush, (float)textLeft, (float)this.Text_Row[9]);
-			gs.DrawString("宫位", fontSongB15, greyBrush, (float)textLeft, (float)this.Text_Row[10]);
-			gs.DrawString("纳音", fontSongB15, greyBrush, (float)textLeft, (float)this.Text_Row[13]);
-			gs.DrawString("本气", fontSong15, greyBrush, (float)fixValueLeft, (float)this.Text_Row[3]);
-			gs.DrawString("中气", fontSong15, greyBrush, (float)fixValueLeft, (float)this.Text_Row[5]);
-			gs.DrawString("余气", fontSong15, greyBrush, (float)fixValueLeft, (float)this.Text_Row[7]);
-			gs.DrawString("年干", fontSong15, greyBrush, (float)fixValueLeft, (float)this.Text_Row[9]);
-			gs.DrawString("月干", fontSong15, greyBrush, (float)fixValueLeft, (float)this.Text_Row[10]);
-			gs.DrawString("日主", fontSong15, greyBrush, (float)fixValueLeft, (float)this.Text_Row[11]);
-			gs.DrawString("时干", fontSong15, greyBrush, (float)fixValueLeft, (float)this.Text_Row[12]);
-			int agedValueTop = global::System.Convert.ToInt32((double)this.Frame_Row[0] + 4.0 * Program.DpiScale);
+			int textLeft = global::System.Convert.ToInt32(this.Frame_Col[0] + 5.0 * Program.DpiScale);
+			int fixValueLeft = global::System.Convert.ToInt32(this.Frame_Col[1] + 5.0 * Program.DpiScale);
+			gs.DrawString("小运/年龄", fontSongB15, greyBrush, textLeft, global::System.Convert.ToInt32(this.Frame_Row[0] + 3.0 * Program.DpiScale));
+			gs.DrawString("十神", fontSongB15, greyBrush, textLeft, this.Text_Row[0]);
+			gs.DrawString("天干", fontSongB15, greyBrush, textLeft, this.Text_Row[1]);
+			gs.DrawString("地支", fontSongB15, greyBrush, textLeft, this.Text_Row[2]);
+			gs.DrawString("藏干", fontSongB15, greyBrush, textLeft, this.Text_Row[3]);
+			gs.DrawString("旬空", fontSongB15, greyBrush, textLeft, this.Text_Row[8]);
+			gs.DrawString("十二", fontSongB15, greyBrush, textLeft, this.Text_Row[9]);
+			gs.DrawString("宫位", fontSongB15, greyBrush, textLeft, this.Text_Row[10]);
+			gs.DrawString("纳音", fontSongB15, greyBrush, textLeft, this.Text_Row[13]);
+			gs.DrawString("本气", fontSong15, greyBrush, fixValueLeft, this.Text_Row[3]);
+			gs.DrawString("中气", fontSong15, greyBrush, fixValueLeft, this.Text_Row[5]);
+			gs.DrawString("余气", fontSong15, greyBrush, fixValueLeft, this.Text_Row[7]);
+			gs.DrawString("年干", fontSong15, greyBrush, fixValueLeft, this.Text_Row[9]);
+			gs.DrawString("月干", fontSong15, greyBrush, fixValueLeft, this.Text_Row[10]);
+			gs.DrawString("日主", fontSong15, greyBrush, fixValueLeft, this.Text_Row[11]);
+			gs.DrawString("时干", fontSong15, greyBrush, fixValueLeft, this.Text_Row[12]);
+			int agedValueTop = global::System.Convert.ToInt32(this.Frame_Row[0] + 4.0 * Program.DpiScale);
 			// Dist1_Col now becomes the age offset within a cell. Text_Col1 was already built with
 			// the 86 px spacing, and GDI_data sets 86 again on every paint, so the column
 			// positions are not affected.
@@ -350,8 +338,8 @@ namespace telneria.XiaoYun
 				// so rows must exist up to index 99.
 				xiaoYun = this.XiaoyunPanList_Simple[this.TenYearI * 10 + i, 1];
 				agedYear = this.XiaoyunPanList_Simple[this.TenYearI * 10 + i, 2] + "岁";
-				gs.DrawString(xiaoYun, fontSong13, b1, (float)this.Text_Col1[i], (float)agedValueTop);
-				gs.DrawString(agedYear, fontSong15, b1, (float)agedValueLeft[i], (float)agedValueTop);
+				gs.DrawString(xiaoYun, fontSong13, b1, this.Text_Col1[i], agedValueTop);
+				gs.DrawString(agedYear, fontSong15, b1, agedValueLeft[i], agedValueTop);
 				i++;
 			}
 			j = 0;
@@ -369,25 +357,25 @@ namespace telneria.XiaoYun
 						// The first character is drawn bold and characters 3 and 4 are drawn in
 						// dark red, 30 px to the right.
 						string shishen = sText.Substring(0, 1);
-						gs.DrawString(shishen, fontSongB15, b1, (float)this.Text_Col1[j], (float)this.Text_Row[i]);
+						gs.DrawString(shishen, fontSongB15, b1, this.Text_Col1[j], this.Text_Row[i]);
 						string cgshishen = sText.Substring(3, 2);
-						gs.DrawString(cgshishen, fontSong15, b2, (float)(this.Text_Col1[j] + global::System.Convert.ToInt32(30.0 * Program.DpiScale)), (float)this.Text_Row[i]);
+						gs.DrawString(cgshishen, fontSong15, b2, this.Text_Col1[j] + global::System.Convert.ToInt32(30.0 * Program.DpiScale), this.Text_Row[i]);
 					}
 					else
 					{
 						if (i == 8)
 						{
-							gs.DrawString(sText, fontSong15, b3, (float)this.Text_Col1[j], (float)this.Text_Row[i]);
+							gs.DrawString(sText, fontSong15, b3, this.Text_Col1[j], this.Text_Row[i]);
 						}
 						else
 						{
 							if (i == 11)
 							{
-								gs.DrawString(sText, fontSongB15, b1, (float)(this.Text_Col1[j] + 5), (float)this.Text_Row[i]);
+								gs.DrawString(sText, fontSongB15, b1, this.Text_Col1[j] + 5, this.Text_Row[i]);
 							}
 							else
 							{
-								gs.DrawString(sText, fontSong15, b1, (float)this.Text_Col1[j], (float)this.Text_Row[i]);
+								gs.DrawString(sText, fontSong15, b1, this.Text_Col1[j], this.Text_Row[i]);
 							}
 						}
 					}
@@ -435,25 +423,22 @@ namespace telneria.XiaoYun
 			// At scale 1, col is 5, 90, 103, then 189 to 963 in 86 px steps. Row is 5, 26, 35,
 			// then 56 to 245 in 21 px steps, giving ten columns by ten rows.
 			col[0] = global::System.Convert.ToInt32(5.0 * Program.DpiScale);
-			col[1] = global::System.Convert.ToInt32((double)col[0] + 85.0 * Program.DpiScale);
+			col[1] = global::System.Convert.ToInt32(col[0] + 85.0 * Program.DpiScale);
 			col[2] = global::System.Convert.ToInt32(103.0 * Program.DpiScale);
 			for (i = 3; i <= 12; i++)
 			{
-				col[i] = global::System.Convert.ToInt32((double)col[i - 1] + 86.0 * Program.DpiScale);
+				col[i] = global::System.Convert.ToInt32(col[i - 1] + 86.0 * Program.DpiScale);
 			}
 			row[0] = global::System.Convert.ToInt32(5.0 * Program.DpiScale);
-			row[1] = global::System.Convert.ToInt32((double)row[0] + 21.0 * Program.DpiScale);
+			row[1] = global::System.Convert.ToInt32(row[0] + 21.0 * Program.DpiScale);
 			row[2] = global::System.Convert.ToInt32(35.0 * Program.DpiScale);
 			for (i = 3; i <= 12; i++)
 			{
-				row[i] = global::System.Convert.ToInt32((double)row[i - 1] + 21.0 * Program.DpiScale);
+				row[i] = global::System.Convert.ToInt32(row[i - 1] + 21.0 * Program.DpiScale);
 			}
-			int textLeft = 0;
-			int detailValues = 0;
-			int textTop = 0;
-			textLeft = global::System.Convert.ToInt32(5.0 * Program.DpiScale);
-			detailValues = global::System.Convert.ToInt32(40.0 * Program.DpiScale);
-			textTop = global::System.Convert.ToInt32(4.0 * Program.DpiScale);
+			int textLeft = global::System.Convert.ToInt32(5.0 * Program.DpiScale);
+			int detailValues = global::System.Convert.ToInt32(40.0 * Program.DpiScale);
+			int textTop = global::System.Convert.ToInt32(4.0 * Program.DpiScale);
 			int width = this.PictureBox_Xiaoyun.Width;
 			int height = this.PictureBox_Xiaoyun.Height;
 			Bitmap image = new Bitmap(width, height);
@@ -464,21 +449,20 @@ namespace telneria.XiaoYun
 			gs.SmoothingMode = SmoothingMode.AntiAlias;
 			gs.TextRenderingHint = global::System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 			string sText = null;
-			Font fontSong15 = new Font(new FontFamily("宋体"), (float)global::System.Convert.ToInt32(15.0 * Program.DpiScale), GraphicsUnit.Pixel);
-			Font fontSongB15 = new Font(new FontFamily("宋体"), (float)global::System.Convert.ToInt32(15.0 * Program.DpiScale), FontStyle.Bold, GraphicsUnit.Pixel);
+			Font fontSong15 = new Font(new FontFamily("宋体"), global::System.Convert.ToInt32(15.0 * Program.DpiScale), GraphicsUnit.Pixel);
+			Font fontSongB15 = new Font(new FontFamily("宋体"), global::System.Convert.ToInt32(15.0 * Program.DpiScale), FontStyle.Bold, GraphicsUnit.Pixel);
 			SolidBrush brushBlack = new SolidBrush(Color.DarkSlateGray);
 			StringFormat strFormat = new StringFormat();
 			strFormat.FormatFlags = StringFormatFlags.LineLimit;
 			strFormat.LineAlignment = StringAlignment.Center;
-			Rectangle rectText = default(Rectangle);
-			rectText = new Rectangle(col[0], row[0], col[1] - col[0], row[1] - row[0]);
+			Rectangle rectText = new Rectangle(col[0], row[0], col[1] - col[0], row[1] - row[0]);
 			gs.DrawRectangle(penBlack, rectText);
 			sText = "";
-			gs.DrawString(sText, fontSongB15, brushBlack, (float)(col[0] + textLeft), (float)(row[0] + textTop));
+			gs.DrawString(sText, fontSongB15, brushBlack, col[0] + textLeft, row[0] + textTop);
 			rectText = new Rectangle(col[0], row[2], col[1] - col[0], row[12] - row[2]);
 			gs.DrawRectangle(penBlack, rectText);
 			sText = "小运";
-			gs.DrawString(sText, fontSongB15, brushBlack, (float)(col[0] + textLeft), (float)(row[6] + textTop));
+			gs.DrawString(sText, fontSongB15, brushBlack, col[0] + textLeft, row[6] + textTop);
 			for (i = 3; i <= 11; i++)
 			{
 				gs.DrawLine(penBlack, new Point(col[i], row[0]), new Point(col[i], row[1]));
@@ -504,7 +488,7 @@ namespace telneria.XiaoYun
 				// Each column header spans one decade. For example, i = 2 shows the ages of rows 0
 				// and 9.
 				col2Text = this.XiaoyunPanList_Simple[(i - 2) * 10, 2] + "-" + this.XiaoyunPanList_Simple[(i - 2) * 10 + 9, 2] + "岁";
-				gs.DrawString(col2Text, fontSongB15, brushBlack, (float)(col[i] + textLeft), (float)(row[0] + textTop));
+				gs.DrawString(col2Text, fontSongB15, brushBlack, col[i] + textLeft, row[0] + textTop);
 			}
 			// Regroups the 100 simple rows into a 10×10 grid: xiaoYun1[i, j] holds row i*10+j, so
 			// the first index is the decade and the second is the year within it.
@@ -533,9 +517,9 @@ namespace telneria.XiaoYun
 					// The indexes are swapped on read, so each drawn column is one decade and each
 					// drawn row is one year of it. For example, row 23 lands in col[4] and row[5].
 					col2Text = xiaoYun1[j, i];
-					gs.DrawString(col2Text, fontSongB15, brushBlack, (float)(col[j + 2] + textLeft), (float)(row[i + 2] + textTop));
+					gs.DrawString(col2Text, fontSongB15, brushBlack, col[j + 2] + textLeft, row[i + 2] + textTop);
 					detailText = xiaoYun2[j, i];
-					gs.DrawString(detailText, fontSong15, brushBlack, (float)(col[j + 2] + detailValues), (float)(row[i + 2] + textTop));
+					gs.DrawString(detailText, fontSong15, brushBlack, col[j + 2] + detailValues, row[i + 2] + textTop);
 					j++;
 				}
 				i++;
