@@ -321,14 +321,14 @@ namespace telneria.Stars
         private void AdjustControlLocation()
         {
             GDI_data();
-            System.Drawing.Size Size = new System.Drawing.Size(winWidth, winHeight);
-            this.Panel_Background.Size = Size;
+            System.Drawing.Size NewSize = new System.Drawing.Size(winWidth, winHeight);
+            this.Panel_Background.Size = NewSize;
             // The computed size is used when it is smaller than the screen less 30 in both
             // dimensions. Otherwise the width is capped at the screen width less 40 and the height
             // is kept.
-            if (Size.Width < Program.ScreenWidth - 30 && Size.Height < Program.ScreenHeight - 30)
+            if (NewSize.Width < Program.ScreenWidth - 30 && NewSize.Height < Program.ScreenHeight - 30)
             {
-                this.ClientSize = Size;
+                this.ClientSize = NewSize;
             }
             else
             {
@@ -1631,23 +1631,23 @@ namespace telneria.Stars
             System.Drawing.Size TempSize;
             for (int j = 0; j <= 3; j++)
             {
-                string TempPanelName1 = "StarsTxtBox_4-" + j.ToString();
-                System.Windows.Forms.RichTextBox TempTxtBox1 = (System.Windows.Forms.RichTextBox)this.PictureBox_Stars_SizhuGzYun.Controls[TempPanelName1];
-                string TempPanelName2 = "StarsTxtBox_5-" + j.ToString();
-                System.Windows.Forms.RichTextBox TempTxtBox2 = (System.Windows.Forms.RichTextBox)this.PictureBox_Stars_SizhuGzYun.Controls[TempPanelName2];
+                string XiaoyunBoxName = "StarsTxtBox_4-" + j.ToString();
+                System.Windows.Forms.RichTextBox XiaoyunTxtBox = (System.Windows.Forms.RichTextBox)this.PictureBox_Stars_SizhuGzYun.Controls[XiaoyunBoxName];
+                string DayunBoxName = "StarsTxtBox_5-" + j.ToString();
+                System.Windows.Forms.RichTextBox DayunTxtBox = (System.Windows.Forms.RichTextBox)this.PictureBox_Stars_SizhuGzYun.Controls[DayunBoxName];
                 if (IfMainplate == true)
                 {
-                    TempTxtBox1.Visible = true;
-                    TempTxtBox2.Location = this.OriginalDayunLocation[j];
+                    XiaoyunTxtBox.Visible = true;
+                    DayunTxtBox.Location = this.OriginalDayunLocation[j];
                 }
                 else
                 {
                     // The Dayun boxes take the Xiaoyun boxes' place, and their own positions are
                     // saved so they can be restored. OriginalDayunLocation starts as four (0,0)
                     // points and holds real positions only after a call with false.
-                    OriginalDayunLocation[j] = TempTxtBox2.Location;
-                    TempTxtBox1.Visible = false;
-                    TempTxtBox2.Location = TempTxtBox1.Location;
+                    OriginalDayunLocation[j] = DayunTxtBox.Location;
+                    XiaoyunTxtBox.Visible = false;
+                    DayunTxtBox.Location = XiaoyunTxtBox.Location;
                 }
             }
             //控制显示小运

@@ -490,10 +490,10 @@ namespace telneria.XiaoYun
 				col2Text = this.XiaoyunPanList_Simple[(i - 2) * 10, 2] + "-" + this.XiaoyunPanList_Simple[(i - 2) * 10 + 9, 2] + "岁";
 				gs.DrawString(col2Text, fontSongB15, brushBlack, col[i] + textLeft, row[0] + textTop);
 			}
-			// Regroups the 100 simple rows into a 10×10 grid: xiaoYun1[i, j] holds row i*10+j, so
+			// Regroups the 100 simple rows into a 10×10 grid: xiaoYunGZ[i, j] holds row i*10+j, so
 			// the first index is the decade and the second is the year within it.
-			string[,] xiaoYun1 = new string[10, 10];
-			string[,] xiaoYun2 = new string[10, 10];
+			string[,] xiaoYunGZ = new string[10, 10];
+			string[,] xiaoYunYear = new string[10, 10];
 			int a = 0;
 			i = 0;
 			while (i <= 9)
@@ -501,8 +501,8 @@ namespace telneria.XiaoYun
 				j = 0;
 				while (j <= 9)
 				{
-					xiaoYun1[i, j] = this.XiaoyunPanList_Simple[a, 0];
-					xiaoYun2[i, j] = this.XiaoyunPanList_Simple[a, 1];
+					xiaoYunGZ[i, j] = this.XiaoyunPanList_Simple[a, 0];
+					xiaoYunYear[i, j] = this.XiaoyunPanList_Simple[a, 1];
 					a++;
 					j++;
 				}
@@ -516,9 +516,9 @@ namespace telneria.XiaoYun
 				{
 					// The indexes are swapped on read, so each drawn column is one decade and each
 					// drawn row is one year of it. For example, row 23 lands in col[4] and row[5].
-					col2Text = xiaoYun1[j, i];
+					col2Text = xiaoYunGZ[j, i];
 					gs.DrawString(col2Text, fontSongB15, brushBlack, col[j + 2] + textLeft, row[i + 2] + textTop);
-					detailText = xiaoYun2[j, i];
+					detailText = xiaoYunYear[j, i];
 					gs.DrawString(detailText, fontSong15, brushBlack, col[j + 2] + detailValues, row[i + 2] + textTop);
 					j++;
 				}
