@@ -1092,9 +1092,8 @@ namespace telneria.Mould_Public_Function {
                     ifChunGZPaipan,
                     ZhuNumber,
                     sb);
-                String outPut = sb.ToString();
                 String[] list = new String[16];
-                String[] pieces = outPut.Split('；');
+                String[] pieces = sb.ToString().Split('；');
                 // Only the first 16 '；' pieces are kept. Fewer pieces throw, and the method then
                 // returns null.
                 for ( int i = 0; i <= 15; i++ ) {
