@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Configuration;
 using telneria.Mould_Public_Function;
 using telneria._2_Mould_Paipan;
-using telneria.Mould_public_Function;
 using System.Diagnostics;
 using System.Drawing;
 using System.ComponentModel;
@@ -598,7 +597,7 @@ namespace telneria.InputGZ
                 {
                     // The length check above ran on the raw text. If cleaning leaves fewer than
                     // eight characters, Substring throws and the catch shows the generic error.
-                    string AllText_Sizhu = Mould_public_Function.Library.ShuruGZclean(Texbox_txt);
+                    string AllText_Sizhu = Mould_Public_Function.Library.ShuruGZclean(Texbox_txt);
 
                     string yearGan = AllText_Sizhu.Substring(0, 1);
                     string yearZhi = AllText_Sizhu.Substring(1, 1);
@@ -612,11 +611,11 @@ namespace telneria.InputGZ
                     // The month stem must equal the stem WuHuDun derives from the year stem and
                     // month branch. The hour stem must equal the one WuShuDun derives from the day
                     // stem and hour branch. Only the first rule that fails is reported.
-                    if (Mould_public_Function.Library.WuHuDun(yearGan, monthZhi) != monthGan)
+                    if (Mould_Public_Function.Library.WuHuDun(yearGan, monthZhi) != monthGan)
                     {
                         MessageBox.Show("您输入的月干支不符合 五虎遁元 的干支纪月规则，请修改后再输入。");
                     }
-                    else if (Mould_public_Function.Library.WuShuDun(dayGan, timeZhi) != timeGan)
+                    else if (Mould_Public_Function.Library.WuShuDun(dayGan, timeZhi) != timeGan)
                     {
                         MessageBox.Show("您输入的日干支不符合 五鼠遁元 的干支纪时规则，请修改后再输入。");
                     }
@@ -804,7 +803,7 @@ namespace telneria.InputGZ
             }
 
             //修正干支的错别字
-            string gz = Mould_public_Function.Library.ShuruGZclean(inputcontent);
+            string gz = Mould_Public_Function.Library.ShuruGZclean(inputcontent);
             // The cleaned text is only a preview. The chart itself cleans the raw text again in
             // Paipan_KeyTypeGZ.
             Label_Keypress.Text = gz + "    " + "←" + "格式化后的干支，部分错别字已修改";
@@ -889,7 +888,7 @@ namespace telneria.InputGZ
 
         private void ComboBox_YearG_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> WHD = Mould_public_Function.Library.WuHuDunAllYear(ComboBox_YearG.Text);
+            List<string> WHD = Mould_Public_Function.Library.WuHuDunAllYear(ComboBox_YearG.Text);
 
             // Assumes the library returns at least twelve entries. Fewer would throw
             // ArgumentOutOfRange here.
@@ -921,7 +920,7 @@ namespace telneria.InputGZ
 
         private void ComboBox_DayG_SelectedIndexChanged(object sender, EventArgs e)
         {
-            List<string> WSD = Mould_public_Function.Library.WuShuDunAllDay(ComboBox_DayG.Text);
+            List<string> WSD = Mould_Public_Function.Library.WuShuDunAllDay(ComboBox_DayG.Text);
 
             // Same twelve-entry assumption as for the months. Selecting index 0 keeps the hour box
             // non-empty.
