@@ -84,7 +84,7 @@ namespace telneria.App_PersonalInfo
         /// This handler is wired to MouseMove, so the status text is rewritten every time the
         /// pointer moves over the form.
         /// </summary>
-        private void Birthday_InputFromDatabase_Form_Activated(object sender, EventArgs e)
+        private void Birthday_InputFromDatabase_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "已保存生日数据调入窗口。";
         }
@@ -737,7 +737,7 @@ namespace telneria.App_PersonalInfo
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(Birthday_InputFromDatabase_Form_FormClosing);
             this.Load += new System.EventHandler(Birthday_InputFromDatabase_Form_load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(Birthday_InputFromDatabase_Form_KeyDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(Birthday_InputFromDatabase_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(Birthday_InputFromDatabase_Form_MouseMove);
             Panel_Search.ResumeLayout(false);
             Panel_Search.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)DataGridView_Savedata).EndInit();

@@ -585,7 +585,7 @@ namespace telneria.App_PersonalInfo
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "生日排盘";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Birthday_MainWindow_Form_FormClosing);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Birthday_MainWindow_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Birthday_MainWindow_Form_MouseMove);
             this.Panel_Sex.ResumeLayout(false);
             this.Panel_Calendar.ResumeLayout(false);
             this.ResumeLayout(false);

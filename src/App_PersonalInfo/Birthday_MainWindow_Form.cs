@@ -82,7 +82,7 @@ namespace telneria.App_PersonalInfo
             Program.MainWindow_NewForm.Focus();
         }
 
-        private void Birthday_MainWindow_Form_Activated(object sender, EventArgs e)
+        private void Birthday_MainWindow_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "生日排盘输入主界面。";
         }

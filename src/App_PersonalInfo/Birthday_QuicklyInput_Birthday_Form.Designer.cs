@@ -227,7 +227,7 @@ namespace telneria.App_PersonalInfo
 			this.Text = "生日快速输入面板";
 			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Birthday_QuicklyInput_Birthday_Form_FormClosing);
 			base.Load += new System.EventHandler(this.Birthday_QuicklyInput_Birthday_Form_Load);
-			base.MouseMove += new System.Windows.Forms.MouseEventHandler(Birthday_QuicklyInput_Birthday_Form_Activated);
+			base.MouseMove += new System.Windows.Forms.MouseEventHandler(Birthday_QuicklyInput_Birthday_Form_MouseMove);
 			base.Resize += new System.EventHandler(this.Birthday_QuicklyInput_Birthday_Form_Resize);
 			this.Panel2.ResumeLayout(false);
 			this.Panel2.PerformLayout();

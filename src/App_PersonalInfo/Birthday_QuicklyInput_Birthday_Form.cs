@@ -72,7 +72,7 @@ namespace telneria.App_PersonalInfo
 			Program.MainWindow_NewForm.Focus();
 		}
 
-		private void Birthday_QuicklyInput_Birthday_Form_Activated(object sender, EventArgs e)
+		private void Birthday_QuicklyInput_Birthday_Form_MouseMove(object sender, EventArgs e)
 		{
 			// The designer wires this handler to MouseMove, so it runs on every mouse move over
 			// the form.

@@ -47,7 +47,7 @@ namespace telneria.App_PersonalInfo
             Controls_Scale_Initialization.setControls_Initialization(Program.WinScaleRate, Program.WinScaleRate, this, 16);//控件自动缩放
         }
 
-        private void Birthday_QuicklyInput_Division_Form_Activated(object sender, EventArgs e)
+        private void Birthday_QuicklyInput_Division_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "出生地快速输入窗口！";//设定状态栏显示的信息
         }
@@ -372,7 +372,7 @@ namespace telneria.App_PersonalInfo
             this.Text = "地区查询";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Birthday_QuicklyInput_Division_Form_FormClosing);
             this.Load += new System.EventHandler(this.Birthday_QuicklyInput_Division_Form_Load);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Birthday_QuicklyInput_Division_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Birthday_QuicklyInput_Division_Form_MouseMove);
             this.Panel1.ResumeLayout(false);
             this.Panel1.PerformLayout();
             this.ContextMenuStrip_Main.ResumeLayout(false);

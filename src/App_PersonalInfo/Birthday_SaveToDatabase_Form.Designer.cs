@@ -255,7 +255,7 @@ namespace telneria.App_PersonalInfo
             this.Text = "排盘信息保存";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Birthday_SaveToDatabase_Form_FormClosing);
             this.Load += new System.EventHandler(this.Birthday_SaveToDatabase_Form_Load);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Birthday_SaveToDatabase_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Birthday_SaveToDatabase_Form_MouseMove);
             this.Resize += new System.EventHandler(this.Birthday_SaveToDatabase_Form_Resize);
             this.ContextMenuStrip_Main.ResumeLayout(false);
             this.ResumeLayout(false);

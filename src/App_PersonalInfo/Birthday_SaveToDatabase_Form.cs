@@ -49,7 +49,7 @@ namespace telneria.App_PersonalInfo
         /// <summary>
         /// 鼠标进入窗口
         /// </summary>
-        private void Birthday_SaveToDatabase_Form_Activated(object sender, EventArgs e)
+        private void Birthday_SaveToDatabase_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "保存生日数据窗口。";
         }

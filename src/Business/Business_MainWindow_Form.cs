@@ -30,7 +30,7 @@ namespace telneria.Business
         /// <summary>
         /// Despite its name, this handler is wired to MouseMove, not Activated.
         /// </summary>
-        private void Business_MainWindow_Form_Activated(object sender, EventArgs e)
+        private void Business_MainWindow_Form_MouseMove(object sender, EventArgs e)
         {
         }
 
@@ -121,7 +121,7 @@ namespace telneria.Business
             this.Name = "Business_MainWindow_Form";
             this.Text = "商务合作";
             this.Load += new System.EventHandler(this.Business_MainWindow_Form_Load);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Business_MainWindow_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Business_MainWindow_Form_MouseMove);
             this.ContextMenuStrip_Main.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -51,7 +51,7 @@ namespace telneria.HistoryMenu
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.HistoryMenu_MainWindow_Form_FormClosing);
             this.Load += new System.EventHandler(this.HistoryMenu_MainWindow_Form_Load);
             this.LostFocus += new System.EventHandler(this.HistoryMenu_MainWindow_Form_LostFocus);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form_MouseMove);
             this.ResumeLayout(false);
         }
     }

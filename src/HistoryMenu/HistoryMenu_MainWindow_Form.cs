@@ -227,7 +227,7 @@ namespace telneria.HistoryMenu
         /// <summary>
         /// Wired to MouseMove, so the status text is rewritten on every mouse move over the form.
         /// </summary>
-        private void Form_Activated(object sender, EventArgs e)
+        private void Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "历史排盘数据，点击调入排盘。";
         }

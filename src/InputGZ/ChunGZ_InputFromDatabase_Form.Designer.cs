@@ -283,7 +283,7 @@ namespace telneria.InputGZ
             this.Text = "调入保存数据";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChunGZ_InputFromDatabase_Form_FormClosing);
             this.Load += new System.EventHandler(this.ChunGZ_InputFromDatabase_Form_Load);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChunGZ_InputFromDatabase_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChunGZ_InputFromDatabase_Form_MouseMove);
             ((System.ComponentModel.ISupportInitialize)(this.DataGridView_Savedata)).EndInit();
             this.ContextMenuStrip_Main.ResumeLayout(false);
             this.TableLayoutPanel_Input.ResumeLayout(false);

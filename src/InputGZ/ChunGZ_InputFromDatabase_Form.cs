@@ -41,7 +41,7 @@ namespace telneria.InputGZ
         }
 
         //窗口激活；
-        private void ChunGZ_InputFromDatabase_Form_Activated(object sender, EventArgs e)
+        private void ChunGZ_InputFromDatabase_Form_MouseMove(object sender, EventArgs e)
         {
             //在状态栏显示窗口激活的信息
             Program.MainWindow_NewForm.Label_Status.Text = "调入干支排盘数据。";

@@ -463,7 +463,7 @@ namespace telneria.InputGZ
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChunGZ_MainWindow_Form_FormClosing);
             this.Load += new System.EventHandler(this.ChunGZ_MainWindow_Form_Load);
             this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ChunGZ_MainWindow_Form_MouseClick);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChunGZ_MainWindow_Form_Activated);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChunGZ_MainWindow_Form_MouseMove);
             this.Resize += new System.EventHandler(this.ChunGZ_MainWindow_Form_Resize);
             this.Panel1.ResumeLayout(false);
             this.ContextMenuStrip_Main.ResumeLayout(false);
@@ -542,7 +542,7 @@ namespace telneria.InputGZ
             Program.MainWindow_NewForm.Focus();
         }
 
-        private void ChunGZ_MainWindow_Form_Activated(object sender, EventArgs e)
+        private void ChunGZ_MainWindow_Form_MouseMove(object sender, EventArgs e)
         {
             Program.MainWindow_NewForm.Label_Status.Text = "干支排盘输入主界面。";
         }

@@ -195,7 +195,7 @@ namespace telneria.InputGZ {
             Text = "干支排盘数据保存";
             FormClosing += Form_ChunGZ_SaveToDatabase_FormClosing;
             Load += ChunGZ_SaveToDatabase_Form_Load;
-            MouseMove += new MouseEventHandler(Form_Activated);
+            MouseMove += new MouseEventHandler(Form_MouseMove);
             Resize += ChunGZ_SaveToDatabase_Form_Resize;
             ContextMenuStrip_Main.ResumeLayout(false);
             ResumeLayout(false);

@@ -40,7 +40,7 @@ namespace telneria.InputGZ {
         }
 
         //鼠标在窗体上移动时执行
-        void Form_Activated(object sender, EventArgs e) {
+        void Form_MouseMove(object sender, EventArgs e) {
             Program.MainWindow_NewForm.Label_Status.Text = "保存干支排盘数据。";
         }
 

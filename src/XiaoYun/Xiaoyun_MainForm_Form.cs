@@ -41,7 +41,7 @@ namespace telneria.XiaoYun
 		/// This handler is wired to MouseMove in InitializeComponent, so it runs on every mouse
 		/// movement over the form.
 		/// </summary>
-		private void Xiaoyun_MainForm_Form_Activated(object sender, global::System.EventArgs e)
+		private void Xiaoyun_MainForm_Form_MouseMove(object sender, global::System.EventArgs e)
 		{
 			Program.MainWindow_NewForm.Label_Status.Text = "小运盘。";
 			Program.MainWindow_NewForm.radioButton_XiaoyunPlate.Enabled = true;
@@ -752,7 +752,7 @@ namespace telneria.XiaoYun
 			base.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.Xiaoyun_MainForm_Form_Closing);
 			base.Load += new global::System.EventHandler(this.Xiaoyun_MainForm_Form_Load);
 			base.VisibleChanged += new global::System.EventHandler(this.Xiaoyun_MainForm_Form_VisibleChanged);
-			base.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.Xiaoyun_MainForm_Form_Activated);
+			base.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.Xiaoyun_MainForm_Form_MouseMove);
 			((global::System.ComponentModel.ISupportInitialize)this.PictureBox_Xiaoyun).EndInit();
 			this.Panel_Buttonpad.ResumeLayout(false);
 			this.Panel_Tenyear.ResumeLayout(false);
